@@ -1,0 +1,65 @@
+namespace Microsoft.Msagl.Layout.Incremental.Fakes
+{
+    using Microsoft.Msagl.Core.Geometry;
+    using Microsoft.Msagl.Core.Layout;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    
+    
+    /// <summary>
+    ///Stub type of Microsoft.Msagl.Layout.Incremental.MinSeparationConstraint
+    ///</summary>
+    [StubClass(typeof(MinSeparationConstraint))]
+    [DebuggerDisplay("Stub of MinSeparationConstraint")]
+    [DebuggerNonUserCode]
+    public class StubMinSeparationConstraint : MinSeparationConstraint, IStub<MinSeparationConstraint>, IStubObservable, IPartialStub, IStub
+    {
+        /// <summary>
+        /// Declared but never read in this class; no Project override here consults it, so setting
+        /// it has no effect.
+        /// </summary>
+        public FakesDelegates.Func<double> Project01;
+        private bool ___callBase;
+        private IStubBehavior ___instanceBehavior;
+        private IStubObserver ___instanceObserver;
+        /// <summary>
+        ///Stub constructor
+        ///</summary>
+        public StubMinSeparationConstraint(Node u, Node v, double separation)
+            : base(u, v, separation) {
+            this.InitializeStub();
+        }
+        /// <summary>
+        /// Stored but not read by any member of this class, since nothing here is overridden.
+        /// </summary>
+        public bool CallBase {
+            get {
+                return ___callBase;
+            }
+            set {
+                ___callBase = value;
+            }
+        }
+        private void InitializeStub() {
+        }
+        public IStubBehavior InstanceBehavior {
+            get {
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set {
+                ___instanceBehavior = value;
+            }
+        }
+        public IStubObserver InstanceObserver {
+            get {
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set {
+                ___instanceObserver = value;
+            }
+        }
+    }
+}
