@@ -592,7 +592,7 @@ namespace DB_Relation_Maper.View.Form
         private void buttonTableChildBack_Click(object sender, EventArgs e)
         {
             Wait();
-            EnableMenu(PageNavigation.ChildTableRestriction);
+            EnableMenu(PageNavigation.ParrentTableRestriction);
             panelTableRestriction.BringToFront();
             Restore();
         }
@@ -1418,6 +1418,7 @@ namespace DB_Relation_Maper.View.Form
             resources.ApplyResources(this.checkBoxAdmin, "checkBoxAdmin");
             this.checkBoxAdmin.Name = "checkBoxAdmin";
             this.checkBoxAdmin.UseVisualStyleBackColor = true;
+            this.checkBoxAdmin.CheckedChanged += new System.EventHandler(this.checkBoxAdmin_CheckedChanged);
             // 
             // textBoxSID
             // 
