@@ -164,70 +164,70 @@ namespace Microsoft.Msagl.Routing.Fakes {
         /// the edge as its first argument instead of having it bound.
         /// </summary>
         public static class AllInstances { 
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtTriangle> CcwTriangleGet {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, CdtTriangle> CcwTriangleGet {
                 [ShimMethodAttribute("get_CcwTriangle", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "get_CcwTriangle", typeof(CdtTriangle), new Type[0]);
                 }
             }
             
-            public static FakesDelegates.Action<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtTriangle> CcwTriangleSetCdtTriangle {
+            public static FakesDelegates.Action<Microsoft.Msagl.Routing.CdtEdge, CdtTriangle> CcwTriangleSetCdtTriangle {
                 [ShimMethodAttribute("set_CcwTriangle", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "set_CcwTriangle", typeof(void), new Type[] { typeof(CdtTriangle) });
                 }
             }
             
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtTriangle> CwTriangleGet {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, CdtTriangle> CwTriangleGet {
                 [ShimMethodAttribute("get_CwTriangle", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "get_CwTriangle", typeof(CdtTriangle), new Type[0]);
                 }
             }
             
-            public static FakesDelegates.Action<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtTriangle> CwTriangleSetCdtTriangle {
+            public static FakesDelegates.Action<Microsoft.Msagl.Routing.CdtEdge, CdtTriangle> CwTriangleSetCdtTriangle {
                 [ShimMethodAttribute("set_CwTriangle", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "set_CwTriangle", typeof(void), new Type[] { typeof(CdtTriangle) });
                 }
             }
             
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtSite, CdtTriangle> GetOtherTriangleCdtSite {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, CdtSite, CdtTriangle> GetOtherTriangleCdtSite {
                 [ShimMethodAttribute("GetOtherTriangle", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "GetOtherTriangle", typeof(CdtTriangle), new Type[] { typeof(CdtSite) });
                 }
             }
             
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtTriangle, CdtTriangle> GetOtherTriangleCdtTriangle {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, CdtTriangle, CdtTriangle> GetOtherTriangleCdtTriangle {
                 [ShimMethodAttribute("GetOtherTriangle", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "GetOtherTriangle", typeof(CdtTriangle), new Type[] { typeof(CdtTriangle) });
                 }
             }
             
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtSite, bool> IsAdjacentCdtSite {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, CdtSite, bool> IsAdjacentCdtSite {
                 [ShimMethodAttribute("IsAdjacent", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "IsAdjacent", typeof(bool), new Type[] { typeof(CdtSite) });
                 }
             }
             
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, CdtSite, CdtSite> OtherSiteCdtSite {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, CdtSite, CdtSite> OtherSiteCdtSite {
                 [ShimMethodAttribute("OtherSite", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "OtherSite", typeof(CdtSite), new Type[] { typeof(CdtSite) });
                 }
             }
             
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, double> ResidualCapacityGet {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, double> ResidualCapacityGet {
                 [ShimMethodAttribute("get_ResidualCapacity", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "get_ResidualCapacity", typeof(double), new Type[0]);
                 }
             }
             
-            public static FakesDelegates.Action<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, double> ResidualCapacitySetDouble {
+            public static FakesDelegates.Action<Microsoft.Msagl.Routing.CdtEdge, double> ResidualCapacitySetDouble {
                 [ShimMethodAttribute("set_ResidualCapacity", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "set_ResidualCapacity", typeof(void), new Type[] { typeof(double) });
@@ -238,7 +238,7 @@ namespace Microsoft.Msagl.Routing.Fakes {
             /// This targets the same ToString method as the instance-level property, under a
             /// different member name.
             /// </summary>
-            public static FakesDelegates.Func<Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtEdge, string> ToString01 {
+            public static FakesDelegates.Func<Microsoft.Msagl.Routing.CdtEdge, string> ToString01 {
                 [ShimMethodAttribute("ToString", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(CdtEdge), null, "ToString", typeof(string), new Type[0]);

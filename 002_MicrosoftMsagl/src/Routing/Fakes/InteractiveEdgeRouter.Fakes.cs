@@ -29,14 +29,14 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// This property is static, so the detour is not tied to this.Instance. Once set, it
         /// applies to every router in the current shims context, not just to the wrapped object.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>> IntersectionsOfLineAndRectangleNodeOverPolylineLineSegmentRectangleNodeOfPolyline
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>> IntersectionsOfLineAndRectangleNodeOverPolylineLineSegmentRectangleNodeOfPolyline
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IntersectionsOfLineAndRectangleNodeOverPolyline", 40)]
             set
             {
                 // A static target has no receiver, so the delegate is passed as is, without
                 // Uncurrify. Its parameter list must match the method's arguments one for one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
         
@@ -45,14 +45,14 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// takes a third List argument. The runtime treats it as a separate overload, and setting
         /// one does not detour the other.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>> IntersectionsOfLineAndRectangleNodeOverPolylineLineSegmentRectangleNodeOfPolylineListOfIntersectionInfo
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>> IntersectionsOfLineAndRectangleNodeOverPolylineLineSegmentRectangleNodeOfPolylineListOfIntersectionInfo
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IntersectionsOfLineAndRectangleNodeOverPolyline", 40)]
             set
             {
                 // typeof(void) is what tells this overload apart from the List-returning one with
                 // the same name. The List argument is handed straight to the test's Action.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>) });
             }
         }
         
@@ -131,21 +131,21 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> LooseHierarchyGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> LooseHierarchyGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LooseHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[] { });
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> LooseHierarchySetRectangleNodeOfPolyline
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> LooseHierarchySetRectangleNodeOfPolyline
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LooseHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LooseHierarchy", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LooseHierarchy", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
         
@@ -276,12 +276,12 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// PolylineIntersectsPolyRectangleNodeOfTightHierarchy has a LineSegment form and a
         /// two-Point form. This property covers only the LineSegment form.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyLineSegmentRectangleNodeOfPolyline
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyLineSegmentRectangleNodeOfPolyline
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PolylineIntersectsPolyRectangleNodeOfTightHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
         
@@ -290,12 +290,12 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// PolylineIntersectsPolyRectangleNodeOfTightHierarchy. The Points are the first two
         /// entries of the Type array, ahead of the RectangleNode.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyPointPointRectangleNodeOfPolyline
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyPointPointRectangleNodeOfPolyline
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PolylineIntersectsPolyRectangleNodeOfTightHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
     }

@@ -9,20 +9,20 @@ namespace Microsoft.Msagl.Routing.Fakes
         public static partial class AllInstances
         {
         /// <summary>Shims private method SplineRouter.TryToCreateNewEdgeAndSetIsPassable(VisibilityEdge, Shape).</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Core.Layout.Shape> TryToCreateNewEdgeAndSetIsPassableVisibilityEdgeShape
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Routing.Shape> TryToCreateNewEdgeAndSetIsPassableVisibilityEdgeShape
         {
             // The name string must match the private method's real name, since the shim is
             // resolved by name and parameter types rather than by a compiled reference.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TryToCreateNewEdgeAndSetIsPassable", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Core.Layout.Shape> ShimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Routing.Shape> ShimDelegate = value;
                 global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
                 global::System.Type TypeOfDelegate = typeof(void);
                 string MethodName = "TryToCreateNewEdgeAndSetIsPassable";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
                 {
                     typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge),
-                    typeof(global::Microsoft.Msagl.Core.Layout.Shape),
+                    typeof(global::Microsoft.Msagl.Routing.Shape),
                 };
 
                 // Passing null as the instance makes this shim apply to every SplineRouter, not
@@ -32,17 +32,17 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
         /// <summary>Shims private method SplineRouter.TightPolyOfOriginalShape(Shape).</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> TightPolyOfOriginalShapeShape
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> TightPolyOfOriginalShapeShape
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TightPolyOfOriginalShape", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> ShimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> ShimDelegate = value;
                 global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline);
                 string MethodName = "TightPolyOfOriginalShape";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
                 {
-                    typeof(global::Microsoft.Msagl.Core.Layout.Shape),
+                    typeof(global::Microsoft.Msagl.Routing.Shape),
                 };
 
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimDelegate, TypeOfThis, null, MethodName, TypeOfDelegate, ParameterTypes);
@@ -118,38 +118,38 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
         /// <summary>Shims private method SplineRouter.&lt;CreateInteractiveEdgeRouter&gt;b__e(Shape).</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> _CreateInteractiveEdgeRouterb__eShape
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> _CreateInteractiveEdgeRouterb__eShape
         {
             // Same rule as the other compiler-generated names: the string must equal the lambda's
             // name in the shimmed build.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<CreateInteractiveEdgeRouter>b__e", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> ShimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> ShimDelegate = value;
                 global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline);
                 string MethodName = "<CreateInteractiveEdgeRouter>b__e";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
                 {
-                    typeof(global::Microsoft.Msagl.Core.Layout.Shape),
+                    typeof(global::Microsoft.Msagl.Routing.Shape),
                 };
 
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimDelegate, TypeOfThis, null, MethodName, TypeOfDelegate, ParameterTypes);
             }
         }
         /// <summary>Shims private method SplineRouter.&lt;CreateTightObstacleHierarachy&gt;b__42(Shape).</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> _CreateTightObstacleHierarachyb__42Shape
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> _CreateTightObstacleHierarachyb__42Shape
         {
             // The name spelling must match the shimmed method's member name character for
             // character, including its spelling of Hierarachy.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<CreateTightObstacleHierarachy>b__42", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> ShimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> ShimDelegate = value;
                 global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline);
                 string MethodName = "<CreateTightObstacleHierarachy>b__42";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
                 {
-                    typeof(global::Microsoft.Msagl.Core.Layout.Shape),
+                    typeof(global::Microsoft.Msagl.Routing.Shape),
                 };
 
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimDelegate, TypeOfThis, null, MethodName, TypeOfDelegate, ParameterTypes);
@@ -174,18 +174,18 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
         /// <summary>Shims private method SplineRouter.ScaleDownLooseHierarchy(InteractiveEdgeRouter, Set&lt;Shape&gt;).</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Shape>> ScaleDownLooseHierarchyInteractiveEdgeRouterSetOfShape
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> ScaleDownLooseHierarchyInteractiveEdgeRouterSetOfShape
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ScaleDownLooseHierarchy", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Shape>> ShimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> ShimDelegate = value;
                 global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
                 global::System.Type TypeOfDelegate = typeof(void);
                 string MethodName = "ScaleDownLooseHierarchy";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
                 {
-                    typeof(global::Microsoft.Msagl.Routing.Visibility.InteractiveEdgeRouter),
-                    typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Shape>),
+                    typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter),
+                    typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>),
                 };
 
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimDelegate, TypeOfThis, null, MethodName, TypeOfDelegate, ParameterTypes);
@@ -206,11 +206,11 @@ namespace Microsoft.Msagl.Routing.Fakes
 }
 namespace Microsoft.Msagl.Routing.Fakes
 {
-    /// <summary>Shim type for <see cref="Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges" />.</summary>
+    /// <summary>Shim type for <see cref="Microsoft.Msagl.Routing.StraightLineEdges" />.</summary>
     [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of StraightLineEdges")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges))]
-    public class ShimStraightLineEdges : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Microsoft.Msagl.Routing.StraightLineEdges))]
+    public class ShimStraightLineEdges : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Microsoft.Msagl.Routing.StraightLineEdges>
     {
         /// <summary>Initializes a new shim for the StraightLineEdges type</summary>
         public ShimStraightLineEdges()
@@ -218,7 +218,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         }
 
         /// <summary>Initializes a new shim for the given StraightLineEdges instance</summary>
-        public ShimStraightLineEdges(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges instance)
+        public ShimStraightLineEdges(global::Microsoft.Msagl.Routing.StraightLineEdges instance)
             : base(instance)
         {
         }
@@ -249,7 +249,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Attaching to the type is what makes a behavior cover instances created later,
                 // not only ones already wrapped.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Routing.StraightLineEdges), value);
             }
         }
         #endregion
@@ -260,13 +260,13 @@ namespace Microsoft.Msagl.Routing.Fakes
         public static class AllInstances
         {
         /// <summary>Shims private method StraightLineEdges.RunInternal().</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges> RunInternal
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.StraightLineEdges> RunInternal
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RunInternal", 36)]
             set {
                 // The null instance argument shims RunInternal for all instances; the per-instance
                 // setter below passes this.Instance instead.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges), null, "RunInternal", typeof(void), global::System.Type.EmptyTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.StraightLineEdges), null, "RunInternal", typeof(void), global::System.Type.EmptyTypes);
             }
         }
         }
@@ -280,19 +280,19 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Uncurrify adapts the parameterless delegate to one taking the instance, and
                 // passing this.Instance limits the shim to the wrapped object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges>(value), typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges), this.Instance, "RunInternal", typeof(void), global::System.Type.EmptyTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.StraightLineEdges>(value), typeof(global::Microsoft.Msagl.Routing.StraightLineEdges), this.Instance, "RunInternal", typeof(void), global::System.Type.EmptyTypes);
             }
         }
 
                 /// <summary>Shims constructor StraightLineEdges.StraightLineEdges(IEnumerable&lt;Edge&gt;, double).</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>, double> ConstructorIEnumerableOfEdgeDouble
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.StraightLineEdges, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>, double> ConstructorIEnumerableOfEdgeDouble
         {
             // The constructor shim runs in place of the real constructor body, so fields the real
             // constructor would set stay at their defaults unless the delegate sets them.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>, double> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.StraightLineEdges, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>, double> ShimDelegate = value;
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(void);
                 string MethodName = ".ctor";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -312,7 +312,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RouteEdge", 24)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Edge, double> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(void);
                 string MethodName = "RouteEdge";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -332,7 +332,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEdgeLine", 24)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Edge, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment);
                 string MethodName = "GetEdgeLine";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -349,7 +349,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSimpleEdgeCurveWithUnderlyingPolyline", 24)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Edge> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(void);
                 string MethodName = "CreateSimpleEdgeCurveWithUnderlyingPolyline";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -366,7 +366,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateUnderlyingPolylineForSelfEdge", 40)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Point, double, double, global::Microsoft.Msagl.Core.Geometry.SmoothedPolyline> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.SmoothedPolyline);
                 string MethodName = "CreateUnderlyingPolylineForSelfEdge";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -387,7 +387,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ContainmentLoop", 40)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.EdgeGeometry, double, bool> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(bool);
                 string MethodName = "ContainmentLoop";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -405,7 +405,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindClosestPointOnBoxBoundary", 40)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.Point> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.Point);
                 string MethodName = "FindClosestPointOnBoxBoundary";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -425,7 +425,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateLoop", 40)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.Rectangle, bool, double, global::Microsoft.Msagl.Core.Geometry.Curves.Curve> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Curve);
                 string MethodName = "CreateLoop";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -447,7 +447,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateLoop", 40)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.Rectangle, double, bool, global::Microsoft.Msagl.Core.Geometry.Curves.Curve> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Curve);
                 string MethodName = "CreateLoop";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -469,7 +469,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetStraightLineEdgesWithUnderlyingPolylines", 40)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.GeometryGraph> ShimDelegate = value;
-                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Layout.LayoutAlgorithms.StraightLineEdges);
+                global::System.Type TypeOfThis = typeof(global::Microsoft.Msagl.Routing.StraightLineEdges);
                 global::System.Type TypeOfDelegate = typeof(void);
                 string MethodName = "SetStraightLineEdgesWithUnderlyingPolylines";
                 global::System.Type[] ParameterTypes = new global::System.Type[]
@@ -484,11 +484,11 @@ namespace Microsoft.Msagl.Routing.Fakes
 }
 namespace Microsoft.Msagl.Routing.Fakes
 {
-    /// <summary>Stub type for <see cref="Microsoft.Msagl.Routing.Visibility.CdtEdge" /></summary>
+    /// <summary>Stub type for <see cref="Microsoft.Msagl.Routing.CdtEdge" /></summary>
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of CdtEdge")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Microsoft.Msagl.Routing.Visibility.CdtEdge))]
-    public class StubCdtEdge : global::Microsoft.Msagl.Routing.Visibility.CdtEdge, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Microsoft.Msagl.Routing.Visibility.CdtEdge>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Microsoft.Msagl.Routing.CdtEdge))]
+    public class StubCdtEdge : global::Microsoft.Msagl.Routing.CdtEdge, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Microsoft.Msagl.Routing.CdtEdge>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>Sets the stub of  CdtEdge.ToString()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
@@ -504,7 +504,7 @@ namespace Microsoft.Msagl.Routing.Fakes
 
 
         /// <summary>Initializes a new instance of the <see cref="StubCdtEdge"/> class.</summary>
-        public StubCdtEdge(global::Microsoft.Msagl.Routing.Visibility.CdtSite a, global::Microsoft.Msagl.Routing.Visibility.CdtSite b) : 
+        public StubCdtEdge(global::Microsoft.Msagl.Routing.CdtSite a, global::Microsoft.Msagl.Routing.CdtSite b) : 
                 base(a, b)
         {
              // Runs after the base CdtEdge constructor has finished with the two sites, so any
@@ -567,7 +567,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             // The observer is told about the call before any stub delegate or fallback runs, so an
             // attached observer records every ToString call, including ones answered by
             // ToString01.
-            if ((global::System.Object) observer != null) observer.Enter(typeof(global::Microsoft.Msagl.Routing.Visibility.CdtEdge), onInstanceEnter_ToString0);
+            if ((global::System.Object) observer != null) observer.Enter(typeof(global::Microsoft.Msagl.Routing.CdtEdge), onInstanceEnter_ToString0);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> onCall = ToString01;
             // A set ToString01 always wins: it is checked before CallBase, so setting CallBase has
             // no effect while a delegate is assigned.

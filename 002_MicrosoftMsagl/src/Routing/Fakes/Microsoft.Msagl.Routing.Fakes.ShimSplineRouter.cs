@@ -49,7 +49,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
             
             /// <summary>Sets the delegate to be used as the shim for method GetLooseHierarchy on instances of type  SplineRouter. </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> GetLooseHierarchy
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> GetLooseHierarchy
             {
                 // The method is private, so the attribute uses Instance | NonPublic, matching the
                 // non-public registration call.
@@ -57,9 +57,9 @@ namespace Microsoft.Msagl.Routing.Fakes
                 set
                 {
                     // An empty Type array selects the GetLooseHierarchy overload that takes no
-                    // parameters. The return type must also be RectangleNode<Polyline> for the
+                    // parameters. The return type must also be RectangleNode<Polyline, Point> for the
                     // lookup to line up.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetLooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetLooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             
@@ -98,14 +98,14 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
             
             /// <summary>Sets the delegate to be used as the shim for method GetTightHierarchy on instances of type  SplineRouter. </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> GetTightHierarchy
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> GetTightHierarchy
             {
                 [ShimMethodAttribute("GetTightHierarchy", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // This has the same signature shape as GetLooseHierarchy: no parameters,
-                    // returning RectangleNode<Polyline>. Only the method name tells the two apart.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetTightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new global::System.Type[0]);
+                    // returning RectangleNode<Polyline, Point>. Only the method name tells the two apart.
+                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetTightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             

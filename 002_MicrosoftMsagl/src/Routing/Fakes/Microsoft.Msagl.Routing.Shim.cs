@@ -14,7 +14,7 @@ namespace Microsoft.Msagl.Routing.Fakes
     [DebuggerNonUserCode]
     [DebuggerDisplay("Shim of SplineRouter")]
     [ShimClass(typeof(global::Microsoft.Msagl.Routing.SplineRouter))]
-    public class ShimSplineRouter : ShimBase<global::Microsoft.Msagl.Routing.SplineRouter>
+    public partial class ShimSplineRouter : ShimBase<global::Microsoft.Msagl.Routing.SplineRouter>
     {
         /// <summary>
         /// Detached shim; the setters below pass a null Instance, so detours set through it apply

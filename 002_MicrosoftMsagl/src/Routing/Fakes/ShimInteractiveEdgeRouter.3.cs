@@ -1,3 +1,5 @@
+using Microsoft.QualityTools.Testing.Fakes;
+
 namespace Microsoft.Msagl.Routing.Fakes
 {
     /// <summary>
@@ -278,7 +280,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// <summary>
         /// Sets the shim logic for method get Microsoft.Msagl.Routing.InteractiveEdgeRouter.TightHierarchy()
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> TightHierarchyGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> TightHierarchyGet
         {
             // TightHierarchy is bound through its private getter.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TightHierarchy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
@@ -286,14 +288,14 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // A generic return type is given as the closed type RectangleNode of Polyline. The
                 // open generic type would not match the property getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), Instance, @"get_TightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), Instance, @"get_TightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
             }
         }
         
         /// <summary>
         ///  Sets the shim logic for method set Microsoft.Msagl.Routing.InteractiveEdgeRouter.TightHierarchy(Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Core.Geometry.Curves.Polyline])
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> TightHierarchySetRectangleNodeOfPolyline
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> TightHierarchySetRectangleNodeOfPolyline
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TightHierarchy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
@@ -301,7 +303,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // The setter parameter is the same closed generic type as the getter's return
                 // type.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), Instance, @"set_TightHierarchy", typeof(void), new System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>)});
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
         

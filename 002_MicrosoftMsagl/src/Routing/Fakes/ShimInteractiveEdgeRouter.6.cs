@@ -81,7 +81,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
 
             /// <summary>Sets the shim implementation for the get_LooseHierarchy method.</summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> LooseHierarchyGet
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> LooseHierarchyGet
             {
                 [ShimMethod("get_LooseHierarchy", 36)]
                 set
@@ -91,13 +91,13 @@ namespace Microsoft.Msagl.Routing.Fakes
                         typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), 
                         null, 
                         @"get_LooseHierarchy",
-                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), 
+                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), 
                         new global::System.Type[] { });
                 }
             }
 
             /// <summary>Sets the shim implementation for the set_LooseHierarchy method.</summary>
-            public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> LooseHierarchySetRectangleNodeOfPolyline
+            public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> LooseHierarchySetRectangleNodeOfPolyline
             {
                 [ShimMethod("set_LooseHierarchy", 36)]
                 set
@@ -109,7 +109,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[]
                     {
-                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>),
+                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>),
                     };
 
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(wrapperDelegate, type, null, methodName, returnType, parameterTypes);
@@ -286,7 +286,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
 
             /// <summary>Sets the shim implementation for the PolylineIntersectsPolyRectangleNodeOfTightHierarchy method.</summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyLineSegmentRectangleNodeOfPolyline
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyLineSegmentRectangleNodeOfPolyline
             {
                 // This method has two overloads under the same name. The parameterTypes array is
                 // all that tells them apart, so each overload needs its own property.
@@ -303,7 +303,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[]
                     {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment),
-                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>),
+                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>),
                     };
 
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(wrapperDelegate, type, null, methodName, returnType, parameterTypes);
@@ -311,7 +311,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
 
             /// <summary>Sets the shim implementation for the PolylineIntersectsPolyRectangleNodeOfTightHierarchy method.</summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyPointPointRectangleNodeOfPolyline
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool> PolylineIntersectsPolyRectangleNodeOfTightHierarchyPointPointRectangleNodeOfPolyline
             {
                 // This is the second overload of
                 // PolylineIntersectsPolyRectangleNodeOfTightHierarchy. It shares the method name
@@ -330,7 +330,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                     {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point),
-                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>),
+                        typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>),
                     };
 
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(wrapperDelegate, type, null, methodName, returnType, parameterTypes);

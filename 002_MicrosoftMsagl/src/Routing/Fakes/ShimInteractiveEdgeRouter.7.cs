@@ -15,16 +15,13 @@ namespace Microsoft.Msagl.Routing.Fakes{
 	/// <summary>
 	/// Shim type for <see cref="Microsoft.Msagl.Routing.InteractiveEdgeRouter" />.
 	/// </summary>
-	[System.Diagnostics.DebuggerDisplayAttribute(@"Shim of InteractiveEdgeRouter")]
-	[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	[Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter))]
-	public class ShimInteractiveEdgeRouter : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<InteractiveEdgeRouter> {
+	public partial class ShimInteractiveEdgeRouter : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<InteractiveEdgeRouter> {
 		
 		/// <summary>
 		/// Sets the shim behavior for all instances.
 		/// </summary>
 		[SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Disable just for generated code.")]
-		public static class AllInstances {
+		public static partial class AllInstances {
 			
 			/// <summary>
 			/// Sets the shim behavior for all instances by defining the implementation of method <see cref="InteractiveEdgeRouter.RouteFromFloatingPortToBoundaryPort(System.Boolean, Microsoft.Msagl.Core.Geometry.SmoothedPolyline&)" />.
@@ -423,28 +420,28 @@ namespace Microsoft.Msagl.Routing.Fakes{
 			/// <summary>
 			/// Sets the shim behavior for all instances by defining the implementation of method <see cref="InteractiveEdgeRouter.TightHierarchy" /> in its getter.
 			/// </summary>
-			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> TightHierarchyGet
+			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> TightHierarchyGet
 			{
 				// This is a non-public getter.
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TightHierarchy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set {
 					// The return type is the closed generic RectangleNode of Polyline. The generic
 					// argument must be given, because the open generic type would not match.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), null, "get_TightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new Type[0]);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), null, "get_TightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new Type[0]);
 				}
 			}
 			
 			/// <summary>
 			/// Sets the shim behavior for all instances by defining the implementation of method <see cref="InteractiveEdgeRouter.TightHierarchy" /> in its setter.
 			/// </summary>
-			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> TightHierarchySetRectangleNodeOfPolyline
+			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> TightHierarchySetRectangleNodeOfPolyline
 			{
 				// This is a non-public setter.
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TightHierarchy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
 				set {
 					// The parameter is the same closed generic type as the getter's return type.
 					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), null, "set_TightHierarchy", typeof(void), new Type[] {
-									typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>)});
+									typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>)});
 				}
 			}
 			

@@ -12,30 +12,13 @@ namespace Microsoft.Msagl.Routing.Fakes
     /// <summary>
     /// Shim type for Microsoft.Msagl.Routing.InteractiveEdgeRouter
     /// </summary>
-    [ShimClass(typeof(InteractiveEdgeRouter))]
-    [DebuggerNonUserCode]
-    [DebuggerDisplay("Shim of InteractiveEdgeRouter")]
-    public class ShimInteractiveEdgeRouter : ShimBase<InteractiveEdgeRouter>
+    public partial class ShimInteractiveEdgeRouter : ShimBase<InteractiveEdgeRouter>
     {
         /// <summary>
         /// Shim type for all instances of Microsoft.Msagl.Routing.InteractiveEdgeRouter
         /// </summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
-            /// <summary>
-            /// Sets the IShimDelegate{Action{InteractiveEdgeRouter}} of ExtendVisibilityGraphFromFloatingSourcePort
-            /// </summary>
-            public static FakesDelegates.Action<InteractiveEdgeRouter> ExtendVisibilityGraphFromFloatingSourcePort
-            {
-                // Unlike its siblings, this setter carries no ShimMethod attribute. The
-                // public-instance lookup is carried only by the SetShimPublicInstance call below.
-                set
-                {
-                    // An empty Type array selects the overload with no parameters. The void return
-                    // type must also match, or this setter replaces no method.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(InteractiveEdgeRouter), null, "ExtendVisibilityGraphFromFloatingSourcePort", typeof(void), new Type[0]);
-                }
-            }
             /// <summary>
             /// Sets the IShimDelegate{Func{InteractiveEdgeRouter, Polyline, bool}} of _ExtendVisibilityGraphFromFloatingSourcePort
             /// </summary>

@@ -14,10 +14,7 @@ namespace Microsoft.Msagl.Routing.Fakes {
     /// <summary>
     /// Shim type for Microsoft.Msagl.Routing.InteractiveEdgeRouter
     /// </summary>
-    [ShimClass(typeof(InteractiveEdgeRouter))]
-    [System.Diagnostics.DebuggerDisplayAttribute("Shim of InteractiveEdgeRouter")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class ShimInteractiveEdgeRouter : ShimBase<InteractiveEdgeRouter> {
+    public partial class ShimInteractiveEdgeRouter : ShimBase<InteractiveEdgeRouter> {
         /// <summary>
         /// Sets the shim body for InteractiveEdgeRouter.ExtendVisibilityGraphToTargetBoundaryPort (Point targetPort)
         /// </summary>
@@ -177,7 +174,7 @@ namespace Microsoft.Msagl.Routing.Fakes {
         /// <summary>
         /// Sets the shim body for InteractiveEdgeRouter.GetFirstHitPolyline (Point point, RectangleNode`1<Polyline> tree)
         /// </summary>
-        public static FakesDelegates.Func<Point, RectangleNode<Polyline>, Polyline> GetFirstHitPolylinePointRectangleNodeOfPolyline {
+        public static FakesDelegates.Func<Point, RectangleNode<Polyline, Point>, Polyline> GetFirstHitPolylinePointRectangleNodeOfPolyline {
             // Static members have no receiver, so the delegate is passed through without
             // Uncurrify. Assigning the detour through the shim class applies it to every call of
             // the method, not to one instance.
@@ -192,14 +189,14 @@ namespace Microsoft.Msagl.Routing.Fakes {
                     typeof(Polyline),
                     new Type[] {
                             typeof(Point),
-                            typeof(RectangleNode<Polyline>)});
+                            typeof(RectangleNode<Polyline, Point>)});
             }
         }
         
         /// <summary>
         /// Sets the shim body for InteractiveEdgeRouter.GetFirstHitRectangleNode (Point point, RectangleNode`1<Polyline> tree)
         /// </summary>
-        public static FakesDelegates.Func<Point, RectangleNode<Polyline>, RectangleNode<Polyline>> GetFirstHitRectangleNodePointRectangleNodeOfPolyline {
+        public static FakesDelegates.Func<Point, RectangleNode<Polyline, Point>, RectangleNode<Polyline, Point>> GetFirstHitRectangleNodePointRectangleNodeOfPolyline {
             // This member shares its parameter list with GetFirstHitPolyline and differs only in
             // name and return type, so the name string is what tells them apart.
             [ShimMethod("GetFirstHitRectangleNode", 40)]
@@ -208,10 +205,10 @@ namespace Microsoft.Msagl.Routing.Fakes {
                     value,
                     typeof(InteractiveEdgeRouter),
                     "GetFirstHitRectangleNode",
-                    typeof(RectangleNode<Polyline>),
+                    typeof(RectangleNode<Polyline, Point>),
                     new Type[] {
                             typeof(Point),
-                            typeof(RectangleNode<Polyline>)});
+                            typeof(RectangleNode<Polyline, Point>)});
             }
         }
         

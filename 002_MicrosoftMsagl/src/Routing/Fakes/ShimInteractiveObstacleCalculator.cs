@@ -95,12 +95,12 @@ namespace Microsoft.Msagl.Routing.Fakes
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator>(), typeof (InteractiveObstacleCalculator), base.Instance, "Calculate", typeof(void), new Type[0]);
             }
         }
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> CalculateHierarchyIEnumerableOfPolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> CalculateHierarchyIEnumerableOfPolyline
         {
             [ShimMethod("CalculateHierarchy", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "CalculateHierarchy", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "CalculateHierarchy", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new[]
 				{
 					typeof(System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
 				});
@@ -195,12 +195,12 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
 
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> CreateRectNodeOfPolylinePolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> CreateRectNodeOfPolylinePolyline
         {
             [ShimMethod("CreateRectNodeOfPolyline", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "CreateRectNodeOfPolyline", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "CreateRectNodeOfPolyline", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new[]
 				{
 					typeof(Microsoft.Msagl.Core.Geometry.Curves.Polyline)
 				});
@@ -220,12 +220,12 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// This is an overload of the instance method CreateTightObstacles shimmed above. It is
         /// told apart by being static (flags 40) and by its three parameter types.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Curves.ICurve>,double,Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> CreateTightObstaclesIEnumerableOfICurveDoubleSetOfPolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Curves.ICurve>,double,Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> CreateTightObstaclesIEnumerableOfICurveDoubleSetOfPolyline
         {
             [ShimMethod("CreateTightObstacles", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "CreateTightObstacles", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "CreateTightObstacles", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new[]
 				{
 					typeof(System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Curves.ICurve>), 
 					typeof(double), 
@@ -246,7 +246,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// The second parameter of the target is passed by reference. The Ref1Func4 delegate
         /// carries it as ref, and the type list below uses MakeByRefType to match.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.Delegates.MicrosoftMsaglDelegates.Ref1Func4<Microsoft.Msagl.Core.Geometry.Curves.ICurve,Microsoft.Msagl.Core.Geometry.Rectangle,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,bool> CurveIntersectsRectangleNodeICurveRectangleRefRectangleNodeOfPolyline
+        public static Microsoft.QualityTools.Testing.Fakes.Delegates.MicrosoftMsaglDelegates.Ref1Func4<Microsoft.Msagl.Core.Geometry.Curves.ICurve,Microsoft.Msagl.Core.Geometry.Rectangle,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>,bool> CurveIntersectsRectangleNodeICurveRectangleRefRectangleNodeOfPolyline
         {
             [ShimMethod("CurveIntersectsRectangleNode", 40)]
             set
@@ -255,7 +255,7 @@ namespace Microsoft.Msagl.Routing.Fakes
 				{
 					typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), 
 					typeof(Microsoft.Msagl.Core.Geometry.Rectangle).MakeByRefType(), 
-					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
+					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>)
 				});
             }
         }
@@ -503,12 +503,12 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
 
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RemovePossibleOverlapsInTightPolylinesAndCalculateHierarchySetOfPolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RemovePossibleOverlapsInTightPolylinesAndCalculateHierarchySetOfPolyline
         {
             [ShimMethod("RemovePossibleOverlapsInTightPolylinesAndCalculateHierarchy", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "RemovePossibleOverlapsInTightPolylinesAndCalculateHierarchy", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "RemovePossibleOverlapsInTightPolylinesAndCalculateHierarchy", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new[]
 				{
 					typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
 				});
@@ -519,12 +519,12 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// The second parameter is a sequence of Polyline pairs. Its exact generic type must be
         /// listed, or the overload will not match.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,System.Collections.Generic.IEnumerable<System.Tuple<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.Curves.Polyline>>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> ReplaceTightObstaclesWithConvexHullsSetOfPolylineIEnumerableOfTupleOfPolylinePolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,System.Collections.Generic.IEnumerable<System.Tuple<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.Curves.Polyline>>,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> ReplaceTightObstaclesWithConvexHullsSetOfPolylineIEnumerableOfTupleOfPolylinePolyline
         {
             [ShimMethod("ReplaceTightObstaclesWithConvexHulls", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "ReplaceTightObstaclesWithConvexHulls", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "ReplaceTightObstaclesWithConvexHulls", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new[]
 				{
 					typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), 
 					typeof(System.Collections.Generic.IEnumerable<System.Tuple<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.Curves.Polyline>>)
@@ -532,44 +532,44 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfLooseHierarchyGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfLooseHierarchyGet
         {
             [ShimMethod("get_RootOfLooseHierarchy", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(), typeof (InteractiveObstacleCalculator), base.Instance, "get_RootOfLooseHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>>(), typeof (InteractiveObstacleCalculator), base.Instance, "get_RootOfLooseHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new Type[0]);
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfLooseHierarchySetRectangleNodeOfPolyline
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfLooseHierarchySetRectangleNodeOfPolyline
         {
             [ShimMethod("set_RootOfLooseHierarchy", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(), typeof (InteractiveObstacleCalculator), base.Instance, "set_RootOfLooseHierarchy", typeof(void), new[]
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>>(), typeof (InteractiveObstacleCalculator), base.Instance, "set_RootOfLooseHierarchy", typeof(void), new[]
 				{
-					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
+					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>)
 				});
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfTightHierarchyGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfTightHierarchyGet
         {
             [ShimMethod("get_RootOfTightHierarchy", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(), typeof (InteractiveObstacleCalculator), base.Instance, "get_RootOfTightHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>>(), typeof (InteractiveObstacleCalculator), base.Instance, "get_RootOfTightHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new Type[0]);
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfTightHierarchySetRectangleNodeOfPolyline
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfTightHierarchySetRectangleNodeOfPolyline
         {
             [ShimMethod("set_RootOfTightHierarchy", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(), typeof (InteractiveObstacleCalculator), base.Instance, "set_RootOfTightHierarchy", typeof(void), new[]
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>>(), typeof (InteractiveObstacleCalculator), base.Instance, "set_RootOfTightHierarchy", typeof(void), new[]
 				{
-					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
+					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>)
 				});
             }
         }
@@ -590,28 +590,28 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// The parameter order is tree node, polyline, then double, and the result is double. The
         /// delegate's type arguments follow the same order with the result last.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.Geometry.Curves.Polyline,double,double> FindMaxPaddingForTightPolylineRectangleNodeOfPolylinePolylineDouble
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>,Microsoft.Msagl.Core.Geometry.Curves.Polyline,double,double> FindMaxPaddingForTightPolylineRectangleNodeOfPolylinePolylineDouble
         {
             [ShimMethod("FindMaxPaddingForTightPolyline", 40)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "FindMaxPaddingForTightPolyline", typeof (double), new[]
 				{
-					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), 
+					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), 
 					typeof(Microsoft.Msagl.Core.Geometry.Curves.Polyline), 
 					typeof(double)
 				});
             }
         }
 
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>,Microsoft.Msagl.Core.DataStructures.Set<System.Tuple<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.Curves.Polyline>>> GetOverlappedPairSetRectangleNodeOfPolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>,Microsoft.Msagl.Core.DataStructures.Set<System.Tuple<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.Curves.Polyline>>> GetOverlappedPairSetRectangleNodeOfPolyline
         {
             [ShimMethod("GetOverlappedPairSet", 40)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "GetOverlappedPairSet", typeof(Microsoft.Msagl.Core.DataStructures.Set<System.Tuple<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.Curves.Polyline>>), new[]
 				{
-					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
+					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>)
 				});
             }
         }
@@ -697,14 +697,14 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
 
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> UpdateRectsForParentsRectangleNodeOfPolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> UpdateRectsForParentsRectangleNodeOfPolyline
         {
             [ShimMethod("UpdateRectsForParents", 40)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "UpdateRectsForParents", typeof(void), new[]
 				{
-					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
+					typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>)
 				});
             }
         }
@@ -713,12 +713,12 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// The member name is matched literally, angle brackets included. If the target's member of
         /// that name changes, this shim will no longer bind.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> _CalculateHierarchyb__cPolyline
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Polyline,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> _CalculateHierarchyb__cPolyline
         {
             [ShimMethod("<CalculateHierarchy>b__c", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "<CalculateHierarchy>b__c", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof (InteractiveObstacleCalculator), "<CalculateHierarchy>b__c", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new[]
 				{
 					typeof(Microsoft.Msagl.Core.Geometry.Curves.Polyline)
 				});
@@ -960,44 +960,44 @@ namespace Microsoft.Msagl.Routing.Fakes
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfLooseHierarchyGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfLooseHierarchyGet
             {
                 [ShimMethod("get_RootOfLooseHierarchy", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof (InteractiveObstacleCalculator), null, "get_RootOfLooseHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (InteractiveObstacleCalculator), null, "get_RootOfLooseHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new Type[0]);
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfLooseHierarchySetRectangleNodeOfPolyline
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfLooseHierarchySetRectangleNodeOfPolyline
             {
                 [ShimMethod("set_RootOfLooseHierarchy", 36)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof (InteractiveObstacleCalculator), null, "set_RootOfLooseHierarchy", typeof(void), new[]
 					{
-						typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
+						typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>)
 					});
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfTightHierarchyGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfTightHierarchyGet
             {
                 [ShimMethod("get_RootOfTightHierarchy", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof (InteractiveObstacleCalculator), null, "get_RootOfTightHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (InteractiveObstacleCalculator), null, "get_RootOfTightHierarchy", typeof (Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>), new Type[0]);
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>> RootOfTightHierarchySetRectangleNodeOfPolyline
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<InteractiveObstacleCalculator,Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>> RootOfTightHierarchySetRectangleNodeOfPolyline
             {
                 [ShimMethod("set_RootOfTightHierarchy", 36)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof (InteractiveObstacleCalculator), null, "set_RootOfTightHierarchy", typeof(void), new[]
 					{
-						typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
+						typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Core.Geometry.Curves.Polyline, Microsoft.Msagl.Core.Geometry.Point>)
 					});
                 }
             }

@@ -9,10 +9,10 @@ namespace Microsoft.Msagl.Routing.Fakes
     /// <summary>
     ///Diverting calls to Shape to shim type Microsoft.Msagl.Routing.Fakes.ShimShape
     ///</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Microsoft.Msagl.Core.Layout.Shape))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Microsoft.Msagl.Routing.Shape))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of Shape")]
-    public class ShimShape : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Microsoft.Msagl.Core.Layout.Shape>
+    public class ShimShape : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Microsoft.Msagl.Routing.Shape>
     {
         /// <summary>
         ///Creates an uninitialized instance of  Microsoft.Msagl.Routing.Fakes.ShimShape
@@ -24,12 +24,12 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// <summary>
         ///Creates an instance that is an instance of a different type than shim type
         ///</summary>
-        public ShimShape(global::Microsoft.Msagl.Core.Layout.Shape instance) : 
+        public ShimShape(global::Microsoft.Msagl.Routing.Shape instance) : 
                 base(instance)
         {
         }
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape> AddChildShape
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape> AddChildShape
         {
             // The second argument, 20, is the BindingFlags value Instance (4) plus Public (16). It
             // marks the shimmed member as a public instance method.
@@ -39,8 +39,8 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // Uncurrify turns the test's Action<Shape> into a delegate that also takes the
                 // receiver, and binds it to base.Instance. Only calls on this one shape are
                 // diverted; other shapes still run the real AddChild.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "AddChild", typeof(void), new global::System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "AddChild", typeof(void), new global::System.Type[] {
+                            typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
         
@@ -48,17 +48,17 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// Works the same way as AddChildShape, but the detour applies to AddParent on this
         /// instance only.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape> AddParentShape
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape> AddParentShape
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddParent", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "AddParent", typeof(void), new global::System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "AddParent", typeof(void), new global::System.Type[] {
+                            typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> AncestorsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> AncestorsGet
         {
             // 36 is the BindingFlags value Instance (4) plus NonPublic (32). Ancestors is
             // therefore not public, and the setter calls SetShimNonPublicInstance rather than the
@@ -68,7 +68,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // An empty Type array marks a getter with no parameters. The return type passed
                 // here must match the real property type, or the member is not found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_Ancestors", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_Ancestors", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
             }
         }
         
@@ -103,7 +103,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Members that have their own detour keep it. The behavior decides only what
                 // happens for members that have none.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.Shape), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Routing.Shape), value);
             }
         }
         
@@ -112,7 +112,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoundaryCurve", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_BoundaryCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_BoundaryCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[0]);
             }
         }
         
@@ -125,7 +125,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BoundaryCurve", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "set_BoundaryCurve", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "set_BoundaryCurve", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve)});
             }
         }
@@ -139,16 +139,16 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoundingBox", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Rectangle>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Rectangle>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> ChildrenGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> ChildrenGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Children", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_Children", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_Children", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
             }
         }
         
@@ -157,14 +157,14 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// delegate gets the shape under construction as its only parameter and is used as given,
         /// with no Uncurrify.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape> Constructor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // An empty Type array selects the parameterless constructor. ConstructorICurve
                 // covers the overload that takes an ICurve.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -172,15 +172,15 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// The first parameter is the object being built and the second is the curve handed to the
         /// constructor. Replacing the constructor means the real initialisation code does not run.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> ConstructorICurve
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> ConstructorICurve
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // The value already has the receiver-first shape that SetShimPublicInstance
                 // expects, so it is just copied into a local and passed on.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> uncurriedValue = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(uncurriedValue, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> uncurriedValue = value;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(uncurriedValue, typeof(global::Microsoft.Msagl.Routing.Shape), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve)});
             }
         }
@@ -189,12 +189,12 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// Descendants is non-public (flags 36), so this uses SetShimNonPublicInstance just as
         /// AncestorsGet does.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> DescendantsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> DescendantsGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Descendants", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_Descendants", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_Descendants", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
             }
         }
         
@@ -203,7 +203,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsGroup", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, bool>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_IsGroup", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, bool>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_IsGroup", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -216,7 +216,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsTransparent", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, bool>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_IsTransparent", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, bool>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_IsTransparent", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -229,17 +229,17 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsTransparent", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, bool>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "set_IsTransparent", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, bool>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "set_IsTransparent", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> ParentsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> ParentsGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Parents", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_Parents", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_Parents", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
             }
         }
         
@@ -252,7 +252,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Ports", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_Ports", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_Ports", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>), new global::System.Type[0]);
             }
         }
         
@@ -260,13 +260,13 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// This diverts RemoveChild on this instance only. The Type array matches the one-Shape
         /// signature, just as it does for AddChild.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape> RemoveChildShape
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape> RemoveChildShape
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveChild", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "RemoveChild", typeof(void), new global::System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "RemoveChild", typeof(void), new global::System.Type[] {
+                            typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
         
@@ -274,13 +274,13 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// This diverts RemoveParent on this instance only, with the same single-Shape parameter
         /// list.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape> RemoveParentShape
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape> RemoveParentShape
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveParent", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "RemoveParent", typeof(void), new global::System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "RemoveParent", typeof(void), new global::System.Type[] {
+                            typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
         
@@ -293,7 +293,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, string>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, string>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -306,7 +306,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserData", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, object>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "get_UserData", typeof(object), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, object>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "get_UserData", typeof(object), new global::System.Type[0]);
             }
         }
         
@@ -319,7 +319,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserData", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Layout.Shape, object>(), typeof(global::Microsoft.Msagl.Core.Layout.Shape), base.Instance, "set_UserData", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Shape, object>(), typeof(global::Microsoft.Msagl.Routing.Shape), base.Instance, "set_UserData", typeof(void), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -334,25 +334,25 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// Shape. Each delegate takes the receiving shape as its first argument, so there is
             /// nothing to uncurry.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape> AddChildShape
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape> AddChildShape
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddChild", 20)]
                 set
                 {
                     // A detour set here applies to every shape. An instance shim on one particular
                     // object is a separate registration for the same method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "AddChild", typeof(void), new global::System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "AddChild", typeof(void), new global::System.Type[] {
+                                typeof(global::Microsoft.Msagl.Routing.Shape)});
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape> AddParentShape
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape> AddParentShape
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddParent", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "AddParent", typeof(void), new global::System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "AddParent", typeof(void), new global::System.Type[] {
+                                typeof(global::Microsoft.Msagl.Routing.Shape)});
                 }
             }
             
@@ -360,24 +360,24 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// This is the non-public Ancestors getter (flags 36) for all instances. The first
             /// parameter is the shape being asked.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> AncestorsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> AncestorsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Ancestors", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_Ancestors", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_Ancestors", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// The first parameter tells the delegate which shape's boundary curve is being read.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> BoundaryCurveGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> BoundaryCurveGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoundaryCurve", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_BoundaryCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_BoundaryCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[0]);
                 }
             }
             
@@ -385,15 +385,15 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// The parameters are (shape, new curve). The real setter does not run for any instance
             /// while this detour is in place.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> BoundaryCurveSetICurve
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> BoundaryCurveSetICurve
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BoundaryCurve", 20)]
                 set
                 {
                     // The delegate is already uncurried. The local only passes it through
                     // unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> uncurriedValue = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(uncurriedValue, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "set_BoundaryCurve", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> uncurriedValue = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(uncurriedValue, typeof(global::Microsoft.Msagl.Routing.Shape), null, "set_BoundaryCurve", typeof(void), new global::System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve)});
                 }
             }
@@ -402,24 +402,24 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// The first parameter is the shape being asked, so one delegate can return a different
             /// rectangle for each shape.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Geometry.Rectangle> BoundingBoxGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Rectangle> BoundingBoxGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoundingBox", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// The first parameter is the parent whose children are being listed.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> ChildrenGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> ChildrenGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Children", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_Children", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_Children", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
                 }
             }
             
@@ -427,24 +427,24 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// This is the non-public Descendants getter (flags 36). The first parameter is the
             /// root shape.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> DescendantsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> DescendantsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Descendants", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_Descendants", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_Descendants", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// The first parameter is the shape being tested, so the delegate can answer per shape.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, bool> IsGroupGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, bool> IsGroupGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsGroup", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_IsGroup", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_IsGroup", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -452,12 +452,12 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// This is the non-public getter (flags 36) for every instance. The first parameter is
             /// the shape being queried.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, bool> IsTransparentGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, bool> IsTransparentGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsTransparent", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_IsTransparent", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_IsTransparent", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -465,12 +465,12 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// The parameters are (shape, value). Store the value if a matching IsTransparentGet
             /// detour should return it later.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, bool> IsTransparentSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, bool> IsTransparentSetBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsTransparent", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "set_IsTransparent", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "set_IsTransparent", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -478,12 +478,12 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// <summary>
             /// The first parameter is the child whose parents are being listed.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>> ParentsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> ParentsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Parents", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_Parents", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Shape>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_Parents", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new global::System.Type[0]);
                 }
             }
             
@@ -491,12 +491,12 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// The first parameter is the owning shape. Whatever Set&lt;Port&gt; is returned is the
             /// object callers mutate.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>> PortsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>> PortsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Ports", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_Ports", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_Ports", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Layout.Port>), new global::System.Type[0]);
                 }
             }
             
@@ -504,26 +504,26 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// The parameters are (parent, child to remove), following the Action&lt;Shape,
             /// Shape&gt; order.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape> RemoveChildShape
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape> RemoveChildShape
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveChild", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "RemoveChild", typeof(void), new global::System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "RemoveChild", typeof(void), new global::System.Type[] {
+                                typeof(global::Microsoft.Msagl.Routing.Shape)});
                 }
             }
             
             /// <summary>
             /// The parameters are (shape, parent to remove).
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, global::Microsoft.Msagl.Core.Layout.Shape> RemoveParentShape
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape> RemoveParentShape
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveParent", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "RemoveParent", typeof(void), new global::System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Layout.Shape)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "RemoveParent", typeof(void), new global::System.Type[] {
+                                typeof(global::Microsoft.Msagl.Routing.Shape)});
                 }
             }
             
@@ -531,26 +531,26 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// The 01 suffix keeps this member's name apart from the ToString method that this
             /// static class inherits. It still targets Shape.ToString.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, string> ToString01
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, string> ToString01
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
                 set
                 {
                     // The detour replaces the text form of every Shape, which also changes what
                     // debugger displays and string formatting show for shapes.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "ToString", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "ToString", typeof(string), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// The first parameter is the shape whose user data is read.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Shape, object> UserDataGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, object> UserDataGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserData", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "get_UserData", typeof(object), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "get_UserData", typeof(object), new global::System.Type[0]);
                 }
             }
             
@@ -558,12 +558,12 @@ namespace Microsoft.Msagl.Routing.Fakes
             /// The parameters are (shape, assigned object). The real backing storage is not updated
             /// unless the delegate does it.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.Shape, object> UserDataSetObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, object> UserDataSetObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserData", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Shape), null, "set_UserData", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Shape), null, "set_UserData", typeof(void), new global::System.Type[] {
                                 typeof(object)});
                 }
             }

@@ -181,7 +181,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         }
         
         /// <summary>Sets the current shim delegate to be used by all methods with the specified signature in the target type.</summary>
-        public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> _CreateLooseObstacleHierarachyb__40Polyline {
+        public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> _CreateLooseObstacleHierarachyb__40Polyline {
             // This replaces the function that maps each Polyline to a RectangleNode while the
             // loose hierarchy is built, for all routers.
             [ShimMethod("<CreateLooseObstacleHierarachy>b__40", 40)]
@@ -190,7 +190,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                             ((Delegate)(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<CreateLooseObstacleHierarachy>b__40", 
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), 
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), 
                             new Type[] {
                                     typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline)});
             }
@@ -215,7 +215,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         }
         
         /// <summary>Sets the current shim delegate to be used by all methods with the specified signature in the target type.</summary>
-        public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> _CreateTightObstacleHierarachyb__43Polyline {
+        public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> _CreateTightObstacleHierarachyb__43Polyline {
             // This lambda is static, so the replacement affects every router's tight hierarchy,
             // not just one instance.
             [ShimMethod("<CreateTightObstacleHierarachy>b__43", 40)]
@@ -224,7 +224,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                             ((Delegate)(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<CreateTightObstacleHierarachy>b__43", 
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), 
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), 
                             new Type[] {
                                     typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline)});
             }
@@ -305,7 +305,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         }
         
         /// <summary>Sets the current shim delegate to be used by all methods with the specified signature in the target type.</summary>
-        public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> _GetLooseHierarchyb__22Polyline {
+        public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> _GetLooseHierarchyb__22Polyline {
             // This is static, so the replacement applies to all routers.
             [ShimMethod("<GetLooseHierarchy>b__22", 40)]
             set {
@@ -313,7 +313,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                             ((Delegate)(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<GetLooseHierarchy>b__22", 
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), 
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), 
                             new Type[] {
                                     typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline)});
             }

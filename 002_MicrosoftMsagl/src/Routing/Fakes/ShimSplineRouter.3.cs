@@ -16,9 +16,6 @@ namespace Microsoft.Msagl.Routing.Fakes {
     
     
     /// <summary>Fake for instances of the type Microsoft.Msagl.Routing.SplineRouter.</summary>
-    [ShimClass(typeof(SplineRouter))]
-    [DebuggerNonUserCode()]
-    [DebuggerDisplay("Shim of SplineRouter")]
     public partial class ShimSplineRouter : ShimBase<SplineRouter> {
         /// <summary>
         /// Replaces the static non-public member registered under the name
@@ -459,14 +456,14 @@ namespace Microsoft.Msagl.Routing.Fakes {
             /// spelled "CreateTightObstacleHierarachy" and must be kept exactly as written, or the
             /// shim will not bind.
             /// </summary>
-            public static FakesDelegates.Func<SplineRouter, System.Collections.Generic.IEnumerable<Shape>, RectangleNode<Polyline>> CreateTightObstacleHierarachyIEnumerableOfShape {
+            public static FakesDelegates.Func<SplineRouter, System.Collections.Generic.IEnumerable<Shape>, RectangleNode<Polyline, Point>> CreateTightObstacleHierarachyIEnumerableOfShape {
                 [ShimMethod("CreateTightObstacleHierarachy", 36)]
                 set {
-                    FakesDelegates.Func<SplineRouter, System.Collections.Generic.IEnumerable<Shape>, RectangleNode<Polyline>> value_ = default(FakesDelegates.Func<SplineRouter, System.Collections.Generic.IEnumerable<Shape>, RectangleNode<Polyline>>);
+                    FakesDelegates.Func<SplineRouter, System.Collections.Generic.IEnumerable<Shape>, RectangleNode<Polyline, Point>> value_ = default(FakesDelegates.Func<SplineRouter, System.Collections.Generic.IEnumerable<Shape>, RectangleNode<Polyline, Point>>);
                     value_ = value;
                     System.Type type_ = typeof(SplineRouter);
                     string name_ = "CreateTightObstacleHierarachy";
-                    System.Type returnType_ = typeof(RectangleNode<Polyline>);
+                    System.Type returnType_ = typeof(RectangleNode<Polyline, Point>);
                     System.Type[] parameterTypes_ = new System.Type[] {
                             typeof(IEnumerable<Shape>)};
                     ShimRuntime.SetShimNonPublicInstance(value_, type_, null, name_, returnType_, parameterTypes_);

@@ -90,7 +90,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes {
                 // Uncurrify turns a delegate that takes only the element into one that takes the
                 // queue as its first argument. That is the shape the runtime expects for an
                 // instance method.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, bool> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, bool> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, bool>(value);
                 global::System.Delegate shimDelegate = shimInstanceDelegate;
                 global::System.Type shimTargetType = typeof(global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>);
                 // Instance ties the detour to this shim's object. The AllInstances setters pass
@@ -122,7 +122,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes {
             set {
                 // The order (T, double) must match DecreasePriority's parameters. Swapping it
                 // breaks the lookup even though the delegate still compiles.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, double> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, double> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, double>(value);
                 global::System.Delegate shimDelegate = shimInstanceDelegate;
                 global::System.Type shimTargetType = typeof(global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>);
                 global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T> targetInstance = Instance;
@@ -151,7 +151,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes {
             set {
                 // OutFunc is used because the target writes its double through an out parameter. A
                 // plain Func could not assign it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, double, T> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, double, T> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, double, T>(value);
                 global::System.Delegate shimDelegate = shimInstanceDelegate;
                 global::System.Type shimTargetType = typeof(global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>);
                 global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T> targetInstance = Instance;
@@ -171,7 +171,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes {
             set {
                 // Enqueue has the same (T, double) shape as DecreasePriority. Only the method name
                 // separates the two lookups.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, double> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, double> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T, double>(value);
                 global::System.Delegate shimDelegate = shimInstanceDelegate;
                 global::System.Type shimTargetType = typeof(global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>);
                 global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T> targetInstance = Instance;
@@ -210,7 +210,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes {
             set {
                 // The delegate receives the queue first and then the T argument once it has been
                 // uncurried.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, T>(value);
                 global::System.Delegate shimDelegate = shimInstanceDelegate;
                 global::System.Type shimTargetType = typeof(global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>);
                 global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T> targetInstance = Instance;
@@ -228,7 +228,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes {
             set {
                 // Peek, like DequeueDoubleOut, reports the priority through an out double, so it
                 // uses OutFunc.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, double, T> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, double, T> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, double, T>(value);
                 global::System.Delegate shimDelegate = shimInstanceDelegate;
                 global::System.Type shimTargetType = typeof(global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>);
                 global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T> targetInstance = Instance;
@@ -248,7 +248,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes {
             set {
                 // SwapWithParent takes an int position, not an element. A detour here can change
                 // heap ordering in ways the real code would not.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, int> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, int> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>, int>(value);
                 global::System.Delegate shimDelegate = shimInstanceDelegate;
                 global::System.Type shimTargetType = typeof(global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T>);
                 global::Microsoft.Msagl.Core.DataStructures.GenericBinaryHeapPriorityQueue<T> targetInstance = Instance;

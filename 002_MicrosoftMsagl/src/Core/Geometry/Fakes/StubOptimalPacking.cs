@@ -20,6 +20,18 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public FakesDelegates.Action RunInternal01;
         #pragma warning restore 0169
         
+        /// <summary>Sets the stub of AlgorithmBase.RunInternal()</summary>
+        protected override void RunInternal() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), new FakesDelegates.Action(this.RunInternal));
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+                body();
+            else
+                this.InstanceBehavior.VoidResult<StubOptimalPacking<TData>>(this, "RunInternal");
+        }
+        
         /// <summary>Stub constructor for class Microsoft.Msagl.Core.Geometry.OptimalPacking+OptimalPacking`1</summary>
         public StubOptimalPacking(global::System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>> rectangles, double aspectRatio) : 
                 base(rectangles, aspectRatio) {

@@ -19,6 +19,18 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public FakesDelegates.Action RunInternal01;
         #pragma warning restore 0169
         
+        /// <summary>Sets the stub of AlgorithmBase.RunInternal()</summary>
+        protected override void RunInternal() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Geometry.Packing), new FakesDelegates.Action(this.RunInternal));
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+                body();
+            else
+                this.InstanceBehavior.VoidResult<StubPacking>(this, "RunInternal");
+        }
+        
         /// <summary>Stub constructor for class Microsoft.Msagl.Core.Geometry.Packing</summary>
         public StubPacking() {
             // The parameterless base constructor runs first; InitializeStub then runs with nothing

@@ -9,8 +9,8 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
     /// <summary>Stub type of Microsoft.Msagl.Core.Geometry.RTree`1 </summary>
     [DebuggerNonUserCode()]
     [DebuggerDisplay("Stub of RTree`1")]
-    [StubClass(typeof(global::Microsoft.Msagl.Core.Geometry.RTree<>))]
-    public class StubRTree<TData> : global::Microsoft.Msagl.Core.Geometry.RTree<TData>, IStub<global::Microsoft.Msagl.Core.Geometry.RTree<TData>>, IStubObservable, IPartialStub {
+    [StubClass(typeof(global::Microsoft.Msagl.Core.Geometry.RTree<,>))]
+    public class StubRTree<TData> : global::Microsoft.Msagl.Core.Geometry.RTree<TData, global::Microsoft.Msagl.Core.Geometry.Point>, IStub<global::Microsoft.Msagl.Core.Geometry.RTree<TData, global::Microsoft.Msagl.Core.Geometry.Point>>, IStubObservable, IPartialStub {
         
         /// <summary>Stub constructor for class Microsoft.Msagl.Core.Geometry.RTree+RTree`1</summary>
         public StubRTree() {
@@ -18,7 +18,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         }
         
         /// <summary>Stub constructor for class Microsoft.Msagl.Core.Geometry.RTree+RTree`1</summary>
-        public StubRTree(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData> rootNode) : 
+        public StubRTree(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point> rootNode) : 
                 base(rootNode) {
             // The root node is passed to the base unchanged; InitializeStub then runs once the
             // tree has been built.
@@ -26,7 +26,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         }
         
         /// <summary>Stub constructor for class Microsoft.Msagl.Core.Geometry.RTree+RTree`1</summary>
-        public StubRTree(IEnumerable<KeyValuePair<global::Microsoft.Msagl.Core.Geometry.Rectangle, TData>> rectsAndData) : 
+        public StubRTree(IEnumerable<KeyValuePair<global::Microsoft.Msagl.Core.Geometry.IRectangle<global::Microsoft.Msagl.Core.Geometry.Point>, TData>> rectsAndData) : 
                 base(rectsAndData) {
             // Construction from rectangle and data pairs is done wholly by the base before
             // InitializeStub runs.

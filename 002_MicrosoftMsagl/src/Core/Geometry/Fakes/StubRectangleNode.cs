@@ -9,8 +9,8 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
     /// <summary>Stub type of Microsoft.Msagl.Core.Geometry.RectangleNode`1 </summary>
     [DebuggerNonUserCode()]
     [DebuggerDisplay("Stub of RectangleNode`1")]
-    [StubClass(typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<>))]
-    public class StubRectangleNode<TData> : global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData>, IStub<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData>>, IStubObservable, IPartialStub {
+    [StubClass(typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<,>))]
+    public class StubRectangleNode<TData> : global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, IStub<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>, IStubObservable, IPartialStub {
         
         /// <summary>
         /// Allows you to override the implementation of the ToString method
@@ -76,7 +76,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 FakesDelegates.Func<string> self = this.ToString;
                 // The call is recorded before any replacement or base call runs, so the observer
                 // sees it even if the code that follows throws.
-                observer.Enter(typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData>), self);
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), self);
             }
             FakesDelegates.Func<string> stub = this.ToString01;
             // A ToString01 delegate takes priority over CallBase; when both are set, base.ToString

@@ -46,6 +46,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             }
         }
         
+#if false // IdealEdgeLengthSettings is not in AutomaticGraphLayout 1.1.12
         /// <summary>Sets the shim instance for the static method <c>LayoutAlgorithmHelpers.ComputeDesiredEdgeLengths(IdealEdgeLengthSettings, GeometryGraph)</c>.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings, global::Microsoft.Msagl.Core.Layout.GeometryGraph> ComputeDesiredEdgeLengthsIdealEdgeLengthSettingsGeometryGraph {
             // 24 is BindingFlags.Static (8) plus Public (16). It must agree with
@@ -61,6 +62,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                             typeof(global::Microsoft.Msagl.Core.Layout.GeometryGraph)});
             }
         }
+#endif
         
         /// <summary>Sets the shim instance for the static method <c>LayoutAlgorithmHelpers.LinearInterpolation(double, double, double, double, double)</c>.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double, double, double, double> LinearInterpolationDoubleDoubleDoubleDoubleDouble {

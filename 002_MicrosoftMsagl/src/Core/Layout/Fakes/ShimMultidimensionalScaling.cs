@@ -8,10 +8,10 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
 
     
     /// <summary>Shim type for Microsoft.Msagl.Core.Layout.MultidimensionalScaling</summary>
-    [ShimClass(typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling))]
+    [ShimClass(typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling))]
         [DebuggerNonUserCode()]
         [DebuggerDisplay("Shim of MultidimensionalScaling")]
-    public  class ShimMultidimensionalScaling : ShimBase<global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling>
+    public  class ShimMultidimensionalScaling : ShimBase<global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling>
     {
         
         /// <summary>Initializes a new instance of the <see cref="Microsoft.Msagl.Core.Layout.Fakes.ShimMultidimensionalScaling" /> class.</summary>
@@ -20,7 +20,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         }
         
         /// <summary>Initializes a new instance of the <see cref="Microsoft.Msagl.Core.Layout.Fakes.ShimMultidimensionalScaling" /> class.</summary>
-        public ShimMultidimensionalScaling(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling instance)
+        public ShimMultidimensionalScaling(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling instance)
          : 
                 base(instance)
         {
@@ -41,7 +41,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set
             {
                 // One behavior covers all static and instance members of MultidimensionalScaling.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling), value);
             }
         }
 
@@ -57,7 +57,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // it the signature would not match the real method.
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "ClassicalScaling",
                     typeof(void),
                     new System.Type[] {
@@ -72,7 +72,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     /// The real constructor is non-public, so this shim is static and takes the new
                     /// object as the delegate's only argument.
                     /// </summary>
-                    public static FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling> Constructor
+                    public static FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling> Constructor
         {
             [ShimMethod(".ctor", 36)] set {
                 
@@ -80,7 +80,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // an empty type list selects the parameterless constructor.
                 ShimRuntime.SetShimNonPublicInstance(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     null,
                     ".ctor",
                     typeof(void),
@@ -99,7 +99,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "DistanceScaling",
                     typeof(void),
                     new System.Type[] {
@@ -122,7 +122,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "DistanceScalingSubset",
                     typeof(void),
                     new System.Type[] {
@@ -145,7 +145,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "DotProduct",
                     typeof(System.Double),
                     new System.Type[] {
@@ -166,7 +166,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "DoubleCenter",
                     typeof(void),
                     new System.Type[] {
@@ -185,7 +185,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "EuclideanDistanceMatrix",
                     typeof(System.Double[][]),
                     new System.Type[] {
@@ -205,7 +205,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "ExponentialWeightMatrix",
                     typeof(System.Double[][]),
                     new System.Type[] {
@@ -228,7 +228,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // setter is used; only the two middle parameters are by reference.
                 ShimRuntime.SetShimNonPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "LandmarkClassicalScaling",
                     typeof(void),
                     new System.Type[] {
@@ -250,7 +250,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "MakeOrthogonal",
                     typeof(void),
                     new System.Type[] {
@@ -270,7 +270,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "Multiply",
                     typeof(void),
                     new System.Type[] {
@@ -291,7 +291,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "Multiply",
                     typeof(System.Double[]),
                     new System.Type[] {
@@ -311,7 +311,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "Norm",
                     typeof(System.Double),
                     new System.Type[] {
@@ -329,7 +329,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "Normalize",
                     typeof(System.Double),
                     new System.Type[] {
@@ -348,7 +348,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "RandomUnitLengthVector",
                     typeof(System.Double[]),
                     new System.Type[] {
@@ -368,7 +368,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "SpectralDecomposition",
                     typeof(void),
                     new System.Type[] {
@@ -392,7 +392,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "SpectralDecomposition",
                     typeof(void),
                     new System.Type[] {
@@ -417,7 +417,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 
                 ShimRuntime.SetShimPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.MultidimensionalScaling),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.MultidimensionalScaling),
                     "SquareEntries",
                     typeof(void),
                     new System.Type[] {

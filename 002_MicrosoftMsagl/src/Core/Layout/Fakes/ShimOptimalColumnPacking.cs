@@ -8,10 +8,10 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
 
     
     /// <summary>Shim type for Microsoft.Msagl.Core.Layout.OptimalColumnPacking`1</summary>
-    [ShimClass(typeof(global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<>))]
+    [ShimClass(typeof(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<>))]
         [DebuggerNonUserCode()]
         [DebuggerDisplay("Shim of OptimalColumnPacking`1")]
-    public  class ShimOptimalColumnPacking<TData> : ShimBase<global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>>
+    public  class ShimOptimalColumnPacking<TData> : ShimBase<global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>>
     {
         
         /// <summary>Initializes a new instance of the <see cref="Microsoft.Msagl.Core.Layout.Fakes.ShimOptimalColumnPacking`1" /> class.</summary>
@@ -20,7 +20,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         }
         
         /// <summary>Initializes a new instance of the <see cref="Microsoft.Msagl.Core.Layout.Fakes.ShimOptimalColumnPacking`1" /> class.</summary>
-        public ShimOptimalColumnPacking(global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData> instance)
+        public ShimOptimalColumnPacking(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData> instance)
          : 
                 base(instance)
         {
@@ -39,7 +39,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             {
                 // typeof uses the closed generic type, so shims set through
                 // ShimOptimalColumnPacking<A> do not reach OptimalColumnPacking<B>.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>), value);
             }
         }
 
@@ -47,18 +47,18 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     /// The delegate replaces the constructor for every instance of this TData; the
                     /// rectangles and the Double come in as they were passed.
                     /// </summary>
-                    public static FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.RectangleToPack<TData>>, System.Double> ConstructorIEnumerableOfRectangleToPackOfT0Double
+                    public static FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>, System.Double> ConstructorIEnumerableOfRectangleToPackOfT0Double
         {
             [ShimMethod(".ctor", 20)] set {
                 
                 ShimRuntime.SetShimPublicInstance(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>),
                     null,
                     ".ctor",
                     typeof(void),
                     new System.Type[] {
-                            typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.RectangleToPack<TData>>),
+                            typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>),
                             typeof(System.Double)
                     });
             }
@@ -71,8 +71,8 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             [ShimMethod("RunInternal", 36)] set {
                 
                 ShimRuntime.SetShimNonPublicInstance(
-                    value.Uncurrify<global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>>(),
-                    typeof(global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>),
+                    value.Uncurrify<global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>>(),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>),
                     base.Instance,
                     "RunInternal",
                     typeof(void),
@@ -86,17 +86,17 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     /// or the shim will not bind; the delegate returns the Packing the caller
                     /// receives.
                     /// </summary>
-                    public static FakesDelegates.Func<System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Layout.RectangleToPack<TData>>, System.Double, global::Microsoft.Msagl.Core.Layout.Packing> _ctorb__4IListOfRectangleToPackOfT0Double
+                    public static FakesDelegates.Func<System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>, System.Double, global::Microsoft.Msagl.Core.Geometry.Packing> _ctorb__4IListOfRectangleToPackOfT0Double
         {
             [ShimMethod("<.ctor>b__4", 40)] set {
                 
                 ShimRuntime.SetShimNonPublicStatic(
                     value,
-                    typeof(global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>),
                     "<.ctor>b__4",
-                    typeof(global::Microsoft.Msagl.Core.Layout.Packing),
+                    typeof(global::Microsoft.Msagl.Core.Geometry.Packing),
                     new System.Type[] {
-                            typeof(System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Layout.RectangleToPack<TData>>),
+                            typeof(System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>),
                             typeof(System.Double)
                     });
             }
@@ -109,13 +109,13 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     /// This replaces RunInternal on every instance of this closed type; an
                     /// instance-level shim set on one object is bound separately.
                     /// </summary>
-                    public static FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>> RunInternal
+                    public static FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>> RunInternal
             {
                 [ShimMethod("RunInternal", 36)] set {
                     
                     ShimRuntime.SetShimNonPublicInstance(
                         value,
-                        typeof(global::Microsoft.Msagl.Core.Layout.OptimalColumnPacking<TData>),
+                        typeof(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>),
                         null,
                         "RunInternal",
                         typeof(void),

@@ -53,6 +53,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             }
         }
         
+#if false // IPortEntry is not in AutomaticGraphLayout 1.1.12
         /// <summary>
         /// Sets the shim behavior when the PortEntry instance property getter is called
         /// </summary>
@@ -75,6 +76,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Core.Layout.Port), this.Instance, "set_PortEntry", typeof(void), typeof(global::Microsoft.Msagl.Core.Layout.IPortEntry));
             }
         }
+#endif
         
         /// <summary>
         /// Sets the shim behavior when the ToString instance method is called
@@ -91,6 +93,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         /// </summary>
         public static class AllInstances {
             
+#if false // IPortEntry is not in AutomaticGraphLayout 1.1.12
             /// <summary>
             /// Sets the shim behavior when the PortEntry instance property getter is called
             /// </summary>
@@ -112,6 +115,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.Port), null, "set_PortEntry", typeof(void), typeof(global::Microsoft.Msagl.Core.Layout.IPortEntry));
                 }
             }
+#endif
             
             /// <summary>
             /// Sets the shim behavior when the ToString instance method is called

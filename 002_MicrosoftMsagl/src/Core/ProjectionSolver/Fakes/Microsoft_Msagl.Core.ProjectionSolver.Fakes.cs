@@ -1,5 +1,6 @@
 namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
   
   
     /// <summary>Shim type of Microsoft.Msagl.Core.ProjectionSolver.Solution </summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
 
 namespace Microsoft.Msagl.Layout.Incremental.Fakes
 {

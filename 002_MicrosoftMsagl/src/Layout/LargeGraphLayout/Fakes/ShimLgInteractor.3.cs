@@ -11,9 +11,6 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
     
     
     /// <summary>Shim for Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor</summary>
-    [DebuggerDisplay("Shim of LgInteractor")]
-    [DebuggerNonUserCode()]
-    [ShimClass(typeof(LgInteractor))]
     public partial class ShimLgInteractor : ShimBase<LgInteractor>
     {
         /// <summary>

@@ -8,9 +8,6 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
     using Microsoft.Msagl.Core.Layout;
     
     
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [System.Diagnostics.DebuggerDisplayAttribute("Shim of LgInteractor")]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(LgInteractor))]
     public partial class ShimLgInteractor : ShimBase<LgInteractor>
     {
         public static partial class AllInstances

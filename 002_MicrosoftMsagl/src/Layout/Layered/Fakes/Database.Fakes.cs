@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Microsoft.Msagl.Layout.Layered.Fakes
 {
     /// <summary>
@@ -97,7 +98,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase.AllIntEdges.get()
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>> AllIntEdgesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> AllIntEdgesGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllIntEdges", 36)]
             set
@@ -106,11 +107,11 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 // here must match the property type exactly, or the runtime cannot find the member
                 // to redirect.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>>(),
+                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>(),
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 this.Instance, 
                 "get_AllIntEdges", 
-                typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {    });
+                typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {    });
             }
         }
         #endregion
@@ -190,7 +191,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase.GetMultiedge(Int32, Int32)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>> GetMultiedgeInt32Int32
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> GetMultiedgeInt32Int32
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMultiedge", 36)]
             set
@@ -199,11 +200,11 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 // parameter type array tells them apart, so it must list (int, int) in the
                 // declared order.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, int, int, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>(),
+                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, int, int, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>(),
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 this.Instance, 
                 "GetMultiedge", 
-                typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {
                 typeof(int), 
                 typeof(int)});
             }
@@ -216,7 +217,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase.GetMultiedge(IntPair)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>> GetMultiedgeIntPair
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> GetMultiedgeIntPair
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMultiedge", 36)]
             set
@@ -224,11 +225,11 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 // The single IntPair entry picks this overload rather than the (int, int) one.
                 // Shimming one overload leaves the other calling real code.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>(),
+                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>(),
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 this.Instance, 
                 "GetMultiedge", 
-                typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {
                 typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair)});
             }
         }
@@ -239,7 +240,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase.Multiedges.get()
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>> MultiedgesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>> MultiedgesGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Multiedges", 20)]
             set
@@ -247,11 +248,11 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 // The delegate supplies the whole dictionary, so callers that change the returned
                 // object change whatever instance the delegate hands back.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>>(),
+                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>>(),
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 this.Instance, 
                 "get_Multiedges", 
-                typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>), new System.Type[] {    });
+                typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>), new System.Type[] {    });
             }
         }
         #endregion
@@ -284,7 +285,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase.RegisterOriginalEdgeInMultiedges(IntEdge)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.Layered.IntEdge> RegisterOriginalEdgeInMultiedgesIntEdge
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge> RegisterOriginalEdgeInMultiedgesIntEdge
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RegisterOriginalEdgeInMultiedges", 36)]
             set
@@ -292,12 +293,12 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 // This covers only the object bound to this shim. The AllInstances variant of the
                 // same member applies to every Database.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Layout.Layered.IntEdge>(),
+                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>(),
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 this.Instance, 
                 "RegisterOriginalEdgeInMultiedges", 
                 typeof(void), new System.Type[] {
-                typeof(global::Microsoft.Msagl.Layout.Layered.IntEdge)});
+                typeof(global::Microsoft.Msagl.Layout.Layered.PolyIntEdge)});
             }
         }
         #endregion
@@ -307,7 +308,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase.RegularMultiedges.get()
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>> RegularMultiedgesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>> RegularMultiedgesGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RegularMultiedges", 36)]
             set
@@ -315,11 +316,11 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 // The return type is a sequence of lists, and the full generic type must be given
                 // here for the signature match to succeed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>>(),
+                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>>(),
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 this.Instance, 
                 "get_RegularMultiedges", 
-                typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>), new System.Type[] {    });
+                typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>), new System.Type[] {    });
             }
         }
         #endregion
@@ -329,7 +330,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase.SkeletonEdges()
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>> SkeletonEdges
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> SkeletonEdges
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SkeletonEdges", 36)]
             set
@@ -337,11 +338,11 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 // The member is a method without parameters, not a property, so its name carries
                 // no get_ prefix. The property here is named after it and takes no Get suffix.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>>(),
+                value.Uncurrify<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>(),
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 this.Instance, 
                 "SkeletonEdges", 
-                typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {    });
+                typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {    });
             }
         }
         #endregion
@@ -352,7 +353,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase._SkeletonEdgesb__10(KeyValuePair{IntPair, List{IntEdge}})
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>, global::Microsoft.Msagl.Layout.Layered.IntEdge> _SkeletonEdgesb__10KeyValuePairOfIntPairListOfIntEdge
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>, global::Microsoft.Msagl.Layout.Layered.PolyIntEdge> _SkeletonEdgesb__10KeyValuePairOfIntPairListOfIntEdge
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<SkeletonEdges>b__10", 40)]
             set
@@ -364,8 +365,8 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 value,
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 "<SkeletonEdges>b__10", 
-                typeof(global::Microsoft.Msagl.Layout.Layered.IntEdge), new System.Type[] {
-                typeof(global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>)});
+                typeof(global::Microsoft.Msagl.Layout.Layered.PolyIntEdge), new System.Type[] {
+                typeof(global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>)});
             }
         }
         #endregion
@@ -376,7 +377,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>
         /// Sets the implementation of ShimDatabase._SkeletonEdgesb__f(KeyValuePair{IntPair, List{IntEdge}})
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>, bool> _SkeletonEdgesb__fKeyValuePairOfIntPairListOfIntEdge
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>, bool> _SkeletonEdgesb__fKeyValuePairOfIntPairListOfIntEdge
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<SkeletonEdges>b__f", 40)]
             set
@@ -389,7 +390,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                 typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                 "<SkeletonEdges>b__f", 
                 typeof(bool), new System.Type[] {
-                typeof(global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>)});
+                typeof(global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>)});
             }
         }
         #endregion
@@ -436,7 +437,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
             /// <summary>
             /// Sets the implementation of ShimDatabase.AllIntEdges.get()
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>> AllIntEdgesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> AllIntEdgesGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AllIntEdges", 36)]
                 set
@@ -449,7 +450,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                     typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                     null, 
                     "get_AllIntEdges", 
-                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {    });
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {    });
                 }
             }
             #endregion
@@ -502,7 +503,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
             /// <summary>
             /// Sets the implementation of ShimDatabase.GetMultiedge(Int32, Int32)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, int, int, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>> GetMultiedgeInt32Int32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, int, int, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> GetMultiedgeInt32Int32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMultiedge", 36)]
                 set
@@ -514,7 +515,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                     typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                     null, 
                     "GetMultiedge", 
-                    typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {
+                    typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {
                     typeof(int), 
                     typeof(int)});
                 }
@@ -527,7 +528,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
             /// <summary>
             /// Sets the implementation of ShimDatabase.GetMultiedge(IntPair)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>> GetMultiedgeIntPair
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> GetMultiedgeIntPair
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMultiedge", 36)]
                 set
@@ -538,7 +539,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                     typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                     null, 
                     "GetMultiedge", 
-                    typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {
+                    typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {
                     typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair)});
                 }
             }
@@ -549,7 +550,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
             /// <summary>
             /// Sets the implementation of ShimDatabase.Multiedges.get()
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>> MultiedgesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>> MultiedgesGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Multiedges", 20)]
                 set
@@ -561,7 +562,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                     typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                     null, 
                     "get_Multiedges", 
-                    typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>), new System.Type[] {    });
+                    typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.GraphAlgorithms.IntPair, global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>), new System.Type[] {    });
                 }
             }
             #endregion
@@ -594,7 +595,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
             /// <summary>
             /// Sets the implementation of ShimDatabase.RegisterOriginalEdgeInMultiedges(IntEdge)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Layout.Layered.IntEdge> RegisterOriginalEdgeInMultiedgesIntEdge
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.Layered.Database, global::Microsoft.Msagl.Layout.Layered.PolyIntEdge> RegisterOriginalEdgeInMultiedgesIntEdge
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RegisterOriginalEdgeInMultiedges", 36)]
                 set
@@ -607,7 +608,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                     null, 
                     "RegisterOriginalEdgeInMultiedges", 
                     typeof(void), new System.Type[] {
-                    typeof(global::Microsoft.Msagl.Layout.Layered.IntEdge)});
+                    typeof(global::Microsoft.Msagl.Layout.Layered.PolyIntEdge)});
                 }
             }
             #endregion
@@ -617,7 +618,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
             /// <summary>
             /// Sets the implementation of ShimDatabase.RegularMultiedges.get()
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>> RegularMultiedgesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>> RegularMultiedgesGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RegularMultiedges", 36)]
                 set
@@ -629,7 +630,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                     typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                     null, 
                     "get_RegularMultiedges", 
-                    typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.IntEdge>>), new System.Type[] {    });
+                    typeof(global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.List<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>>), new System.Type[] {    });
                 }
             }
             #endregion
@@ -639,7 +640,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
             /// <summary>
             /// Sets the implementation of ShimDatabase.SkeletonEdges()
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>> SkeletonEdges
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.Layered.Database, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>> SkeletonEdges
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SkeletonEdges", 36)]
                 set
@@ -652,7 +653,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
                     typeof(global::Microsoft.Msagl.Layout.Layered.Database), 
                     null, 
                     "SkeletonEdges", 
-                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.IntEdge>), new System.Type[] {    });
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Layout.Layered.PolyIntEdge>), new System.Type[] {    });
                 }
             }
             #endregion

@@ -196,6 +196,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             }
         }
 
+#if false // IdealEdgeLengthSettings is not in AutomaticGraphLayout 1.1.12
         /// <summary>Sets the implementation code to use for the <b>IdealEdgeLength</b> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings> IdealEdgeLengthGet
         {
@@ -223,6 +224,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 });
             }
         }
+#endif
 
         /// <summary>Sets the implementation code to use for the <b>IterationsWithMajorization</b> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> IterationsWithMajorizationGet
@@ -251,6 +253,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             }
         }
 
+#if false // OverlapRemovalMethod is not in AutomaticGraphLayout 1.1.12
         /// <summary>Sets the implementation code to use for the <b>OverlapRemovalMethod</b> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod> OverlapRemovalMethodGet
         {
@@ -278,6 +281,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 });
             }
         }
+#endif
 
         /// <summary>Sets the implementation code to use for the <b>PivotNumber</b> method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> PivotNumberGet
@@ -523,6 +527,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 }
             }
 
+#if false // IdealEdgeLengthSettings is not in AutomaticGraphLayout 1.1.12
             /// <summary>Sets the implementation code to use for the <b>IdealEdgeLength</b> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings> IdealEdgeLengthGet
             {
@@ -550,6 +555,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                     });
                 }
             }
+#endif
 
             /// <summary>Sets the implementation code to use for the <b>IterationsWithMajorization</b> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MdsLayoutSettings, int> IterationsWithMajorizationGet
@@ -578,6 +584,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 }
             }
 
+#if false // OverlapRemovalMethod is not in AutomaticGraphLayout 1.1.12
             /// <summary>Sets the implementation code to use for the <b>OverlapRemovalMethod</b> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod> OverlapRemovalMethodGet
             {
@@ -604,6 +611,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                     });
                 }
             }
+#endif
 
             /// <summary>Sets the implementation code to use for the <b>PivotNumber</b> method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MdsLayoutSettings, int> PivotNumberGet

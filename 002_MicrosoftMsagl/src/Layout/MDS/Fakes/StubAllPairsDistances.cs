@@ -18,8 +18,8 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action RunInternal01;
 
         /// <summary>Initializes a new instance</summary>
-        public StubAllPairsDistances(global::Microsoft.Msagl.Core.Layout.GeometryGraph graph, bool directed)
-            : base(graph, directed)
+        public StubAllPairsDistances(global::Microsoft.Msagl.Core.Layout.GeometryGraph graph)
+            : base(graph)
         {
             // Runs after the base constructor, so the base constructor's own calls see the stub
             // with no delegates set.

@@ -70,7 +70,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
         }
         
         /// <summary>Sets the implementation of  DrawFixedRectsSegments(Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.Geometry.Rectangle&gt;, Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.DataStructures.SymmetricTuple&lt;Microsoft.Msagl.Core.Geometry.Point&gt;&gt;) in order to generate a detour to the current instance.</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>> DrawFixedRectsSegmentsRTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>> DrawFixedRectsSegmentsRTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
             // The 36 is a BindingFlags value: NonPublic (32) plus Instance (4). It is paired with
             // SetShimNonPublicInstance below, because this method is not public.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawFixedRectsSegments", 36)]
@@ -79,9 +79,9 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                 // that takes the instance first, because the runtime calls every instance detour
                 // with the receiver as its first argument. Passing this.Instance limits the detour
                 // to the one object this shim wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawFixedRectsSegments", typeof(void), new System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawFixedRectsSegments", typeof(void), new System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
         
@@ -185,16 +185,16 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
         }
         
         /// <summary>Sets the implementation of  PositionAllMoveableRectsSameSize(Int32, Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.Geometry.Rectangle&gt;, Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.DataStructures.SymmetricTuple&lt;Microsoft.Msagl.Core.Geometry.Point&gt;&gt;) in order to generate a detour to the current instance.</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, int> PositionAllMoveableRectsSameSizeInt32RTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>, int> PositionAllMoveableRectsSameSizeInt32RTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PositionAllMoveableRectsSameSize", 20)]
             set {
                 // The parameter types are listed in the order int, rectangle tree, segment tree.
                 // Both tree arguments are generic RTree types and must match their exact type
                 // arguments. The delegate's int result replaces the real return value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, int>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "PositionAllMoveableRectsSameSize", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>, int>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "PositionAllMoveableRectsSameSize", typeof(int), new System.Type[] {
                             typeof(int),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>)});
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
         
@@ -213,15 +213,15 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
         public static class AllInstances {
             
             /// <summary>Sets the implementation of  DrawFixedRectsSegments(Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.Geometry.Rectangle&gt;, Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.DataStructures.SymmetricTuple&lt;Microsoft.Msagl.Core.Geometry.Point&gt;&gt;) in order to generate a detour to the all instances.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>> DrawFixedRectsSegmentsRTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>> DrawFixedRectsSegmentsRTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawFixedRectsSegments", 36)]
                 set {
                     // No Uncurrify is needed here, since the delegate already takes the instance
                     // as its first parameter. A null instance attaches the detour to every object
                     // of the type, not to a single one.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "DrawFixedRectsSegments", typeof(void), new System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>),
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
                 }
             }
             
@@ -309,15 +309,15 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             }
             
             /// <summary>Sets the implementation of  PositionAllMoveableRectsSameSize(Int32, Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.Geometry.Rectangle&gt;, Microsoft.Msagl.Core.Geometry.RTree&lt;Microsoft.Msagl.Core.DataStructures.SymmetricTuple&lt;Microsoft.Msagl.Core.Geometry.Point&gt;&gt;) in order to generate a detour to the all instances.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, int> PositionAllMoveableRectsSameSizeInt32RTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>, int> PositionAllMoveableRectsSameSizeInt32RTreeOfRectangleRTreeOfSymmetricTupleOfPoint {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PositionAllMoveableRectsSameSize", 20)]
                 set {
                     // This detour covers every instance. The delegate takes the receiver, then the
                     // int and the two trees, and returns an int.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "PositionAllMoveableRectsSameSize", typeof(int), new System.Type[] {
                                 typeof(int),
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>),
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
                 }
             }
             

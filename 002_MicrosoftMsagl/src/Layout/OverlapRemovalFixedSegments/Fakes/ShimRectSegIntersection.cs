@@ -363,24 +363,24 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes
         /// <summary>
         /// Shim for <see cref="RectSegIntersection.IsSegmentInsideBoundaryOfSomeRectangle(Microsoft.Msagl.Core.Geometry.Point,Microsoft.Msagl.Core.Geometry.Point,Microsoft.Msagl.Core.Geometry.RTree{Microsoft.Msagl.Core.Geometry.Rectangle},System.Double)" />
         /// </summary>
-        public static FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, double, bool> IsSegmentInsideBoundaryOfSomeRectanglePointPointRTreeOfRectangleDouble {
+        public static FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, double, bool> IsSegmentInsideBoundaryOfSomeRectanglePointPointRTreeOfRectangleDouble {
             // The third parameter is the generic RTree<Rectangle>. Its closed generic type has to
             // match exactly, so a tree of a different element type would not bind.
             [ShimMethodAttribute("IsSegmentInsideBoundaryOfSomeRectangle", 24)]
             set {
-                ShimRuntime.SetShimPublicStatic(value, typeof(RectSegIntersection),"IsSegmentInsideBoundaryOfSomeRectangle",typeof(bool),typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>), typeof(double));
+                ShimRuntime.SetShimPublicStatic(value, typeof(RectSegIntersection),"IsSegmentInsideBoundaryOfSomeRectangle",typeof(bool),typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>), typeof(double));
             }
         }
         
         /// <summary>
         /// Shim for <see cref="RectSegIntersection.IsSegmentTouchingSomeRectangle(Microsoft.Msagl.Core.Geometry.Point,Microsoft.Msagl.Core.Geometry.Point,Microsoft.Msagl.Core.Geometry.RTree{Microsoft.Msagl.Core.Geometry.Rectangle},System.Double)" />
         /// </summary>
-        public static FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>, double, bool> IsSegmentTouchingSomeRectanglePointPointRTreeOfRectangleDouble {
+        public static FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, double, bool> IsSegmentTouchingSomeRectanglePointPointRTreeOfRectangleDouble {
             // This has the same signature as IsSegmentInsideBoundaryOfSomeRectangle. The name
             // string alone picks which one is replaced.
             [ShimMethodAttribute("IsSegmentTouchingSomeRectangle", 24)]
             set {
-                ShimRuntime.SetShimPublicStatic(value, typeof(RectSegIntersection),"IsSegmentTouchingSomeRectangle",typeof(bool),typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle>), typeof(double));
+                ShimRuntime.SetShimPublicStatic(value, typeof(RectSegIntersection),"IsSegmentTouchingSomeRectangle",typeof(bool),typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.Point), typeof(Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>), typeof(double));
             }
         }
         

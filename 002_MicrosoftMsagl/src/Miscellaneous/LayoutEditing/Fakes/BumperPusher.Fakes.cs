@@ -75,27 +75,27 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.FindClusterNode(Node, Rectangle)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> FindClusterNodeNodeRectangle {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> FindClusterNodeNodeRectangle {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindClusterNode", 36)]
             set {
                 // The delegate a test supplies takes only the method's own arguments, so Uncurrify
                 // turns it into one that also takes the BumperPusher as its first argument. The
                 // runtime then has the same signature as an instance call, and only the object in
                 // this.Instance is redirected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                             typeof(Node),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.FindClusterNodeRecurse(RectangleNodeOfNode, Node, Rectangle)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> FindClusterNodeRecurseRectangleNodeOfNodeNodeRectangle {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> FindClusterNodeRecurseRectangleNodeOfNodeNodeRectangle {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindClusterNodeRecurse", 36)]
             set {
                 // The delegate takes the tree node to search from, the Node and the Rectangle, in
                 // that order. Uncurrify adds the BumperPusher in front of them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>), new global::System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>),
                             typeof(Node),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
@@ -144,51 +144,51 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.PushByPoint(RectangleNodeOfNode, Point)</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>, Point> PushByPointRectangleNodeOfNodePoint {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>, Point> PushByPointRectangleNodeOfNodePoint {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByPoint", 40)]
             set {
                 // PushByPoint is static, so no instance is passed and the delegate takes exactly
                 // the method's two arguments. The shim applies to every call, whichever object is
                 // doing the pushing.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), "PushByPoint", typeof(void), new global::System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>),
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>),
                             typeof(Point)});
             }
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.PushByX(double, RectangleNodeOfNode)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> PushByXDoubleRectangleNodeOfNode {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> PushByXDoubleRectangleNodeOfNode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByX", 36)]
             set {
                 // PushByX and PushByY have the same parameter types, so only the name string tells
                 // these two shims apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByX", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByX", typeof(void), new global::System.Type[] {
                             typeof(double),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.PushByY(double, RectangleNodeOfNode)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> PushByYDoubleRectangleNodeOfNode {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> PushByYDoubleRectangleNodeOfNode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByY", 36)]
             set {
                 // This has the same signature as PushByX. A typo in the name string would leave
                 // PushByY running its real body.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByY", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByY", typeof(void), new global::System.Type[] {
                             typeof(double),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.PushNodeAndUpdateRTree(Node, RectangleNodeOfNode)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>, bool> PushNodeAndUpdateRTreeNodeRectangleNodeOfNode {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>, bool> PushNodeAndUpdateRTreeNodeRectangleNodeOfNode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushNodeAndUpdateRTree", 36)]
             set {
                 // The bool returned by the delegate becomes the method's result, so callers branch
                 // on whatever value the test supplies.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>, bool>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushNodeAndUpdateRTree", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, bool>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushNodeAndUpdateRTree", typeof(bool), new global::System.Type[] {
                             typeof(Node),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
         }
         
@@ -203,13 +203,13 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.UpdateBoundingBoxesOfPushedAndUpParents(RectangleNodeOfNode)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> UpdateBoundingBoxesOfPushedAndUpParentsRectangleNodeOfNode {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> UpdateBoundingBoxesOfPushedAndUpParentsRectangleNodeOfNode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateBoundingBoxesOfPushedAndUpParents", 36)]
             set {
                 // The delegate replaces the box update entirely. If a test shims it without
                 // updating boxes, later tree searches see the stale boxes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "UpdateBoundingBoxesOfPushedAndUpParents", typeof(void), new global::System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "UpdateBoundingBoxesOfPushedAndUpParents", typeof(void), new global::System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
         }
         
@@ -226,13 +226,13 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
         }
         
         /// <summary>Sets the shim implementation for BumperPusher.<.ctor>b__0(Node)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> _ctorb__0Node {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> _ctorb__0Node {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__0", 36)]
             set {
                 // This shim targets the method with the name "<.ctor>b__0" that takes one Node.
                 // The name string must match that member exactly, or the runtime will not find a
                 // method to redirect.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                             typeof(Node)});
             }
         }
@@ -245,24 +245,24 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
         public static class AllInstances {
             
             /// <summary>Sets the shim implementation for BumperPusher.FindClusterNode(Node, Rectangle)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Layout.Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>> FindClusterNodeNodeRectangle {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Layout.Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>> FindClusterNodeNodeRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindClusterNode", 36)]
                 set {
                     // Passing null as the instance binds this delegate to every BumperPusher,
                     // including ones made after it is set. The delegate receives the object it was
                     // called on as its first argument, so no Uncurrify step is needed here.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                                 typeof(Node),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
             }
             
             /// <summary>Sets the shim implementation for BumperPusher.FindClusterNodeRecurse(RectangleNodeOfNode, Node, Rectangle)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>> FindClusterNodeRecurseRectangleNodeOfNodeNodeRectangle {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>> FindClusterNodeRecurseRectangleNodeOfNodeNodeRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindClusterNodeRecurse", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>), new global::System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>),
                                 typeof(Node),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
@@ -306,32 +306,32 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             }
             
             /// <summary>Sets the shim implementation for BumperPusher.PushByX(double, RectangleNodeOfNode)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> PushByXDoubleRectangleNodeOfNode {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> PushByXDoubleRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByX", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByX", typeof(void), new global::System.Type[] {
                                 typeof(double),
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
             }
             
             /// <summary>Sets the shim implementation for BumperPusher.PushByY(double, RectangleNodeOfNode)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> PushByYDoubleRectangleNodeOfNode {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> PushByYDoubleRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByY", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByY", typeof(void), new global::System.Type[] {
                                 typeof(double),
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
             }
             
             /// <summary>Sets the shim implementation for BumperPusher.PushNodeAndUpdateRTree(Node, RectangleNodeOfNode)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>, bool> PushNodeAndUpdateRTreeNodeRectangleNodeOfNode {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, bool> PushNodeAndUpdateRTreeNodeRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushNodeAndUpdateRTree", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushNodeAndUpdateRTree", typeof(bool), new global::System.Type[] {
                                 typeof(Node),
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
             }
             
@@ -346,11 +346,11 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             }
             
             /// <summary>Sets the shim implementation for BumperPusher.UpdateBoundingBoxesOfPushedAndUpParents(RectangleNodeOfNode)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node>> UpdateBoundingBoxesOfPushedAndUpParentsRectangleNodeOfNode {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> UpdateBoundingBoxesOfPushedAndUpParentsRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateBoundingBoxesOfPushedAndUpParents", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "UpdateBoundingBoxesOfPushedAndUpParents", typeof(void), new global::System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
             }
             
@@ -367,13 +367,13 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             }
             
             /// <summary>Sets the shim implementation for BumperPusher.<.ctor>b__0(Node)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>> _ctorb__0Node {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>> _ctorb__0Node {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__0", 36)]
                 set {
                     // This is the same "<.ctor>b__0" target as the per-instance property, but
                     // bound for every object. The name string and the single Node parameter type
                     // must match that member exactly.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node>), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                                 typeof(Node)});
                 }
             }

@@ -172,14 +172,14 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             /// <summary>
             /// Sets the shim for the <see cref="Microsoft.Msagl.Prototype.LayoutEditing.RouterBetweenTwoNodes"/> LineIntersectsRectangleNode method
             /// </summary>
-            public static FakesDelegates.Func<LineSegment, RectangleNode<Polyline>, bool> LineIntersectsRectangleNodeLineSegmentRectangleNodeOfPolyline
+            public static FakesDelegates.Func<LineSegment, RectangleNode<Polyline, Point>, bool> LineIntersectsRectangleNodeLineSegmentRectangleNodeOfPolyline
             {
                 set
                 {
                     // The generic argument is part of the parameter type, so
-                    // RectangleNode<Polyline> must be given exactly as declared for the method to
+                    // RectangleNode<Polyline, Point> must be given exactly as declared for the method to
                     // be matched.
-                    ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(RouterBetweenTwoNodes), "LineIntersectsRectangleNode", typeof(bool), typeof(LineSegment), typeof(RectangleNode<Polyline>));
+                    ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(RouterBetweenTwoNodes), "LineIntersectsRectangleNode", typeof(bool), typeof(LineSegment), typeof(RectangleNode<Polyline, Point>));
                 }
             }
 

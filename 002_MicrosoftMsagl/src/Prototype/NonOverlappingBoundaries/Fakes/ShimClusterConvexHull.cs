@@ -111,11 +111,11 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes {
         }
 
         /// <summary>Sets the shim for method <code>public RectangleNode&lt;IHull&gt; get_RectangleNode()</code>.</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> RectangleNodeGet {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RectangleNode", 20)]
             set {
                 // Lets a test hand back its own RectangleNode for this one instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>(), typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), this.Instance, "get_RectangleNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>(), typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), this.Instance, "get_RectangleNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>));
             }
         }
 
@@ -181,11 +181,11 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes {
             }
 
             /// <summary>Sets the shim for method <code>public RectangleNode&lt;IHull&gt; get_RectangleNode()</code>.</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> RectangleNodeGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RectangleNode", 20)]
                 set {
                     // All instances return whatever RectangleNode this delegate yields.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), null, "get_RectangleNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), null, "get_RectangleNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>));
                 }
             }
 

@@ -132,14 +132,14 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         /// <summary>
         /// Sets the shim implementation of <see cref="P:Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull.RectangleNode"/>.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> RectangleNodeGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet
         {
             [ShimMethod("get_RectangleNode", 20)]
             set
             {
                 // The generic RectangleNode of IHull is given as the return type so the runtime
                 // matches the getter's exact signature.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull, Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>(), typeof(RCHull), this.Instance, "get_RectangleNode", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull, Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>(), typeof(RCHull), this.Instance, "get_RectangleNode", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
             }
         }
         
@@ -209,14 +209,14 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
             /// <summary>
             /// Sets the shim implementation of <see cref="P:Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull.RectangleNode"/>.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull, Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> RectangleNodeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull, Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet
             {
                 [ShimMethod("get_RectangleNode", 20)]
                 set
                 {
                     // Applies to every RCHull, so a test that also sets the per-instance getter
                     // should check which one it expects to win.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(RCHull), null, "get_RectangleNode", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RCHull), null, "get_RectangleNode", typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
                 }
             }
             

@@ -20,7 +20,7 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Point> MoveCenterPoint;
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> RectangleNodeGet;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet;
         
         /// <summary>
         /// Not used by the overrides shown here.
@@ -125,18 +125,18 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         /// <summary>
         /// Sets the stub of ClusterConvexHull.get_RectangleNode()
         /// </summary>
-        public override Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull> RectangleNode {
+        public override Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point> RectangleNode {
             get {
                 // Recording happens before the delegate runs, so an observer sees the call even if
                 // the delegate throws.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>), this, typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), "RectangleNode", true, typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>), this, typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), "RectangleNode", true, typeof(Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>))));
                     observer.Enter(typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), callback);
                 }
                 // Copying the field to a local means the null check and the call use the same
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> interceptor = this.RectangleNodeGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> interceptor = this.RectangleNodeGet;
                 if ((interceptor != null)) {
                     return interceptor();
                 }
@@ -146,7 +146,7 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The member name passed here lets the behaviour report which getter had no setup.
-                return behavior.Result<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubClusterConvexHull, Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>(this, "get_RectangleNode");
+                return behavior.Result<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubClusterConvexHull, Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>(this, "get_RectangleNode");
             }
         }
 

@@ -113,24 +113,24 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         /// <summary>
         /// Sets the stub of IHull.get_RectangleNode()
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> RectangleNodeGet;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet;
         /// <summary>
         /// Stub implementation of Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull.get_RectangleNode()
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode]
-        global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull> global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull.RectangleNode
+        global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point> global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull.RectangleNode
         {
             get
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((testObserver != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> observed;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> observed;
                     // RectangleNode is bound under IHull by name for the observer.
-                    observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>), this, typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull), "RectangleNode", true, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>))));
+                    observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>), this, typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull), "RectangleNode", true, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>))));
                     testObserver.Enter(typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>> halfFake;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> halfFake;
                 halfFake = this.RectangleNodeGet;
                 if ((halfFake != null))
                 {
@@ -139,7 +139,7 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behaver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Fallback for RectangleNode; the behavior supplies the node, possibly null.
-                return behaver.Result<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubIHull, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull>>(this, "Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull.get_RectangleNode");
+                return behaver.Result<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubIHull, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>>(this, "Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull.get_RectangleNode");
             }
         }
     }

@@ -269,10 +269,10 @@ namespace Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Fakes {
         /// The return type passed below must name the exact generic instantiation, RectangleNode of
         /// CdtTriangle.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle>> GetCdtTree {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.Point>> GetCdtTree {
             [ShimMethodAttribute("GetCdtTree", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle>>(), typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt), Instance, "GetCdtTree", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle>), new Type[] {});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.Point>>(), typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt), Instance, "GetCdtTree", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.Point>), new Type[] {});
             }
         }
         
@@ -281,10 +281,10 @@ namespace Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Fakes {
         /// string and the single CdtTriangle parameter must stay identical to that member's
         /// metadata name and signature for the detour to bind.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle>> _GetCdtTreeb__aCdtTriangle {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.Point>> _GetCdtTreeb__aCdtTriangle {
             [ShimMethodAttribute("<GetCdtTree>b__a", 40)]
             set {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt), "<GetCdtTree>b__a", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle>), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt), "<GetCdtTree>b__a", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.Point>), new Type[] {
                             typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle)});
             }
         }
@@ -531,10 +531,10 @@ namespace Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Fakes {
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle>> GetCdtTree {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.Point>> GetCdtTree {
                 [ShimMethodAttribute("GetCdtTree", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt), null, "GetCdtTree", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle>), new Type[] {});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt), null, "GetCdtTree", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.CdtTriangle, global::Microsoft.Msagl.Core.Geometry.Point>), new Type[] {});
                 }
             }
             

@@ -1,5 +1,6 @@
 namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;

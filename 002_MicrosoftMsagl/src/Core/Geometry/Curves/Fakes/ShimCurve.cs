@@ -1995,18 +1995,18 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
         /// <summary>
         /// This applies a plane transformation and returns a new ICurve.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation
         {
             [ShimMethod("Transform", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> fCached85 = FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> fCached85 = FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value);
                 Type type169 = typeof(Microsoft.Msagl.Core.Geometry.Curves.Curve);
                 Microsoft.Msagl.Core.Geometry.Curves.Curve instance25 = base.Instance;
                 string text85 = "Transform";
                 Type type170 = typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve);
                 Type[] types85 = new Type[1];
-                types85[0] = typeof(Microsoft.Msagl.Core.Geometry.PlaneTransformation);
+                types85[0] = typeof(Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate) fCached85), type169, ((object) instance25), text85, type170, types85);
             }
         }
@@ -2664,17 +2664,17 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation
             {
                 [ShimMethod("Transform", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> fCached118 = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Curve, Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, Microsoft.Msagl.Core.Geometry.Curves.ICurve> fCached118 = value;
                     Type type235 = typeof(Microsoft.Msagl.Core.Geometry.Curves.Curve);
                     string text118 = "Transform";
                     Type type236 = typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve);
                     Type[] types118 = new Type[1];
-                    types118[0] = typeof(Microsoft.Msagl.Core.Geometry.PlaneTransformation);
+                    types118[0] = typeof(Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation);
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate) fCached118), type235, null, text118, type236, types118);
                 }
             }

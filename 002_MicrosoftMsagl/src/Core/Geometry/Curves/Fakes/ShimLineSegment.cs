@@ -1,5 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Delegates.MicrosoftMsaglDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.Delegates.MicrosoftMsaglDelegates;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System;
 using System.Linq;
@@ -473,10 +473,10 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes {
                 /// <summary>
                 /// Sets the shim for the method <see cref="M:Microsoft.Msagl.Core.Geometry.Curves.LineSegment.Transform(Microsoft.Msagl.Core.Geometry.PlaneTransformation)" />.
                 /// </summary>
-                public FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.PlaneTransformation, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation {
+                public FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation {
                     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Transform", 20)]
                     set {
-                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment,global::Microsoft.Msagl.Core.Geometry.PlaneTransformation,global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), this.Instance, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[]{ typeof(global::Microsoft.Msagl.Core.Geometry.PlaneTransformation)});
+                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment,global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation,global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), this.Instance, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[]{ typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation)});
                     }
                 }
         
@@ -826,10 +826,10 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes {
             /// <summary>
             /// Sets the shim for the method <see cref="M:Microsoft.Msagl.Core.Geometry.Curves.LineSegment.Transform(Microsoft.Msagl.Core.Geometry.PlaneTransformation)" /> for all instances.
             /// </summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment,global::Microsoft.Msagl.Core.Geometry.PlaneTransformation,global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation {
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment,global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation,global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> TransformPlaneTransformation {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Transform", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), null, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[]{ typeof(global::Microsoft.Msagl.Core.Geometry.PlaneTransformation)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), null, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[]{ typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation)});
                 }
             }
         

@@ -458,13 +458,13 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes {
         ///             &lt;CountCrossingsWithRTree&gt;b__12(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) shim of the 
         ///             Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval.
         ///             &lt;CountCrossingsWithRTree&gt;b__12(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) method.</summary>
-        public FakesDelegates.Func<Size, int, RectangleNode<int>> _CountCrossingsWithRTreeb__12SizeInt32 {
+        public FakesDelegates.Func<Size, int, RectangleNode<int, Point>> _CountCrossingsWithRTreeb__12SizeInt32 {
             // The name string must match the member name exactly, including the angle brackets and
             // suffix. If the target method is renamed or reordered so that this name no longer
             // exists, the lookup fails.
             [ShimMethod("<CountCrossingsWithRTree>b__12", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), this.Instance, "<CountCrossingsWithRTree>b__12", typeof(RectangleNode<int>), typeof(Size), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), this.Instance, "<CountCrossingsWithRTree>b__12", typeof(RectangleNode<int, Point>), typeof(Size), typeof(int));
             }
         }
         
@@ -473,10 +473,10 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes {
         ///             &lt;CreateProximityEdgesWithRTree&gt;b__e(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) shim of the 
         ///             Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval.
         ///             &lt;CreateProximityEdgesWithRTree&gt;b__e(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) method.</summary>
-        public FakesDelegates.Func<Size, int, RectangleNode<int>> _CreateProximityEdgesWithRTreeb__eSizeInt32 {
+        public FakesDelegates.Func<Size, int, RectangleNode<int, Point>> _CreateProximityEdgesWithRTreeb__eSizeInt32 {
             [ShimMethod("<CreateProximityEdgesWithRTree>b__e", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), this.Instance, "<CreateProximityEdgesWithRTree>b__e", typeof(RectangleNode<int>), typeof(Size), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), this.Instance, "<CreateProximityEdgesWithRTree>b__e", typeof(RectangleNode<int, Point>), typeof(Size), typeof(int));
             }
         }
         
@@ -744,20 +744,20 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes {
             }
             
             /// <summary>Get or sets the Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval.&lt;CountCrossingsWithRTree&gt;b__12(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) shim of the Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval.&lt;CountCrossingsWithRTree&gt;b__12(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) method.</summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval, Size, int, RectangleNode<int>> _CountCrossingsWithRTreeb__12SizeInt32 {
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval, Size, int, RectangleNode<int, Point>> _CountCrossingsWithRTreeb__12SizeInt32 {
                 [ShimMethod("<CountCrossingsWithRTree>b__12", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The name must match the member exactly, as in the per-instance form. It
                     // carries the receiver first because the target member is an instance method.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), null, "<CountCrossingsWithRTree>b__12", typeof(RectangleNode<int>), typeof(Size), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), null, "<CountCrossingsWithRTree>b__12", typeof(RectangleNode<int, Point>), typeof(Size), typeof(int));
                 }
             }
             
             /// <summary>Get or sets the Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval.&lt;CreateProximityEdgesWithRTree&gt;b__e(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) shim of the Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval.&lt;CreateProximityEdgesWithRTree&gt;b__e(Microsoft.Msagl.Core.DataStructures.Size,System.Int32) method.</summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval, Size, int, RectangleNode<int>> _CreateProximityEdgesWithRTreeb__eSizeInt32 {
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval, Size, int, RectangleNode<int, Point>> _CreateProximityEdgesWithRTreeb__eSizeInt32 {
                 [ShimMethod("<CreateProximityEdgesWithRTree>b__e", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), null, "<CreateProximityEdgesWithRTree>b__e", typeof(RectangleNode<int>), typeof(Size), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.ProximityOverlapRemoval), null, "<CreateProximityEdgesWithRTree>b__e", typeof(RectangleNode<int, Point>), typeof(Size), typeof(int));
                 }
             }
         }

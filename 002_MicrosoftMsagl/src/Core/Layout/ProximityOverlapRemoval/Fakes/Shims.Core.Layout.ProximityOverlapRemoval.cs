@@ -92,6 +92,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             }
         }
         
+#if false // InitialScaling is not in AutomaticGraphLayout 1.1.12
         /// <summary>Sets the shim logic for method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_InitialScaling" /></summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling> InitialScalingGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InitialScaling", 20)]
@@ -112,6 +113,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                             typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling)});
             }
         }
+#endif
         
         /// <summary>Sets the shim logic for method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_IterationsMax" /></summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> IterationsMaxGet {
@@ -134,6 +136,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             }
         }
         
+#if false // OverlapRemovalMethod is not in AutomaticGraphLayout 1.1.12
         /// <summary>Sets the shim logic for method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_Method" /></summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod> MethodGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Method", 20)]
@@ -154,6 +157,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                             typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod)});
             }
         }
+#endif
         
         /// <summary>Sets the shim logic for method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_NodeSeparation" /></summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> NodeSeparationGet {
@@ -314,6 +318,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 }
             }
             
+#if false // InitialScaling is not in AutomaticGraphLayout 1.1.12
             /// <summary>All instances of method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_InitialScaling" /></summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling> InitialScalingGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InitialScaling", 20)]
@@ -334,6 +339,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                                 typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling)});
                 }
             }
+#endif
             
             /// <summary>All instances of method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_IterationsMax" /></summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int> IterationsMaxGet {
@@ -354,6 +360,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 }
             }
             
+#if false // OverlapRemovalMethod is not in AutomaticGraphLayout 1.1.12
             /// <summary>All instances of method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_Method" /></summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod> MethodGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Method", 20)]
@@ -372,6 +379,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                                 typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod)});
                 }
             }
+#endif
             
             /// <summary>All instances of method <see cref="M:Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings.get_NodeSeparation" /></summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double> NodeSeparationGet {

@@ -50,7 +50,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
                 // receiver. Because this.Instance is passed below, the shim fires only when
                 // AddAllToNodeLevel runs on that one object; other instances keep their own
                 // behaviour.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "AddAllToNodeLevel";
@@ -78,7 +78,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             {
                 // Uncurrify makes the instance the first argument, so the delegate sees (instance,
                 // LgNodeInfo). The shim is scoped to this.Instance only.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "AddNodeToInserted";
@@ -102,7 +102,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             {
                 // After Uncurrify the delegate signature is (instance, int, GridTraversal),
                 // matching the two listed parameter types plus the receiver.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "AddOldNodes";
@@ -127,7 +127,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             {
                 // The segment is a SymmetricTuple of Point, so the single parameter type is the
                 // closed generic type, not the open definition.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "AddSegmentToRtree";
@@ -149,7 +149,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             {
                 // This one takes an IEnumerable of segments rather than a single tuple. The two
                 // are matched by name and parameter type, so each needs its own exact type here.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "AddSegmentsToRtree";
@@ -233,7 +233,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             {
                 // The delegate returns int. After Uncurrify it is (instance, int, int) -> int, and
                 // tempType1 below must stay int to match.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, int, int> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, int, int> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, int, int>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "DrawNodesOnlyOnLevel";
@@ -274,7 +274,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GeometryNodesToLgNodeInfos", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.Dictionary<Microsoft.Msagl.Core.Layout.Node, Microsoft.Msagl.Core.Layout.LgNodeInfo>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.Dictionary<Microsoft.Msagl.Core.Layout.Node, Microsoft.Msagl.Core.Layout.LgNodeInfo>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.Dictionary<Microsoft.Msagl.Core.Layout.Node, Microsoft.Msagl.Core.Layout.LgNodeInfo>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "set_GeometryNodesToLgNodeInfos";
@@ -298,7 +298,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             {
                 // The return type is the library's own Set of LgNodeInfo, not a System.Collections
                 // type, and tempType1 must name that exact type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "GetAdjacentProcessed";
@@ -321,7 +321,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
                 // After Uncurrify the delegate is (instance, Point, Point, GridTraversal) -> List
                 // of Tuple<int,int>. The two Point parameters are identical in type, so only their
                 // position tells them apart.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, System.Collections.Generic.List<System.Tuple<int, int>>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, System.Collections.Generic.List<System.Tuple<int, int>>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, System.Collections.Generic.List<System.Tuple<int, int>>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "GetIntersectedTiles";
@@ -362,7 +362,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IfCanInsertLooseSegmentUpdateTiles", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, bool> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, bool> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, bool>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "IfCanInsertLooseSegmentUpdateTiles";
@@ -402,7 +402,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IncreaseNodeQuota", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, double> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, double> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, double>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "set_IncreaseNodeQuota";
@@ -439,7 +439,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsSegmentAlreadyAdded", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, bool> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, bool> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, bool>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "IsSegmentAlreadyAdded";
@@ -476,7 +476,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxNodesPerTile", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, int> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, int> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, int>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "MaxNodesPerTile";
@@ -498,7 +498,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PerformNodeInsertion", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo, System.Tuple<int, int>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo, System.Tuple<int, int>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Layout.LgNodeInfo, System.Tuple<int, int>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "PerformNodeInsertion";
@@ -521,7 +521,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PlaceNodesOnly", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Geometry.Rectangle> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Geometry.Rectangle> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.Geometry.Rectangle>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "PlaceNodesOnly";
@@ -558,7 +558,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveLooseSegmentDecrementTiles", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "RemoveLooseSegmentDecrementTiles";
@@ -581,7 +581,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveLooseSegmentsDecrementTiles", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "RemoveLooseSegmentsDecrementTiles";
@@ -604,7 +604,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowDebugInsertedSegments", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, int, Microsoft.Msagl.Core.Layout.LgNodeInfo, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, int, Microsoft.Msagl.Core.Layout.LgNodeInfo, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, int, Microsoft.Msagl.Core.Layout.LgNodeInfo, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "ShowDebugInsertedSegments";
@@ -647,7 +647,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SortedLgNodeInfos", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "set_SortedLgNodeInfos";
@@ -669,7 +669,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TryAddingOldSegments", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.List<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, bool> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.List<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, bool> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.List<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, bool>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "TryAddingOldSegments";
@@ -694,7 +694,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             {
                 // After Uncurrify the order is (instance, IEnumerable, GridTraversal, out Set) ->
                 // bool. The out parameter comes last, matching its position in the target.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, bool> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, bool> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>, bool>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "TryAddingSegmentsUpdateTiles";
@@ -720,7 +720,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateTilesCountInsertedNodes", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "UpdateTilesCountInsertedNodes";
@@ -743,7 +743,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateTilesCountInsertedNodesOnly", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, int, Microsoft.Msagl.Miscellaneous.RegularGrid.GridTraversal>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "UpdateTilesCountInsertedNodesOnly";
@@ -854,7 +854,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.Fakes
             set
             {
                 // After Uncurrify the delegate is (instance, SymmetricTuple of Point) -> bool.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, bool> tempDelegate0 = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, bool> tempDelegate0 = value.Uncurrify<Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator, Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, bool>();
                 global::System.Type tempType0 = typeof(Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator);
                 Microsoft.Msagl.Layout.LargeGraphLayout.NodeRailLevelCalculator.GreedyNodeRailLevelCalculator tempParam0 = this.Instance;
                 string tempName0 = "<TryInsertingNodesAndRoutes>b__3";

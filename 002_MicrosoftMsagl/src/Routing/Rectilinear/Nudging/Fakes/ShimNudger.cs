@@ -90,13 +90,13 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
         }
         
         /// <summary>Sets the shim body for Calculate(Microsoft.Msagl.Core.Geometry.Directions direction, bool needAncestorSets)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Directions, bool> CalculateDirectionsBoolean {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Direction, bool> CalculateDirectionsBoolean {
             [ShimMethod("Calculate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The Type array order must follow the declared order (Directions, then bool).
                 // Swapping it would bind to a different signature or to none.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions, bool>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "Calculate", typeof(void), new System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.Directions),
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction, bool>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "Calculate", typeof(void), new System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.Direction),
                             typeof(bool)});
             }
         }
@@ -228,44 +228,44 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
         }
         
         /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Routing.Shape] get_HierarchyOfGroups()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>> HierarchyOfGroupsGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfGroupsGet {
             [ShimMethod("get_HierarchyOfGroups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The getter returns RectangleNode of Shape. The generic argument must match
                 // exactly, since RectangleNode of Polyline is a different type.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
             }
         }
         
         /// <summary>Sets the shim body for set_HierarchyOfGroups(Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Routing.Shape] value)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>> HierarchyOfGroupsSetRectangleNodeOfShape {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfGroupsSetRectangleNodeOfShape {
             [ShimMethod("set_HierarchyOfGroups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The setter takes RectangleNode of Shape and is kept separate from the getter
                 // shim above.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfGroups", typeof(void), new System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>)});
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfGroups", typeof(void), new System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
         
         /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Core.Geometry.Curves.Polyline] get_HierarchyOfObstacles()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> HierarchyOfObstaclesGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfObstaclesGet {
             [ShimMethod("get_HierarchyOfObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The getter returns RectangleNode of Polyline, which is distinct from the group
                 // hierarchy's RectangleNode of Shape.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
             }
         }
         
         /// <summary>Sets the shim body for set_HierarchyOfObstacles(Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Core.Geometry.Curves.Polyline] value)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> HierarchyOfObstaclesSetRectangleNodeOfPolyline {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfObstaclesSetRectangleNodeOfPolyline {
             [ShimMethod("set_HierarchyOfObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The setter shim for the obstacle hierarchy is bound to the wrapped instance
                 // only.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfObstacles", typeof(void), new System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>)});
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfObstacles", typeof(void), new System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
         
@@ -308,22 +308,22 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
         }
         
         /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.Directions get_NudgingDirection()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Directions> NudgingDirectionGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Direction> NudgingDirectionGet {
             [ShimMethod("get_NudgingDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The getter returns the Directions value for the wrapped instance only.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Directions), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Direction), new System.Type[0]);
             }
         }
         
         /// <summary>Sets the shim body for set_NudgingDirection(Microsoft.Msagl.Core.Geometry.Directions value)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Directions> NudgingDirectionSetDirections {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Direction> NudgingDirectionSetDirections {
             [ShimMethod("set_NudgingDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The setter shim receives the Directions value. Without a body that stores it,
                 // later reads still come from the real getter unless that getter is shimmed too.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_NudgingDirection", typeof(void), new System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.Directions)});
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_NudgingDirection", typeof(void), new System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
             }
         }
         
@@ -359,14 +359,14 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
         }
         
         /// <summary>Sets the shim body for Boolean ParallelToDirection(Microsoft.Msagl.Routing.Visibility.VisibilityEdge e, Microsoft.Msagl.Core.Geometry.Directions direction)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Core.Geometry.Directions, bool> ParallelToDirectionVisibilityEdgeDirections {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Core.Geometry.Direction, bool> ParallelToDirectionVisibilityEdgeDirections {
             [ShimMethod("ParallelToDirection", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This static shim takes a VisibilityEdge and then a Directions value, and returns
                 // a bool.
                 ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ParallelToDirection", typeof(bool), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.Directions)});
+                            typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
             }
         }
         
@@ -418,14 +418,14 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
         }
         
         /// <summary>Sets the shim body for Boolean ProjectionsAreClose(Microsoft.Msagl.Core.Geometry.Point a, Microsoft.Msagl.Core.Geometry.Directions directions, Microsoft.Msagl.Core.Geometry.Point b)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Directions, global::Microsoft.Msagl.Core.Geometry.Point, bool> ProjectionsAreClosePointDirectionsPoint {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Direction, global::Microsoft.Msagl.Core.Geometry.Point, bool> ProjectionsAreClosePointDirectionsPoint {
             [ShimMethod("ProjectionsAreClose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // There are three parameters in the order Point, Directions, Point. A two-Point
                 // overload would not match this array.
                 ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ProjectionsAreClose", typeof(bool), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
-                            typeof(global::Microsoft.Msagl.Core.Geometry.Directions),
+                            typeof(global::Microsoft.Msagl.Core.Geometry.Direction),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -480,12 +480,12 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
         }
         
         /// <summary>Sets the shim body for ShowLongSegsWithIdealPositions(Microsoft.Msagl.Core.Geometry.Directions dir)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Directions> ShowLongSegsWithIdealPositionsDirections {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Direction> ShowLongSegsWithIdealPositionsDirections {
             [ShimMethod("ShowLongSegsWithIdealPositions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This takes one Directions parameter and is bound to the wrapped instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "ShowLongSegsWithIdealPositions", typeof(void), new System.Type[] {
-                            typeof(global::Microsoft.Msagl.Core.Geometry.Directions)});
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "ShowLongSegsWithIdealPositions", typeof(void), new System.Type[] {
+                            typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
             }
         }
         
@@ -534,22 +534,22 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
         }
         
         /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Routing.Shape] &lt;.ctor&gt;b__1(Microsoft.Msagl.Routing.Shape sourceOfLooseShape)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>> _ctorb__1Shape {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>> _ctorb__1Shape {
             [ShimMethod("<.ctor>b__1", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is bound by exact name, takes a Shape and returns RectangleNode of Shape.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__1", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__1", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
         
         /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Core.Geometry.Curves.Polyline] &lt;.ctor&gt;b__2(Microsoft.Msagl.Core.Geometry.Curves.Polyline poly)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> _ctorb__2Polyline {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> _ctorb__2Polyline {
             [ShimMethod("<.ctor>b__2", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is bound by exact name, takes a Polyline and returns RectangleNode of
                 // Polyline.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__2", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__2", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline)});
             }
         }
@@ -599,12 +599,12 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             }
             
             /// <summary>Sets the shim body for Calculate(Microsoft.Msagl.Core.Geometry.Directions direction, bool needAncestorSets)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions, bool> CalculateDirectionsBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction, bool> CalculateDirectionsBoolean {
                 [ShimMethod("Calculate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The body receives the Nudger, then the Directions value, then the bool.
                     ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "Calculate", typeof(void), new System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.Directions),
+                                typeof(global::Microsoft.Msagl.Core.Geometry.Direction),
                                 typeof(bool)});
                 }
             }
@@ -694,40 +694,40 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             }
             
             /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Routing.Shape] get_HierarchyOfGroups()</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>> HierarchyOfGroupsGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfGroupsGet {
                 [ShimMethod("get_HierarchyOfGroups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns RectangleNode of Shape.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
                 }
             }
             
             /// <summary>Sets the shim body for set_HierarchyOfGroups(Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Routing.Shape] value)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>> HierarchyOfGroupsSetRectangleNodeOfShape {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfGroupsSetRectangleNodeOfShape {
                 [ShimMethod("set_HierarchyOfGroups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives RectangleNode of Shape.
                     ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_HierarchyOfGroups", typeof(void), new System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>)});
                 }
             }
             
             /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Core.Geometry.Curves.Polyline] get_HierarchyOfObstacles()</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> HierarchyOfObstaclesGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfObstaclesGet {
                 [ShimMethod("get_HierarchyOfObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns RectangleNode of Polyline.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
                 }
             }
             
             /// <summary>Sets the shim body for set_HierarchyOfObstacles(Microsoft.Msagl.Core.Geometry.RectangleNode`1[Microsoft.Msagl.Core.Geometry.Curves.Polyline] value)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> HierarchyOfObstaclesSetRectangleNodeOfPolyline {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> HierarchyOfObstaclesSetRectangleNodeOfPolyline {
                 [ShimMethod("set_HierarchyOfObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives RectangleNode of Polyline.
                     ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_HierarchyOfObstacles", typeof(void), new System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>)});
                 }
             }
             
@@ -759,21 +759,21 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             }
             
             /// <summary>Sets the shim body for Microsoft.Msagl.Core.Geometry.Directions get_NudgingDirection()</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions> NudgingDirectionGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction> NudgingDirectionGet {
                 [ShimMethod("get_NudgingDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns a Directions value.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Directions), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Direction), new System.Type[0]);
                 }
             }
             
             /// <summary>Sets the shim body for set_NudgingDirection(Microsoft.Msagl.Core.Geometry.Directions value)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions> NudgingDirectionSetDirections {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction> NudgingDirectionSetDirections {
                 [ShimMethod("set_NudgingDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives a Directions value.
                     ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_NudgingDirection", typeof(void), new System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.Directions)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
                 }
             }
             
@@ -872,13 +872,13 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             }
             
             /// <summary>Sets the shim body for ShowLongSegsWithIdealPositions(Microsoft.Msagl.Core.Geometry.Directions dir)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Directions> ShowLongSegsWithIdealPositionsDirections {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction> ShowLongSegsWithIdealPositionsDirections {
                 [ShimMethod("ShowLongSegsWithIdealPositions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives the Nudger and a Directions
                     // value.
                     ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "ShowLongSegsWithIdealPositions", typeof(void), new System.Type[] {
-                                typeof(global::Microsoft.Msagl.Core.Geometry.Directions)});
+                                typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
                 }
             }
         }

@@ -123,13 +123,13 @@ namespace Microsoft.Msagl.Routing.Spline.Bundling.Fakes {
         /// <summary>
         /// Sets the stub of BundleRouter.CreateConstrainedDelaunayTriangulation(RectangleNode`1[Polyline] looseHierarchy)
         /// </summary>
-        public static FakesDelegates.Func<RectangleNode<Polyline>, Cdt> CreateConstrainedDelaunayTriangulationRectangleNodeOfPolyline {
+        public static FakesDelegates.Func<RectangleNode<Polyline, Point>, Cdt> CreateConstrainedDelaunayTriangulationRectangleNodeOfPolyline {
             [ShimMethodAttribute("CreateConstrainedDelaunayTriangulation", 40)]
             set {
                 // The type list is the return type Cdt, then the parameter
-                // RectangleNode<Polyline>. It is a static detour, so it replaces the method for
+                // RectangleNode<Polyline, Point>. It is a static detour, so it replaces the method for
                 // all callers at once.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), "CreateConstrainedDelaunayTriangulation", typeof(Cdt), typeof(RectangleNode<Polyline>));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), "CreateConstrainedDelaunayTriangulation", typeof(Cdt), typeof(RectangleNode<Polyline, Point>));
             }
         }
         
@@ -307,24 +307,24 @@ namespace Microsoft.Msagl.Routing.Spline.Bundling.Fakes {
         /// <summary>
         /// Sets the stub of BundleRouter.get_LooseHierarchy()
         /// </summary>
-        public FakesDelegates.Func<RectangleNode<Polyline>> LooseHierarchyGet {
+        public FakesDelegates.Func<RectangleNode<Polyline, Point>> LooseHierarchyGet {
             [ShimMethodAttribute("get_LooseHierarchy", 36)]
             set {
                 // This overrides only reads of LooseHierarchy on this instance. A stubbed value is
                 // not stored, so later real reads see the original field.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "get_LooseHierarchy", typeof(RectangleNode<Polyline>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "get_LooseHierarchy", typeof(RectangleNode<Polyline, Point>));
             }
         }
         
         /// <summary>
         /// Sets the stub of BundleRouter.set_LooseHierarchy(RectangleNode`1[Polyline] value)
         /// </summary>
-        public FakesDelegates.Action<RectangleNode<Polyline>> LooseHierarchySetRectangleNodeOfPolyline {
+        public FakesDelegates.Action<RectangleNode<Polyline, Point>> LooseHierarchySetRectangleNodeOfPolyline {
             [ShimMethodAttribute("set_LooseHierarchy", 36)]
             set {
                 // This overrides writes of LooseHierarchy on this instance. If the stub does
                 // nothing, the real property keeps its old value.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "set_LooseHierarchy", typeof(void), typeof(RectangleNode<Polyline>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "set_LooseHierarchy", typeof(void), typeof(RectangleNode<Polyline, Point>));
             }
         }
         
@@ -427,35 +427,35 @@ namespace Microsoft.Msagl.Routing.Spline.Bundling.Fakes {
         /// <summary>
         /// Sets the stub of BundleRouter.ThereAreOverlaps(RectangleNode`1[Polyline] hierarchy)
         /// </summary>
-        public FakesDelegates.Func<RectangleNode<Polyline>, bool> ThereAreOverlapsRectangleNodeOfPolyline {
+        public FakesDelegates.Func<RectangleNode<Polyline, Point>, bool> ThereAreOverlapsRectangleNodeOfPolyline {
             [ShimMethodAttribute("ThereAreOverlaps", 36)]
             set {
                 // The stub gets the hierarchy passed to ThereAreOverlaps, and its bool becomes the
                 // method's answer.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>, bool>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "ThereAreOverlaps", typeof(bool), typeof(RectangleNode<Polyline>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>, bool>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "ThereAreOverlaps", typeof(bool), typeof(RectangleNode<Polyline, Point>));
             }
         }
         
         /// <summary>
         /// Sets the stub of BundleRouter.get_TightHierarchy()
         /// </summary>
-        public FakesDelegates.Func<RectangleNode<Polyline>> TightHierarchyGet {
+        public FakesDelegates.Func<RectangleNode<Polyline, Point>> TightHierarchyGet {
             [ShimMethodAttribute("get_TightHierarchy", 36)]
             set {
                 // This replaces reads of TightHierarchy on this instance. It is independent of the
                 // LooseHierarchy stubs.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "get_TightHierarchy", typeof(RectangleNode<Polyline>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "get_TightHierarchy", typeof(RectangleNode<Polyline, Point>));
             }
         }
         
         /// <summary>
         /// Sets the stub of BundleRouter.set_TightHierarchy(RectangleNode`1[Polyline] value)
         /// </summary>
-        public FakesDelegates.Action<RectangleNode<Polyline>> TightHierarchySetRectangleNodeOfPolyline {
+        public FakesDelegates.Action<RectangleNode<Polyline, Point>> TightHierarchySetRectangleNodeOfPolyline {
             [ShimMethodAttribute("set_TightHierarchy", 36)]
             set {
                 // This replaces writes of TightHierarchy on this instance.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "set_TightHierarchy", typeof(void), typeof(RectangleNode<Polyline>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>>(), typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), Instance, "set_TightHierarchy", typeof(void), typeof(RectangleNode<Polyline, Point>));
             }
         }
         
@@ -737,22 +737,22 @@ namespace Microsoft.Msagl.Routing.Spline.Bundling.Fakes {
             /// <summary>
             /// Sets the stub of BundleRouter.get_LooseHierarchy()
             /// </summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>> LooseHierarchyGet {
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>> LooseHierarchyGet {
                 [ShimMethodAttribute("get_LooseHierarchy", 36)]
                 set {
                     // This replaces the LooseHierarchy getter on every router.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "get_LooseHierarchy", typeof(RectangleNode<Polyline>));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "get_LooseHierarchy", typeof(RectangleNode<Polyline, Point>));
                 }
             }
             
             /// <summary>
             /// Sets the stub of BundleRouter.set_LooseHierarchy(RectangleNode`1[Polyline] value)
             /// </summary>
-            public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>> LooseHierarchySetRectangleNodeOfPolyline {
+            public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>> LooseHierarchySetRectangleNodeOfPolyline {
                 [ShimMethodAttribute("set_LooseHierarchy", 36)]
                 set {
                     // This replaces the LooseHierarchy setter on every router.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "set_LooseHierarchy", typeof(void), typeof(RectangleNode<Polyline>));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "set_LooseHierarchy", typeof(void), typeof(RectangleNode<Polyline, Point>));
                 }
             }
             
@@ -850,34 +850,34 @@ namespace Microsoft.Msagl.Routing.Spline.Bundling.Fakes {
             /// <summary>
             /// Sets the stub of BundleRouter.ThereAreOverlaps(RectangleNode`1[Polyline] hierarchy)
             /// </summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>, bool> ThereAreOverlapsRectangleNodeOfPolyline {
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>, bool> ThereAreOverlapsRectangleNodeOfPolyline {
                 [ShimMethodAttribute("ThereAreOverlaps", 36)]
                 set {
                     // This applies to all instances. The delegate gets the router and then the
                     // hierarchy.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "ThereAreOverlaps", typeof(bool), typeof(RectangleNode<Polyline>));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "ThereAreOverlaps", typeof(bool), typeof(RectangleNode<Polyline, Point>));
                 }
             }
             
             /// <summary>
             /// Sets the stub of BundleRouter.get_TightHierarchy()
             /// </summary>
-            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>> TightHierarchyGet {
+            public static FakesDelegates.Func<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>> TightHierarchyGet {
                 [ShimMethodAttribute("get_TightHierarchy", 36)]
                 set {
                     // This replaces the TightHierarchy getter on every router.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "get_TightHierarchy", typeof(RectangleNode<Polyline>));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "get_TightHierarchy", typeof(RectangleNode<Polyline, Point>));
                 }
             }
             
             /// <summary>
             /// Sets the stub of BundleRouter.set_TightHierarchy(RectangleNode`1[Polyline] value)
             /// </summary>
-            public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline>> TightHierarchySetRectangleNodeOfPolyline {
+            public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter, RectangleNode<Polyline, Point>> TightHierarchySetRectangleNodeOfPolyline {
                 [ShimMethodAttribute("set_TightHierarchy", 36)]
                 set {
                     // This replaces the TightHierarchy setter on every router.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "set_TightHierarchy", typeof(void), typeof(RectangleNode<Polyline>));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Spline.Bundling.BundleRouter), null, "set_TightHierarchy", typeof(void), typeof(RectangleNode<Polyline, Point>));
                 }
             }
             

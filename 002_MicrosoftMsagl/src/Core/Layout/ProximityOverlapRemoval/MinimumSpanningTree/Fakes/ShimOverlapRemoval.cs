@@ -10,8 +10,8 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of OverlapRemoval")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval))]
-    public class ShimOverlapRemoval : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval))]
+    public class ShimOverlapRemoval : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval>
     {
 
         #region Constructors
@@ -29,7 +29,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
         /// <param name="instance">
         /// The instance.
         /// </param>
-        public ShimOverlapRemoval(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval instance)
+        public ShimOverlapRemoval(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval instance)
             : base(instance)
         {
         }
@@ -46,7 +46,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
         {
             // This sets the fallback for every OverlapRemoval member that has no shim of its own,
             // across all instances. Unshimmed calls then run the real code.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             // After this, any OverlapRemoval member without a shim throws instead of running. A
             // test that calls something it did not shim fails loudly rather than silently using
             // the real layout code.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // This sets the fallback for the whole type, not just this shim's bound instance,
                 // so it affects every OverlapRemoval in the shims context.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), value); 
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), value); 
             }
         }
 
@@ -96,7 +96,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             // This routes the IOverlapRemoval members on the bound instance to the implementations
             // on target. The type arguments must name the shimmed class, this shim class and the
             // interface, in that order.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.Fakes.ShimOverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.IOverlapRemoval>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.Fakes.ShimOverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.IOverlapRemoval>(this, target);
             // Returning this lets a test chain Bind with further shim setters.
             return this;
         }
@@ -116,14 +116,14 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // The private method is found by name, return type and exact parameter types. If
                 // AvgEdgeLength's signature in OverlapRemoval changes, this lookup no longer
                 // matches.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "AvgEdgeLength", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType() });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "AvgEdgeLength", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType() });
             }
         }
 
         /// <summary>
         /// Sets the shim of the constructor OverlapRemoval(OverlapRemovalSettings, Node[]).
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.Node[]> ConstructorOverlapRemovalSettingsNodeArray
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.Node[]> ConstructorOverlapRemovalSettingsNodeArray
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -131,14 +131,14 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // Passing null as the instance applies the shim to every construction through this
                 // overload. The delegate gets the new object as its first argument, followed by
                 // the constructor's own arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType() });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType() });
             }
         }
 
         /// <summary>
         /// Sets the shim of the non-public constructor OverlapRemoval(OverlapRemovalSettings, Node[], Size[]).
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.Node[], global::Microsoft.Msagl.Core.DataStructures.Size[]> ConstructorOverlapRemovalSettingsNodeArraySizeArray
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.Node[], global::Microsoft.Msagl.Core.DataStructures.Size[]> ConstructorOverlapRemovalSettingsNodeArraySizeArray
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set
@@ -146,10 +146,11 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // This constructor is non-public, so it needs the NonPublic setter. The public
                 // overload above differs only by the extra Size[] parameter, and the type array is
                 // what keeps the two apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType() });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType() });
             }
         }
 
+#if false // InitialScaling is not in AutomaticGraphLayout 1.1.12
         /// <summary>
         /// Sets the shim of the private static method DoInitialScaling(Node[], Point[], Size[], InitialScaling).
         /// </summary>
@@ -160,9 +161,10 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The four parameter types must match the private DoInitialScaling exactly,
                 // including the InitialScaling argument, or no method is found to detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "DoInitialScaling", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "DoInitialScaling", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling) });
             }
         }
+#endif
 
         /// <summary>
         /// Sets the shim of the private static method GetDistanceRects(Rectangle, Rectangle).
@@ -174,7 +176,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The Rectangle, Rectangle signature is the only thing identifying this overload,
                 // so it must stay in step with the shimmed method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "GetDistanceRects", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "GetDistanceRects", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle) });
             }
         }
 
@@ -188,7 +190,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The tuple type must match exactly, element for element, because Tuple<int, int,
                 // double, double, double> is a distinct closed generic type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "GetEdgeWidth", typeof(double), new global::System.Type[] { typeof(global::System.Tuple<int, int, double, double, double>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "GetEdgeWidth", typeof(double), new global::System.Type[] { typeof(global::System.Tuple<int, int, double, double, double>) });
             }
         }
 
@@ -203,7 +205,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // This GetIdealEdgeLength and the one below share a name and their first five
                 // parameter types. Only the last parameter tells them apart: bool here, out double
                 // there.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "GetIdealEdgeLength", typeof(global::System.Tuple<int, int, double, double, double>), new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "GetIdealEdgeLength", typeof(global::System.Tuple<int, int, double, double, double>), new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(bool) });
             }
         }
 
@@ -218,7 +220,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // MakeByRefType is what matches the out double parameter. Passing plain
                 // typeof(double) would look for a different, non-existent overload. The OutFunc
                 // delegate lets the shim assign that out value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "GetIdealEdgeLength", typeof(double), new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(double).MakeByRefType() });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "GetIdealEdgeLength", typeof(double), new global::System.Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(double).MakeByRefType() });
             }
         }
 
@@ -232,7 +234,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // MoveLowerSite and MoveUpperSite have identical signatures, so only the name
                 // string decides which one is detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "MoveLowerSite", typeof(void), new global::System.Type[] { typeof(global::System.Tuple<int, int, double, double, double>), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<int>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "MoveLowerSite", typeof(void), new global::System.Type[] { typeof(global::System.Tuple<int, int, double, double, double>), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<int>) });
             }
         }
 
@@ -246,7 +248,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The list element type, point array and int must match the private
                 // MoveNodePositions exactly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "MoveNodePositions", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "MoveNodePositions", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(int) });
             }
         }
 
@@ -260,7 +262,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // Same signature as MoveLowerSite; only the name string decides which method is
                 // detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "MoveUpperSite", typeof(void), new global::System.Type[] { typeof(global::System.Tuple<int, int, double, double, double>), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<int>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "MoveUpperSite", typeof(void), new global::System.Type[] { typeof(global::System.Tuple<int, int, double, double, double>), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<int>) });
             }
         }
 
@@ -274,7 +276,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // A shim here replaces the Stopwatch reporting, so a test can suppress it or
                 // capture the stopwatch passed in.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "PrintTimeSpan", typeof(void), new global::System.Type[] { typeof(global::System.Diagnostics.Stopwatch) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "PrintTimeSpan", typeof(void), new global::System.Type[] { typeof(global::System.Diagnostics.Stopwatch) });
             }
         }
 
@@ -288,7 +290,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // This is public static, so it uses the PublicStatic setter. A mismatch between
                 // visibility and setter fails to find the method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "RemoveOverlapsForLayers", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType() });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "RemoveOverlapsForLayers", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType() });
             }
         }
 
@@ -303,7 +305,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // The static RemoveOverlaps(Node[], double) has the same name as the parameterless
                 // instance RemoveOverlaps. Static versus instance and the parameter list are what
                 // keep them apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "RemoveOverlaps", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(double) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "RemoveOverlaps", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node).MakeArrayType(), typeof(double) });
             }
         }
 
@@ -318,7 +320,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // The lambda inside AvgEdgeLength is found by this exact member name. If that
                 // lambda changes in OverlapRemoval, the name string must change to match or the
                 // shim attaches to nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "<AvgEdgeLength>b__1", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "<AvgEdgeLength>b__1", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node) });
             }
         }
 
@@ -332,7 +334,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The name string must match the member inside OverlapRemoval exactly, and so must
                 // the (Point, int) parameters with the Tuple<Point, object> result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "<OneIteration>b__3", typeof(global::System.Tuple<global::Microsoft.Msagl.Core.Geometry.Point, object>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "<OneIteration>b__3", typeof(global::System.Tuple<global::Microsoft.Msagl.Core.Geometry.Point, object>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(int) });
             }
         }
 
@@ -346,7 +348,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The name string must match the member exactly. Shimming it replaces how each
                 // Rectangle is turned into a DebugCurve.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), "<ShowAndMoveBoxesRemoveLater>b__5", typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), "<ShowAndMoveBoxesRemoveLater>b__5", typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle) });
             }
         }
 
@@ -364,7 +366,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // Uncurrify adapts a delegate without the instance parameter into one that takes
                 // the OverlapRemoval first. base.Instance limits the detour to the bound object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "FindProximityEdgesWithSweepLine", typeof(int), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType() });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "FindProximityEdgesWithSweepLine", typeof(int), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType() });
             }
         }
 
@@ -378,7 +380,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The detour covers only base.Instance. Other OverlapRemoval objects keep the real
                 // method or their own shims.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Layout.Node, global::Microsoft.Msagl.Core.Layout.Node, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "GetIdealDistanceBetweenTwoNodes", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node), typeof(global::Microsoft.Msagl.Core.Layout.Node) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Layout.Node, global::Microsoft.Msagl.Core.Layout.Node, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "GetIdealDistanceBetweenTwoNodes", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node), typeof(global::Microsoft.Msagl.Core.Layout.Node) });
             }
         }
 
@@ -391,7 +393,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             set
             {
                 // new Type[0] matches only the parameterless GetLastRunIterations.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, int>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "GetLastRunIterations", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, int>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "GetLastRunIterations", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -406,7 +408,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                 // An explicit interface implementation is stored under its fully qualified
                 // interface name, so the lookup string must include the namespace and interface.
                 // The plain member name would not be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.IOverlapRemoval.Settings", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.IOverlapRemoval.Settings", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings) });
             }
         }
 
@@ -420,7 +422,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The trailing bool parameter is part of the match. The delegate's bool result is
                 // returned to the caller in place of the real OneIteration's result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Geometry.Point[], global::Microsoft.Msagl.Core.DataStructures.Size[], bool, bool>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "OneIteration", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Geometry.Point[], global::Microsoft.Msagl.Core.DataStructures.Size[], bool, bool>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "OneIteration", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(bool) });
             }
         }
 
@@ -434,7 +436,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // This is the parameterless instance RemoveOverlaps, which is separate from the
                 // static RemoveOverlaps(Node[], double) shim above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "RemoveOverlaps", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "RemoveOverlaps", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -448,7 +450,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The detour applies only to the bound instance. The empty type array matches the
                 // parameterless private method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "RemoveOverlapsOnTinyGraph", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "RemoveOverlapsOnTinyGraph", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -462,7 +464,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             {
                 // The two list parameters share one type, so argument order in the delegate must
                 // follow the real method's order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), base.Instance, "ShowAndMoveBoxesRemoveLater", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int>(value), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), base.Instance, "ShowAndMoveBoxesRemoveLater", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(int) });
             }
         }
 
@@ -476,7 +478,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
             /// <summary>
             /// Sets the shim of the private method FindProximityEdgesWithSweepLine for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int> FindProximityEdgesWithSweepLineListOfTupleOfInt32Int32DoubleDoubleDoubleSizeArrayPointArray
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int> FindProximityEdgesWithSweepLineListOfTupleOfInt32Int32DoubleDoubleDoubleSizeArrayPointArray
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindProximityEdgesWithSweepLine", 36)]
                 set
@@ -484,104 +486,104 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
                     // A null instance makes this detour apply to every OverlapRemoval. The
                     // delegate therefore takes the receiving object as its first argument instead
                     // of going through Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "FindProximityEdgesWithSweepLine", typeof(int), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType() });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "FindProximityEdgesWithSweepLine", typeof(int), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType() });
                 }
             }
 
             /// <summary>
             /// Sets the shim of the private method GetIdealDistanceBetweenTwoNodes for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Layout.Node, global::Microsoft.Msagl.Core.Layout.Node, double> GetIdealDistanceBetweenTwoNodesNodeNode
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Layout.Node, global::Microsoft.Msagl.Core.Layout.Node, double> GetIdealDistanceBetweenTwoNodesNodeNode
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetIdealDistanceBetweenTwoNodes", 36)]
                 set
                 {
                     // This applies to all instances; the first delegate argument is the object the
                     // call was made on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "GetIdealDistanceBetweenTwoNodes", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node), typeof(global::Microsoft.Msagl.Core.Layout.Node) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "GetIdealDistanceBetweenTwoNodes", typeof(double), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.Node), typeof(global::Microsoft.Msagl.Core.Layout.Node) });
                 }
             }
 
             /// <summary>
             /// Sets the shim of the public method GetLastRunIterations for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, int> GetLastRunIterations
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, int> GetLastRunIterations
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetLastRunIterations", 20)]
                 set
                 {
                     // This applies to all instances and matches only the parameterless overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "GetLastRunIterations", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "GetLastRunIterations", typeof(int), new global::System.Type[0]);
                 }
             }
 
             /// <summary>
             /// Sets the shim of the explicit interface method IOverlapRemoval.Settings for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings> MicrosoftMsaglCoreLayoutProximityOverlapRemovalIOverlapRemovalSettingsOverlapRemovalSettings
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings> MicrosoftMsaglCoreLayoutProximityOverlapRemovalIOverlapRemovalSettingsOverlapRemovalSettings
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.IOverlapRemoval.Settings", 36)]
                 set
                 {
                     // The fully qualified interface name is required here too, because the member
                     // is an explicit implementation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.IOverlapRemoval.Settings", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.IOverlapRemoval.Settings", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings) });
                 }
             }
 
             /// <summary>
             /// Sets the shim of the private method OneIteration for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::Microsoft.Msagl.Core.Geometry.Point[], global::Microsoft.Msagl.Core.DataStructures.Size[], bool, bool> OneIterationPointArraySizeArrayBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::Microsoft.Msagl.Core.Geometry.Point[], global::Microsoft.Msagl.Core.DataStructures.Size[], bool, bool> OneIterationPointArraySizeArrayBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OneIteration", 36)]
                 set
                 {
                     // This applies to all instances. The delegate's bool result replaces the real
                     // return value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "OneIteration", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(bool) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "OneIteration", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(bool) });
                 }
             }
 
             /// <summary>
             /// Sets the shim of the public method RemoveOverlaps for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval> RemoveOverlaps
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval> RemoveOverlaps
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveOverlaps", 20)]
                 set
                 {
                     // This replaces the parameterless instance RemoveOverlaps on every object. The
                     // static overload is unaffected.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "RemoveOverlaps", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "RemoveOverlaps", typeof(void), new global::System.Type[0]);
                 }
             }
 
             /// <summary>
             /// Sets the shim of the private method RemoveOverlapsOnTinyGraph for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval> RemoveOverlapsOnTinyGraph
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval> RemoveOverlapsOnTinyGraph
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveOverlapsOnTinyGraph", 36)]
                 set
                 {
                     // This applies to every instance; the empty type array selects the
                     // parameterless private method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "RemoveOverlapsOnTinyGraph", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "RemoveOverlapsOnTinyGraph", typeof(void), new global::System.Type[0]);
                 }
             }
 
             /// <summary>
             /// Sets the shim of the private method ShowAndMoveBoxesRemoveLater for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int> ShowAndMoveBoxesRemoveLaterListOfTupleOfInt32Int32DoubleDoubleDoubleListOfTupleOfInt32Int32DoubleDoubleDoubleSizeArrayPointArrayInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>, global::Microsoft.Msagl.Core.DataStructures.Size[], global::Microsoft.Msagl.Core.Geometry.Point[], int> ShowAndMoveBoxesRemoveLaterListOfTupleOfInt32Int32DoubleDoubleDoubleListOfTupleOfInt32Int32DoubleDoubleDoubleSizeArrayPointArrayInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowAndMoveBoxesRemoveLater", 36)]
                 set
                 {
                     // This applies to every instance. Parameter types and order must match
                     // ShowAndMoveBoxesRemoveLater exactly.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemoval), null, "ShowAndMoveBoxesRemoveLater", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.GTreeOverlapRemoval), null, "ShowAndMoveBoxesRemoveLater", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::System.Collections.Generic.List<global::System.Tuple<int, int, double, double, double>>), typeof(global::Microsoft.Msagl.Core.DataStructures.Size).MakeArrayType(), typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType(), typeof(int) });
                 }
             }
         }

@@ -3,10 +3,10 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTre
     
     
     /// <summary>Stub type of Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemoval </summary>
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(OverlapRemoval))]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(GTreeOverlapRemoval))]
     [DebuggerDisplay("Stub of OverlapRemoval")]
     [DebuggerNonUserCode()]
-    public class StubOverlapRemoval : OverlapRemoval, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<OverlapRemoval>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public class StubOverlapRemoval : GTreeOverlapRemoval, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<GTreeOverlapRemoval>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         
         /// <summary>
         /// Stored and returned as given; this stub never reads it while dispatching a call.
