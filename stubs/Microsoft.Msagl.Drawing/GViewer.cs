@@ -92,6 +92,12 @@ namespace Microsoft.Msagl.GraphViewerGdi
         public void SetToolTip(ToolTip toolTip, string tip)
         {
             toolTip.SetToolTip(this, tip);
+            // The tip is shown at once beside the cursor, since the object under it changes
+            // while the mouse stays inside the control.
+            if (tip == "")
+                toolTip.Hide(this);
+            else
+                toolTip.Show(tip, this, PointToClient(Cursor.Position) + new System.Drawing.Size(12, 20), toolTip.AutoPopDelay);
         }
 
         private void CalculateLayout()
@@ -100,12 +106,12 @@ namespace Microsoft.Msagl.GraphViewerGdi
             foreach (var node in _graph.Nodes)
             {
                 var size = TextRenderer.MeasureText(node.Id, Font);
-                node.GeometryNode = new Core.Layout.Node(CurveFactory.CreateRectangle(size.Width + 10, size.Height + 6, new Point()), node);
+                node.GeometryNode = new Core.Layout.Node(CurveFactory.CreateRectangle(size.Width + 10, size.Height + 6, new Point()));
                 _geometryGraph.Nodes.Add(node.GeometryNode);
             }
             foreach (var edge in _graph.Edges)
             {
-                edge.GeometryEdge = new Core.Layout.Edge(edge.SourceNode.GeometryNode, edge.TargetNode.GeometryNode) { UserData = edge };
+                edge.GeometryEdge = new Core.Layout.Edge(edge.SourceNode.GeometryNode, edge.TargetNode.GeometryNode);
                 _geometryGraph.Edges.Add(edge.GeometryEdge);
             }
             try
@@ -122,19 +128,20 @@ namespace Microsoft.Msagl.GraphViewerGdi
             }
         }
 
-        // Graph coordinates grow upwards; the control's grow downwards.
         private double GraphScale => Math.Min(MaximumScale, Math.Min((Width - 2 * GraphMargin) / Math.Max(1, _geometryGraph.Width), (Height - 2 * GraphMargin) / Math.Max(1, _geometryGraph.Height)));
 
+        // The graph's centre sits in the control's centre. Graph coordinates grow upwards; the
+        // control's grow downwards.
         private PointF ToControl(Point point)
         {
-            var box = _geometryGraph.BoundingBox;
-            return new PointF((float)(GraphMargin + (point.X - box.Left) * GraphScale), (float)(GraphMargin + (box.Top - point.Y) * GraphScale));
+            var center = _geometryGraph.BoundingBox.Center;
+            return new PointF((float)(Width / 2.0 + (point.X - center.X) * GraphScale), (float)(Height / 2.0 + (center.Y - point.Y) * GraphScale));
         }
 
         private Point ToGraph(System.Drawing.Point point)
         {
-            var box = _geometryGraph.BoundingBox;
-            return new Point(box.Left + (point.X - GraphMargin) / GraphScale, box.Top - (point.Y - GraphMargin) / GraphScale);
+            var center = _geometryGraph.BoundingBox.Center;
+            return new Point(center.X + (point.X - Width / 2.0) / GraphScale, center.Y - (point.Y - Height / 2.0) / GraphScale);
         }
 
         private static DrawingColor ToDrawing(Drawing.Color color)

@@ -32,7 +32,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// </summary>
         public FakesDelegates.Action<Point> TranslatePoint;
         /// <summary>
-        /// Stays false unless set, so Curve, Location and ToString without hooks go to
+        /// Stays false unless set, so Curve, Location, ToString and Translate without hooks go to
         /// InstanceBehavior instead of the real port code.
         /// </summary>
         private bool ___callBase;
@@ -203,6 +203,31 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return behavior.Result<StubClusterBoundaryPort, string>(this, "ToString");
+        }
+        /// <summary>
+        /// Sets the stub of FloatingPort.Translate(Point delta)
+        /// </summary>
+        public override void Translate(Point delta)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<Point> d = this.Translate;
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Layout.FloatingPort), d, delta);
+            }
+            FakesDelegates.Action<Point> hook = this.TranslatePoint;
+            if ((hook != null))
+            {
+                hook(delta);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Translate(delta);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubClusterBoundaryPort>(this, "Translate");
         }
     }
 }

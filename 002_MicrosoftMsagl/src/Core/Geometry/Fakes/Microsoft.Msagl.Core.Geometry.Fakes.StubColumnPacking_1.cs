@@ -37,6 +37,20 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             // construction sees the stub's default fields.
             this.InitializeStub();
         }
+        /// <summary>Sets the stub of RunInternal()</summary>
+        protected override void RunInternal()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Geometry.ColumnPacking<TData>), new FakesDelegates.Action(this.RunInternal));
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+                body();
+            else if (this.___callBase)
+                base.RunInternal();
+            else
+                this.InstanceBehavior.VoidResult<StubColumnPacking<TData>>(this, "RunInternal");
+        }
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
         public bool CallBase
         {

@@ -19,8 +19,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
         /// <summary>Sets the stub of RunInternal()</summary>
         public FakesDelegates.Action RunInternal01;
         /// <summary>
-        /// The CallBase flag is stored here. The RunInternal01 field is declared but not used in
-        /// the code shown.
+        /// The CallBase flag is stored here.
         /// </summary>
         bool ___callBase;
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
@@ -34,6 +33,20 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 base(rectangles, aspectRatio)
         {
             this.InitializeStub();
+        }
+        /// <summary>Sets the stub of RunInternal()</summary>
+        protected override void RunInternal()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Geometry.OptimalColumnPacking<TData>), new FakesDelegates.Action(this.RunInternal));
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+                body();
+            else if (this.___callBase)
+                base.RunInternal();
+            else
+                this.InstanceBehavior.VoidResult<StubOptimalColumnPacking<TData>>(this, "RunInternal");
         }
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
         public bool CallBase

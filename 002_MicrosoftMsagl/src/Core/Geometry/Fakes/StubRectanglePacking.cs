@@ -20,6 +20,20 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public FakesDelegates.Action RunInternal01;
         #pragma warning restore 0169
         
+        /// <summary>Sets the stub of RectanglePacking`1.RunInternal()</summary>
+        protected override void RunInternal() {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Geometry.RectanglePacking<TData>), new FakesDelegates.Action(this.RunInternal));
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+                body();
+            else if (this.___callBase)
+                base.RunInternal();
+            else
+                this.InstanceBehavior.VoidResult<StubRectanglePacking<TData>>(this, "RunInternal");
+        }
+        
         /// <summary>Stub constructor for class Microsoft.Msagl.Core.Geometry.RectanglePacking+RectanglePacking`1</summary>
         public StubRectanglePacking(IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>> rectangles, double wrapWidth, bool rectanglesPresorted) : 
                 base(rectangles, wrapWidth, rectanglesPresorted) {

@@ -248,6 +248,31 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> RaiseLayoutChangeEventObject;
         /// <summary>
         /// The stub implementation of
+        /// <see cref="Cluster.RaiseLayoutChangeEvent" />
+        /// </summary>
+        override public void RaiseLayoutChangeEvent(object newValue)
+        {
+            IStubObserver InstanceObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((InstanceObserver != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.RaiseLayoutChangeEvent);
+                InstanceObserver.Enter(typeof(Microsoft.Msagl.Core.Layout.Cluster), enter, newValue);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> stub = this.RaiseLayoutChangeEventObject;
+            if ((stub != null))
+            {
+                stub(newValue);
+                return;
+            }
+            if (___callBase)
+            {
+                base.RaiseLayoutChangeEvent(newValue);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubCluster>(this, "RaiseLayoutChangeEvent");
+        }
+        /// <summary>
+        /// The stub implementation of
         /// <see cref="object.ToString" />
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> ToString01;

@@ -224,6 +224,29 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.___instanceObserver = value;
             }
         }
+        public override void RaiseLayoutChangeEvent(object newValue)
+        {
+            Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<Object> observedDelegate = this.RaiseLayoutChangeEvent;
+                observer.Enter(typeof(Edge), ((Delegate)(observedDelegate)), newValue);
+            }
+            FakesDelegates.Action<Object> handler = this.RaiseLayoutChangeEventObject;
+            if ((handler != null))
+            {
+                handler(newValue);
+            }
+            else if (this.___callBase)
+            {
+                base.RaiseLayoutChangeEvent(newValue);
+            }
+            else
+            {
+                Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubEdge>(this, "RaiseLayoutChangeEvent");
+            }
+        }
         public override string ToString()
         {
             Stubs.IStubObserver observer = this.InstanceObserver;

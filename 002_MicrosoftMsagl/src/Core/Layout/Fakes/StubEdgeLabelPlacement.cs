@@ -17,15 +17,8 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
         /// Sets the stub of EdgeLabelPlacement.RunInternal()
         /// </summary>
         public FakesDelegates.Action RunInternal01;
-        /// <summary>
-        /// CallBase is stored, but no member of this class reads it, so it changes nothing for
-        /// calls made through this stub.
-        /// </summary>
         private bool ___callBase;
         private Stubs.IStubBehavior ___instanceBehavior;
-        /// <summary>
-        /// The observer is stored and exposed, but no member of this class reports any call to it.
-        /// </summary>
         private Stubs.IStubObserver ___instanceObserver;
 
         /// <summary>
@@ -72,6 +65,32 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             set
             {
                 this.___callBase = value;
+            }
+        }
+        /// <summary>
+        /// Sets the stub of EdgeLabelPlacement.RunInternal()
+        /// </summary>
+        protected override void RunInternal()
+        {
+            Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action observedDelegate = this.RunInternal;
+                observer.Enter(typeof(Microsoft.Msagl.Core.Layout.EdgeLabelPlacement), ((Delegate)(observedDelegate)));
+            }
+            FakesDelegates.Action handler = this.RunInternal01;
+            if ((handler != null))
+            {
+                handler();
+            }
+            else if (this.___callBase)
+            {
+                base.RunInternal();
+            }
+            else
+            {
+                Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubEdgeLabelPlacement>(this, "RunInternal");
             }
         }
         private void InitializeStub()

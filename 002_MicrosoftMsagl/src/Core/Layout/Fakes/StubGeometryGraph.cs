@@ -64,6 +64,29 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         /// <summary>Sets the stub of GeometryGraph.RaiseLayoutChangeEvent(Object newValue)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> RaiseLayoutChangeEventObject;
 
+        /// <summary>Sets the stub of GeometryGraph.RaiseLayoutChangeEvent(Object newValue)</summary>
+        public override void RaiseLayoutChangeEvent(System.Object newValue) {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<System.Object> callback = new FakesDelegates.Action<System.Object>(this.RaiseLayoutChangeEvent);
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Layout.GeometryGraph), callback, newValue);
+            }
+            FakesDelegates.Action<System.Object> action = this.RaiseLayoutChangeEventObject;
+            if (action != null) {
+                action(newValue);
+                return;
+            }
+            if (this.___callBase) {
+                base.RaiseLayoutChangeEvent(newValue);
+                return;
+            }
+            else {
+                IStubBehavior stub = ((IStub) this).InstanceBehavior;
+                stub.VoidResult<StubGeometryGraph>(this, "RaiseLayoutChangeEvent");
+                return;
+            }
+        }
+
         /// <summary>Sets the stub of GeometryGraph.get_BoundingBox() and GeometryGraph.set_BoundingBox(Rectangle value)</summary>
         public override Microsoft.Msagl.Core.Geometry.Rectangle BoundingBox {
             get {

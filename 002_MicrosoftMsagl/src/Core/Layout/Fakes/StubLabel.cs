@@ -64,6 +64,24 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         }
         /// <summary>Gets or sets the stub of Microsoft.Msagl.Core.Layout.Label.RaiseLayoutChangeEvent(Object obj)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> RaiseLayoutChangeEventObject;
+        /// <summary>Sets the stub of Microsoft.Msagl.Core.Layout.Label.RaiseLayoutChangeEvent(Object obj)</summary>
+        public override void RaiseLayoutChangeEvent(object obj) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (stubObserver != null) {
+                stubObserver.Enter(typeof(global::Microsoft.Msagl.Core.Layout.Label), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.RaiseLayoutChangeEvent), obj);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> behaved = this.RaiseLayoutChangeEventObject;
+            if (behaved != null) {
+                behaved(obj);
+                return;
+            }
+            if (this.___callBase) {
+                base.RaiseLayoutChangeEvent(obj);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
+            stubBehavior.VoidResult(this, "RaiseLayoutChangeEvent");
+        }
         /// <summary>Sets the stub of Microsoft.Msagl.Core.Layout.Label.get_BoundingBox()</summary>
         public override global::Microsoft.Msagl.Core.Geometry.Rectangle BoundingBox {
             get {

@@ -469,6 +469,28 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             }
         }
 
+        /// <summary>Sets the stub of Node.RaiseLayoutChangeEvent(Object newValue)</summary>
+        public override void RaiseLayoutChangeEvent(object newValue)
+        {
+            var observer = this.InstanceObserver;
+            if ((observer != null)) {
+                observer.Enter((Type)typeof(Node), ((Delegate)new FakesDelegates.Action<object>(this.RaiseLayoutChangeEvent)), newValue);
+            }
+            var _Events_Method_Invocation = this.RaiseLayoutChangeEventObject;
+            if ((_Events_Method_Invocation != null)) {
+                _Events_Method_Invocation(newValue);
+            }
+            else {
+                if (this.___callBase) {
+                    base.RaiseLayoutChangeEvent(newValue);
+                }
+                else {
+                    var _Behavior_Method_Invocation = this.InstanceBehavior;
+                    _Behavior_Method_Invocation.VoidResult<StubNode>(this, "RaiseLayoutChangeEvent");
+                }
+            }
+        }
+
         /// <summary>
         /// Sets the stub of Object.ToString()
         /// </summary>

@@ -32,7 +32,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
         
         /// <summary>
-        /// Nothing in this class reads TranslatePoint, so assigning it changes no call.
+        /// Sets the stub of FloatingPort.Translate(Point delta)
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point> TranslatePoint;
         
@@ -168,6 +168,32 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 return stubBehavior.Result<StubRelativeFloatingPort, global::Microsoft.Msagl.Core.Geometry.Point>(this, "get_Location");
             }
+        }
+        
+        /// <summary>
+        /// Sets the stub of FloatingPort.Translate(Point delta)
+        /// </summary>
+        public override void Translate(global::Microsoft.Msagl.Core.Geometry.Point delta)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
+            if ((instanceObserver != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point> observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point>(this.Translate);
+                instanceObserver.Enter(typeof(global::Microsoft.Msagl.Core.Layout.FloatingPort), observerDelegate, delta);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point> privateTranslatePoint = this.TranslatePoint;
+            if ((privateTranslatePoint != null))
+            {
+                privateTranslatePoint(delta);
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.Translate(delta);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
+            stubBehavior.VoidResult<StubRelativeFloatingPort>(this, "Translate");
         }
         
         /// <summary>

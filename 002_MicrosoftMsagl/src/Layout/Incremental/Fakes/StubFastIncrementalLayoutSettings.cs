@@ -58,6 +58,27 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             }
         }
         
+        /// <summary>Sets the stub of FastIncrementalLayoutSettings.Clone()</summary>
+        public override global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings Clone()
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings> callback = this.Clone;
+                observer.Enter(typeof(global::Microsoft.Msagl.Layout.Incremental.FastIncrementalLayoutSettings), callback);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings> clone = this.Clone01;
+            if ((clone != null))
+            {
+                return clone();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return this.InstanceBehavior.Result<StubFastIncrementalLayoutSettings, global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings>(this, "Clone");
+        }
+        
         private void InitializeStub()
         {
         }

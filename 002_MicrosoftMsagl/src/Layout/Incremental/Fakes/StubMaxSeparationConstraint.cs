@@ -18,8 +18,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
     public class StubMaxSeparationConstraint : MaxSeparationConstraint, IStub<MaxSeparationConstraint>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>
-        /// Declared but never read in this class; no Project override here consults it, so setting
-        /// it has no effect.
+        /// Sets the stub of MaxSeparationConstraint.Project()
         /// </summary>
         public FakesDelegates.Func<double> Project01;
         private bool ___callBase;
@@ -33,7 +32,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             this.InitializeStub();
         }
         /// <summary>
-        /// Stored but not read by any member of this class, since nothing here is overridden.
+        /// When true and Project01 is not set, Project runs the real method.
         /// </summary>
         public bool CallBase {
             get {
@@ -60,6 +59,23 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             set {
                 ___instanceObserver = value;
             }
+        }
+        /// <summary>
+        ///Stub for MaxSeparationConstraint
+        ///</summary>
+        public override double Project() {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)instanceObserver != null) {
+                instanceObserver.Enter(typeof(MaxSeparationConstraint), (Delegate)new FakesDelegates.Func<double>(this.Project));
+            }
+            FakesDelegates.Func<double> project = Project01;
+            if ((object)project != null) {
+                return project();
+            }
+            if (___callBase) {
+                return base.Project();
+            }
+            return this.InstanceBehavior.Result<StubMaxSeparationConstraint, double>(this, "Project");
         }
     }
 }
