@@ -21,8 +21,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         /// </summary>
         public FakesDelegates.Action RunInternal01;
         /// <summary>
-        /// Kept for the partial stub contract; no member of this stub reads it, as RunInternal01
-        /// has no override here.
+        /// When true and RunInternal01 is not set, RunInternal runs the real router.
         /// </summary>
         private bool ___callBase;
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
@@ -70,6 +69,29 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 this.___callBase = value;
             }
+        }
+        /// <summary>
+        /// Sets the stub of InteractiveEdgeRouter.RunInternal()
+        /// </summary>
+        protected override void RunInternal()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), new FakesDelegates.Action(this.RunInternal));
+            }
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+            {
+                body();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubInteractiveEdgeRouter>(this, "RunInternal");
         }
         private void InitializeStub()
         {

@@ -140,6 +140,28 @@ namespace Microsoft.Msagl.Routing.Fakes
             }
         }
         
+        /// <summary>Sets the stub of SplineRouter.RunInternal()</summary>
+        protected override void RunInternal()
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Microsoft.Msagl.Routing.SplineRouter), new FakesDelegates.Action(this.RunInternal));
+            }
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+            {
+                body();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubSplineRouter>(this, "RunInternal");
+        }
+        
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId="Microsoft.QualityTools.Testing.Fakes.StubsManager.Register(System.Object)", Justification="Auto-generated code.")]
         private void InitializeStub()
         {

@@ -22,7 +22,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
         
         /// <summary>
-        /// Sets the stub of InitialLayout.Run()
+        /// Sets the stub of InitialLayout.RunInternal()
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action RunInternal01;
         
@@ -48,6 +48,26 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
             set {
                 this.___callBase = value;
             }
+        }
+        
+        /// <summary>
+        /// Sets the stub of InitialLayout.RunInternal()
+        /// </summary>
+        protected override void RunInternal() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Layout.Initial.InitialLayout), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.RunInternal));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action body = this.RunInternal01;
+            if (body != null) {
+                body();
+                return;
+            }
+            if (this.___callBase) {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubInitialLayout>(this, "RunInternal");
         }
         
         private void InitializeStub() {

@@ -67,12 +67,31 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
         /// </summary>
         public bool CallBase {
             get {
-                // Returns only the stored flag; nothing in this stub reads it for RunInternal01.
                 return this.@___callBase;
             }
             set {
                 this.@___callBase = value;
             }
+        }
+        
+        /// <summary>
+        /// Stub of Microsoft.Msagl.Layout.Initial.InitialLayoutByCluster.RunInternal()
+        /// </summary>
+        protected override void RunInternal() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Layout.Initial.InitialLayoutByCluster), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.RunInternal));
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action body = this.RunInternal01;
+            if (body != null) {
+                body();
+                return;
+            }
+            if (this.@___callBase) {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubInitialLayoutByCluster>(this, "RunInternal");
         }
         
         /// <summary>

@@ -52,6 +52,26 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
         }
         
         /// <summary>
+        /// Stub of Microsoft.Msagl.Layout.Initial.Relayout.RunInternal()
+        /// </summary>
+        protected override void RunInternal() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Layout.Initial.Relayout), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.RunInternal));
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action body = this.RunInternal01;
+            if (body != null) {
+                body();
+                return;
+            }
+            if (this.@___callBase) {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubRelayout>(this, "RunInternal");
+        }
+        
+        /// <summary>
         /// Empty, so construction adds nothing beyond what the base constructor does.
         /// </summary>
         private void @InitializeStub() {

@@ -13,8 +13,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes {
     public class StubLayeredLayout : global::Microsoft.Msagl.Layout.Layered.LayeredLayout, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Microsoft.Msagl.Layout.Layered.LayeredLayout>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         
         /// <summary>
-        /// Starts false; RunInternal01 is declared but no override consults this flag or the
-        /// delegate here.
+        /// Starts false; RunInternal then goes to the behavior when RunInternal01 is not set.
         /// </summary>
         private bool ___callBase;
 
@@ -53,6 +52,26 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes {
             set {
                 this.___callBase = value;
             }
+        }
+        
+        /// <summary>
+        ///Sets a stub of Void RunInternal()
+        ///</summary>
+        protected override void RunInternal() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Layout.Layered.LayeredLayout), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.RunInternal));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action body = this.RunInternal01;
+            if (body != null) {
+                body();
+                return;
+            }
+            if (this.___callBase) {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubLayeredLayout>(this, "RunInternal");
         }
         
         /// <summary>

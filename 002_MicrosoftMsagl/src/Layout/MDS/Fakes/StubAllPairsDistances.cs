@@ -26,6 +26,28 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             this.InitializeStub();
         }
 
+        /// <summary>Sets the stub of AllPairsDistances.RunInternal()</summary>
+        protected override void RunInternal()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Microsoft.Msagl.Layout.MDS.AllPairsDistances), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.RunInternal));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+            {
+                body();
+                return;
+            }
+            if (this.CallBase)
+            {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubAllPairsDistances>(this, "RunInternal");
+        }
+
         /// <summary>Initializes the stub</summary>
         private void InitializeStub()
         {

@@ -26,6 +26,26 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             this.InitializeStub();
         }
 
+        /// <summary>Sets the stub of MdsLayoutSettings.Clone()</summary>
+        public override global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Microsoft.Msagl.Layout.MDS.MdsLayoutSettings), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings>(this.Clone));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings> body = this.Clone01;
+            if (body != null)
+            {
+                return body();
+            }
+            if (this.CallBase)
+            {
+                return base.Clone();
+            }
+            return this.InstanceBehavior.Result<StubMdsLayoutSettings, global::Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings>(this, "Clone");
+        }
+
         /// <summary>Initializes the stub</summary>
         private void InitializeStub()
         {

@@ -23,7 +23,7 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.RectangleNode<Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet;
         
         /// <summary>
-        /// Not used by the overrides shown here.
+        /// Sets the stub of ClusterConvexHull.TranslatedBoundary()
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.Polyline> TranslatedBoundary01;
         
@@ -176,6 +176,46 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
                 // decides the weight.
                 return behavior.Result<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubClusterConvexHull, double>(this, "get_Weight");
             }
+        }
+
+        /// <summary>
+        /// Sets the stub of ClusterConvexHull.MoveCenter(Point delta)
+        /// </summary>
+        public override void MoveCenter(global::Microsoft.Msagl.Core.Geometry.Point delta) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point>(this.MoveCenter), delta);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point> interceptor = this.MoveCenterPoint;
+            if ((interceptor != null)) {
+                interceptor(delta);
+                return;
+            }
+            else if (this.___callBase) {
+                base.MoveCenter(delta);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubClusterConvexHull>(this, "MoveCenter");
+        }
+
+        /// <summary>
+        /// Sets the stub of ClusterConvexHull.TranslatedBoundary()
+        /// </summary>
+        public override global::Microsoft.Msagl.Core.Geometry.Curves.Polyline TranslatedBoundary() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.ClusterConvexHull), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(this.TranslatedBoundary));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> interceptor = this.TranslatedBoundary01;
+            if ((interceptor != null)) {
+                return interceptor();
+            }
+            else if (this.___callBase) {
+                return base.TranslatedBoundary();
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubClusterConvexHull, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(this, "TranslatedBoundary");
         }
     }
 }

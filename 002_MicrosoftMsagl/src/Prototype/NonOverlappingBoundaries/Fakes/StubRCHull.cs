@@ -27,8 +27,7 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         {
             get
             {
-                // Unlike the convex stub, this flag is read by Center, RectangleNode and Weight
-                // below.
+                // This flag is read by every override below.
                 return this.___callBase;
             }
             set
@@ -114,6 +113,31 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point> MoveCenterPoint;
         /// <summary>
+        /// Moves the center by delta.
+        /// </summary>
+        public override void MoveCenter(global::Microsoft.Msagl.Core.Geometry.Point delta)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((testObserver != null))
+            {
+                testObserver.Enter(typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point>(this.MoveCenter), delta);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Point> halfFake;
+            halfFake = this.MoveCenterPoint;
+            if ((halfFake != null))
+            {
+                halfFake(delta);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.MoveCenter(delta);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behaver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behaver.VoidResult<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubRCHull>(this, "MoveCenter");
+        }
+        /// <summary>
         /// Sets the stub of CvxHull.get_RectangleNode()
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.IHull, global::Microsoft.Msagl.Core.Geometry.Point>> RectangleNodeGet;
@@ -155,6 +179,29 @@ namespace Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes
         /// Sets the stub of CvxHull.TranslatedBoundary()
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> TranslatedBoundary01;
+        /// <summary>
+        /// Gets the TranslatedBoundary value.
+        /// </summary>
+        public override global::Microsoft.Msagl.Core.Geometry.Curves.Polyline TranslatedBoundary()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((testObserver != null))
+            {
+                testObserver.Enter(typeof(global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.RCHull), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(this.TranslatedBoundary));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> halfFake;
+            halfFake = this.TranslatedBoundary01;
+            if ((halfFake != null))
+            {
+                return halfFake();
+            }
+            if (this.___callBase)
+            {
+                return base.TranslatedBoundary();
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behaver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behaver.Result<global::Microsoft.Msagl.Prototype.NonOverlappingBoundaries.Fakes.StubRCHull, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(this, "TranslatedBoundary");
+        }
         /// <summary>
         /// Sets the stub of CvxHull.get_Weight()
         /// </summary>

@@ -215,6 +215,32 @@ namespace Microsoft.Msagl.Prototype.Phylo.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of Edge.RaiseLayoutChangeEvent(Object newValue)
+        /// </summary>
+        public override void RaiseLayoutChangeEvent(object newValue)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ___raiseLayoutChangeEventDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.RaiseLayoutChangeEvent);
+                observer.Enter(typeof(global::Microsoft.Msagl.Core.Layout.Edge), ___raiseLayoutChangeEventDelegate, newValue);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> delegate01 = this.RaiseLayoutChangeEventObject;
+            if ((delegate01 != null))
+            {
+                delegate01(newValue);
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.RaiseLayoutChangeEvent(newValue);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubPhyloEdge>(this, "RaiseLayoutChangeEvent");
+        }
+
+        /// <summary>
         /// Sets the stub of Object.ToString()
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]

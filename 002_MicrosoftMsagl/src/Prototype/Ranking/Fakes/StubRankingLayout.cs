@@ -77,5 +77,24 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes {
         /// Sets the stub of RankingLayout.RunInternal()
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action RunInternal01;
+        /// <summary>
+        /// Sets the stub of RankingLayout.RunInternal()
+        /// </summary>
+        protected override void RunInternal() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.RunInternal));
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action body = this.RunInternal01;
+            if (body != null) {
+                body();
+                return;
+            }
+            if (this.___callBase) {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubRankingLayout>(this, "RunInternal");
+        }
     }
 }

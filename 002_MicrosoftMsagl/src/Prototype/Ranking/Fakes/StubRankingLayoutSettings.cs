@@ -72,5 +72,22 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes {
         /// Sets the stub of RankingLayoutSettings.Clone()
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings> Clone01;
+        /// <summary>
+        /// Sets the stub of RankingLayoutSettings.Clone()
+        /// </summary>
+        public override Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings Clone() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null) {
+                observer.Enter(typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayoutSettings), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings>(this.Clone));
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings> body = this.Clone01;
+            if (body != null) {
+                return body();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            return this.InstanceBehavior.Result<StubRankingLayoutSettings, Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings>(this, "Clone");
+        }
     }
 }

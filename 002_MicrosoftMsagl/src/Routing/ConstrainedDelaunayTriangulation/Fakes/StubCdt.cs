@@ -86,6 +86,29 @@ namespace Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Fakes
             }
         }
 
+        /// <summary>Sets the stub of Cdt.RunInternal()
+        /// </summary>
+        protected override void RunInternal()
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt), new FakesDelegates.Action(this.RunInternal));
+            }
+            FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+            {
+                body();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubCdt>(this, "RunInternal");
+        }
+
         /// <summary>Initializes the stub</summary>
         private void InitializeStub()
         {

@@ -49,6 +49,28 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Fakes
         /// <summary>Gets or sets a value that determines if the base method should be called if the stub is not used</summary>
         public bool CallBase { get { return this.___callBase; } set { this.___callBase = value; } }
 
+        /// <summary>Sets the stub of RectilinearEdgeRouter.RunInternal()</summary>
+        protected override void RunInternal()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Microsoft.Msagl.Routing.Rectilinear.RectilinearEdgeRouter), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.RunInternal));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action body = this.RunInternal01;
+            if (body != null)
+            {
+                body();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RunInternal();
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubRectilinearEdgeRouter>(this, "RunInternal");
+        }
+
         /// <summary>Initializes the stub</summary>
         private void InitializeStub()
         {
