@@ -5,6 +5,7 @@ using Microsoft.Msagl.Core.Geometry.Curves;
 using Microsoft.Msagl.Core.Geometry.Curves.Fakes;
 using Microsoft.Msagl.Core.Geometry.Fakes;
 using Microsoft.Msagl.Core.Layout;
+using Microsoft.Msagl.Routing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Xunit;
@@ -21,12 +22,16 @@ namespace Microsoft.Msagl.Fakes.Tests
         }
 
         [Fact]
-        public void StubAnswersThroughTheMsaglInterface()
+        public void StubAnswersThroughTheMsaglInterfaceAndBaseClass()
         {
             var box = new Rectangle(0, 0, 4, 3);
             var curve = new StubICurve { BoundingBoxGet = () => box };
 
             Assert.Equal(box, new Node(curve).BoundingBox);
+
+            bool ran = false;
+            new StubStraightLineEdges(new List<Edge>(), 1) { RunInternal01 = () => ran = true }.Run();
+            Assert.True(ran);
         }
 
         [Fact]
