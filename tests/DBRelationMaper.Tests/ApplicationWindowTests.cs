@@ -120,6 +120,7 @@ namespace DBRelationMaper.Tests
                 Assert.Equal("Connection name:", Get<Label>(window, "label1").Text);
                 Assert.Equal("Exit", Get<ToolStripMenuItem>(window, "exitToolStripMenuItem").Text);
                 Assert.Equal("Connection name", Get<DataGridViewTextBoxColumn>(window, "col1").HeaderText);
+                Assert.Equal("Show detail", Get<ToolStripMenuItem>(window, "showDetailToolStripMenuItem").Text);
                 Click(window, "buttonDeleteConnection_Click");
                 Assert.Equal("Select a connection first.", Status(window));
             }

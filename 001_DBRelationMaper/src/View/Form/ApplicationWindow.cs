@@ -50,8 +50,9 @@ namespace DB_Relation_Maper.View.Form
         // info string delay timer
         private void InvalidateInfoString()
         {
-            // Setting the interval and starting again pushes the clearing back, so each new
+            // Start() alone doesn't restart a running timer: it is stopped first, so each new
             // message gets the full delay.
+            timerInfoDelay.Stop();
             timerInfoDelay.Interval = DELAY_TIME;
             timerInfoDelay.Start();
         }
@@ -1074,7 +1075,7 @@ namespace DB_Relation_Maper.View.Form
             // Name as the resource key.
             ComponentResourceManager manager = new ComponentResourceManager(this.GetType());
 
-            // Menu items and grid columns are not in Controls, so they are handled separately
+            // Menu items, the node menu and grid columns are not in Controls, so they are handled separately
             // below.
             ApplyResources(manager, this.Controls);
             // change whole form
@@ -1090,6 +1091,12 @@ namespace DB_Relation_Maper.View.Form
                         manager.ApplyResources(subItem, subItem.Name);
                     }
                 }
+            }
+
+            // change node menu
+            foreach (ToolStripItem item in contextMenuStripSelectedNode.Items)
+            {
+                manager.ApplyResources(item, item.Name);
             }
 
             // change headers
