@@ -77,7 +77,7 @@ namespace Oracle.ManagedDataAccess.Client
         public void Close() => Npgsql.Close();
     }
 
-    public class OracleCommand
+    public class OracleCommand : IDisposable
     {
         public OracleConnection Connection { get; set; }
 
@@ -121,6 +121,14 @@ namespace Oracle.ManagedDataAccess.Client
                     return table.CreateDataReader();
                 }
             }
+        }
+
+        /// <summary>
+        /// Nothing is left open: each PostgreSQL command and reader is closed inside
+        /// ExecuteReaderAsync.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -61,6 +61,11 @@ namespace DBRelationMaper.Tests
             Assert.Equal(new[] { "HR.COUNTRIES", "HR.REGIONS", "SALES.CUSTOMERS", "SALES.REGIONS" }, result.Item1.Keys.OrderBy(k => k));
             Assert.Equal(2, result.Item2.Count);
             Assert.Equal("SALES.REGIONS", result.Item1["SALES.CUSTOMERS"].Relations.Single().Parrent.ToString());
+
+            // More chosen tables than one statement binds: every batch is still searched.
+            var many = Enumerable.Range(0, 999).Select(i => "T" + i).Concat(new[] { "REGIONS" }).ToList();
+            result = await _mapper.GetDbRelations(Owners, many, false);
+            Assert.Equal(new[] { "HR.COUNTRIES", "HR.REGIONS", "SALES.CUSTOMERS", "SALES.REGIONS" }, result.Item1.Keys.OrderBy(k => k));
         }
 
         [Fact]

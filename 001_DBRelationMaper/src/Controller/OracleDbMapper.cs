@@ -112,10 +112,12 @@ namespace DB_Relation_Maper.Controller
                 parameter.ParameterName = ":" + i;
                 ownerParameters.Add(parameter);
             }
+            int pending = searchCondition.Count;
             while (true)
             {
                 //添加参数时有999的上限。
                 int paraCount = (searchCondition.Count + owners.Count > PARAMETERS_LIMIT) ? PARAMETERS_LIMIT - owners.Count : searchCondition.Count;
+                if (!recursive) paraCount = Math.Min(paraCount, pending);
                 StringBuilder sb = new StringBuilder();
                 for (int i = 0; i < paraCount; i++)
                 {
@@ -146,7 +148,9 @@ namespace DB_Relation_Maper.Controller
                 // Consumed names leave the queue before reading, so names added during this round
                 // are searched in the next one.
                 searchCondition.RemoveRange(0, paraCount);
-                DbDataReader dr = await comm.ExecuteReaderAsync();
+                pending -= paraCount;
+                using (comm)
+                using (DbDataReader dr = await comm.ExecuteReaderAsync())
                 while (await dr.ReadAsync())
                 {
                     string childOwner = dr.GetString(0);
@@ -190,9 +194,8 @@ namespace DB_Relation_Maper.Controller
                         }
                     }
                 }
-                // Without recursive, only the first batch is queried, even if names were left
-                // queued by the batch cap.
-                if (!recursive || searchCondition.Count <= 0) break;
+                // Without recursive, only the selected tables are queried, batch by batch.
+                if ((!recursive && pending <= 0) || searchCondition.Count <= 0) break;
             }
             return new Tuple<Dictionary<string, Table>, List<Relation>>(tablesMap, relations);
         }
