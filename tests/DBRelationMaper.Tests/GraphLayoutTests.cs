@@ -133,6 +133,9 @@ namespace DBRelationMaper.Tests
             Assert.Equal(new[] { "HR.DEPT", "HR.EMP", "HR.LOC" }, detail.Graph.Nodes.Select(x => x.Id).OrderBy(x => x));
             Assert.Equal(2, detail.Graph.Nodes.SelectMany(x => x.OutEdges).Count());
             Assert.Equal("Detail", detail.FindForm().Text);
+            Call("childTableRestrictionToolStripMenuItem_Click");
+            MoveTo(detail, Middle(detail.Graph.Nodes.Single(x => x.Id == "HR.EMP").OutEdges.Single()));
+            Assert.Equal(Color.Blue, ((Edge)detail.SelectedObject).Attr.Color);
             detail.FindForm().Close();
 
             MoveTo(viewer, Center(viewer.Graph.Nodes.Single(x => x.Id == "HR.LOC")));

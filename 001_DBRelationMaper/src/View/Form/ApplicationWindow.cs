@@ -951,8 +951,9 @@ namespace DB_Relation_Maper.View.Form
                     viewer.Invalidate(e.NewObject);
 
                     // Lookups by edge end are valid because every edge joins two ids that
-                    // RestrictRelations kept as keys. This handler is attached only to the main
-                    // viewer, and the detail viewer uses the other handler.
+                    // RestrictRelations kept as keys. A detail window left open also comes here
+                    // after the child-table page has cleared them.
+                    if (_restrictedRelations == null) return;
                     var parrentTable = _restrictedRelations.Item1[edge.Source];
                     var childTable = _restrictedRelations.Item1[edge.Target];
                     var constraintName = parrentTable.GetRelation(childTable).RelationName;
