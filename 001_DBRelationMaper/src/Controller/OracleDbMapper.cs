@@ -43,7 +43,8 @@ namespace DB_Relation_Maper.Controller
             comm.Connection = _conn;
             comm.CommandText = "SELECT USERNAME FROM ALL_USERS";
             comm.CommandType = CommandType.Text;
-            DbDataReader dr = await comm.ExecuteReaderAsync();
+            using (comm)
+            using (DbDataReader dr = await comm.ExecuteReaderAsync())
             while (await dr.ReadAsync())
             {
                 owners.Add(dr.GetString(0));
@@ -77,7 +78,8 @@ namespace DB_Relation_Maper.Controller
                 parameter.ParameterName = ":" + i;
                 comm.Parameters.Add(parameter);
             }
-            DbDataReader dr = await comm.ExecuteReaderAsync();
+            using (comm)
+            using (DbDataReader dr = await comm.ExecuteReaderAsync())
             while (await dr.ReadAsync())
             {
                 tableNames.Add(dr.GetString(0));
