@@ -48,7 +48,7 @@ namespace DBRelationMaper.Tests
         }
 
         [Fact]
-        public void A1_StartsOnConnectionPageInCzechAndLaidOut()
+        public void StartsOnConnectionPageInCzechAndLaidOut()
         {
             using (var window = Restart())
             {
@@ -70,7 +70,7 @@ namespace DBRelationMaper.Tests
         }
 
         [Fact]
-        public void A2_ProfilesAreSavedListedFilledDeletedAndKept()
+        public void ProfilesAreSavedListedFilledDeletedAndKept()
         {
             using (var window = Restart())
             {
@@ -99,7 +99,7 @@ namespace DBRelationMaper.Tests
         }
 
         [Fact]
-        public void A3_AdminDisablesUserNamePasswordAndSid()
+        public void AdminDisablesUserNamePasswordAndSid()
         {
             using (var window = Restart())
             {
@@ -112,7 +112,7 @@ namespace DBRelationMaper.Tests
         }
 
         [Fact]
-        public void A12_LanguageSwitchesAtOnceAndIsKept()
+        public void LanguageSwitchesAtOnceAndIsKept()
         {
             using (var window = Restart())
             {
@@ -133,7 +133,7 @@ namespace DBRelationMaper.Tests
         }
 
         [Fact]
-        public void A11_ExitEndsTheProgram()
+        public void ExitEndsTheProgram()
         {
             var window = new ApplicationWindow();
             window.Shown += (sender, e) => Click(window, "exitToolStripMenuItem_Click");
