@@ -35,7 +35,7 @@ namespace DB_Relation_Maper.View.Form
         private Tuple<Dictionary<string, Table>, List<Relation>> _allRelations;
         private Tuple<Dictionary<string, Table>, List<Relation>> _restrictedRelations;
 
-        private IDbMapper _mp;
+        private IDbMapper _dbMapper;
         private GViewer _viewer;
         private GViewer _viewerDetail;
         private object _selectedObject;
@@ -75,7 +75,7 @@ namespace DB_Relation_Maper.View.Form
 
         private void InitializeCollections()
         {
-            _mp = new OracleDbMapper();
+            _dbMapper = new OracleDbMapper();
             _allOwners = new List<string>();
             _allTables = new List<string>();
             _resourceManager = new ResourceManager(typeof(ApplicationWindow));
@@ -226,7 +226,7 @@ namespace DB_Relation_Maper.View.Form
                 bool? conTest = null;
                 // The connection test runs off the UI thread so the form stays responsive while
                 // the database is contacted.
-                conTest = await Task.Run(() => _mp.TestConnection(GetConnInfo()));
+                conTest = await Task.Run(() => _dbMapper.TestConnection(GetConnInfo()));
                 // A null result counts as a failure, the same as false.
                 toolStripStatusLabel1.Text = conTest != null && conTest == true ? _resourceManager.GetString("Connection_successful") : _resourceManager.GetString("Could_not_establish_connection");
             }
@@ -289,8 +289,8 @@ namespace DB_Relation_Maper.View.Form
                 Wait();
                 // The connection is set up first, because the owner query on the next line depends
                 // on it. Either failure lands in the catch block, and the page does not change.
-                await Task.Run(() => _mp.SetUpConnection(GetConnInfo()));
-                _allOwners = await Task.Run(() => _mp.GetDbOwners());
+                await Task.Run(() => _dbMapper.SetUpConnection(GetConnInfo()));
+                _allOwners = await Task.Run(() => _dbMapper.GetDbOwners());
 
                 // The selected list is emptied so owners chosen for an earlier connection do not
                 // carry over.
@@ -327,7 +327,7 @@ namespace DB_Relation_Maper.View.Form
             Wait();
             // A fresh mapper replaces the connected one, so going back discards the current
             // connection state.
-            _mp = new OracleDbMapper();
+            _dbMapper = new OracleDbMapper();
 
             EnableMenu(PageNavigation.ConnectionString);
             panelConnStrings.BringToFront();
@@ -355,7 +355,7 @@ namespace DB_Relation_Maper.View.Form
             {
                 // The table list is loaded only for the chosen owners. The table selection is
                 // reset because those owners may differ from the last run.
-                _allTables = await Task.Run(() => _mp.GetDbTables(selectedOwners));
+                _allTables = await Task.Run(() => _dbMapper.GetDbTables(selectedOwners));
                 ClearListBox(this.listBoxSelectedTables);
                 FillListBox(this.listBoxAviableTables, this._allTables);
 
@@ -483,7 +483,7 @@ namespace DB_Relation_Maper.View.Form
             {
                 // The recursive flag is passed through to the mapper. Item1 of the result holds
                 // the tables keyed by name, and Item2 holds their relations.
-                _allRelations = await Task.Run(() => _mp.GetDbRelations(selectedOwners, selectedTables, checkBoxRecursive.Checked));
+                _allRelations = await Task.Run(() => _dbMapper.GetDbRelations(selectedOwners, selectedTables, checkBoxRecursive.Checked));
 
                 EnableMenu(PageNavigation.ChildTableRestriction);
                 ClearListBox(this.listBoxSelectedChildTables);
@@ -716,7 +716,7 @@ namespace DB_Relation_Maper.View.Form
 
         private void reconnectToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            _mp = new OracleDbMapper();
+            _dbMapper = new OracleDbMapper();
             EnableMenu(PageNavigation.ConnectionString);
             panelConnStrings.BringToFront();
         }
