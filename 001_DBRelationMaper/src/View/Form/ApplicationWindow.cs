@@ -437,7 +437,7 @@ namespace DB_Relation_Maper.View.Form
             buttonOneRight_Click(sender, e);
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textBoxOwnerRestriction_TextChanged(object sender, EventArgs e)
         {
             Wait();
             // The list is rebuilt from _allOwners on every keystroke. Any owner already moved to
@@ -1537,7 +1537,7 @@ namespace DB_Relation_Maper.View.Form
             // 
             resources.ApplyResources(this.textBoxOwnerRestriction, "textBoxOwnerRestriction");
             this.textBoxOwnerRestriction.Name = "textBoxOwnerRestriction";
-            this.textBoxOwnerRestriction.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBoxOwnerRestriction.TextChanged += new System.EventHandler(this.textBoxOwnerRestriction_TextChanged);
             // 
             // buttonContinue
             // 
