@@ -153,17 +153,17 @@ namespace DB_Relation_Maper.View.Form
         // Load connections info stored in app. config
         private void LoadConnectionStrings()
         {
-            var x = new Dictionary<string, ConnectionAtt>();
-            var ht = Settings.Default.Connections;
-            if (ht != null)
+            var connections = new Dictionary<string, ConnectionAtt>();
+            var storedConnections = Settings.Default.Connections;
+            if (storedConnections != null)
             {
                 // Every stored key must be a string and every value a ConnectionAtt, or the casts
                 // throw while the window is being built.
-                x = ht.Cast<DictionaryEntry>().ToDictionary(kvp => (string)kvp.Key, kvp => (ConnectionAtt)kvp.Value);
+                connections = storedConnections.Cast<DictionaryEntry>().ToDictionary(kvp => (string)kvp.Key, kvp => (ConnectionAtt)kvp.Value);
             }
             // When nothing is stored yet, an empty dictionary is kept rather than null, so later
             // Count and ContainsKey calls need no null check.
-            _connections = x;
+            _connections = connections;
         }
 
         // Delete connection info from dictionary by key
@@ -982,10 +982,10 @@ namespace DB_Relation_Maper.View.Form
             {
                 // The saved attributes are restored only when their type matches the object. A
                 // node never receives edge attributes, or the other way round.
-                var x = selectedObjectAttr as EdgeAttr;
-                if (x != null)
+                var edgeAttr = selectedObjectAttr as EdgeAttr;
+                if (edgeAttr != null)
                 {
-                    edge.Attr = x;
+                    edge.Attr = edgeAttr;
                 }
             }
             else
@@ -993,10 +993,10 @@ namespace DB_Relation_Maper.View.Form
                 var node = selectedObject as Node;
                 if (node != null)
                 {
-                    var x = selectedObjectAttr as NodeAttr;
-                    if (x != null)
+                    var nodeAttr = selectedObjectAttr as NodeAttr;
+                    if (nodeAttr != null)
                     {
-                        node.Attr = x;
+                        node.Attr = nodeAttr;
                     }
                 }
             }
