@@ -223,12 +223,10 @@ namespace DB_Relation_Maper.View.Form
             try
             {
                 Wait();
-                bool? conTest = null;
                 // The connection test runs off the UI thread so the form stays responsive while
                 // the database is contacted.
-                conTest = await Task.Run(() => _dbMapper.TestConnection(GetConnInfo()));
-                // A null result counts as a failure, the same as false.
-                toolStripStatusLabel1.Text = conTest != null && conTest == true ? _resourceManager.GetString("Connection_successful") : _resourceManager.GetString("Could_not_establish_connection");
+                bool conTest = await Task.Run(() => _dbMapper.TestConnection(GetConnInfo()));
+                toolStripStatusLabel1.Text = conTest ? _resourceManager.GetString("Connection_successful") : _resourceManager.GetString("Could_not_establish_connection");
             }
             catch
             {
@@ -252,7 +250,7 @@ namespace DB_Relation_Maper.View.Form
             if (SaveConnectionString(att, textBoxConnName.Text))
             {
                 DisplayConnStrings();
-                toolStripStatusLabel1.Text = _resourceManager.GetString("Connection_saved"); ;
+                toolStripStatusLabel1.Text = _resourceManager.GetString("Connection_saved");
             }
 
             else
@@ -962,11 +960,9 @@ namespace DB_Relation_Maper.View.Form
                 else if (selectedObject is Node)
                 {
                     var node = selectedObject as Node;
-                    var viewerNode = viewer.SelectedObject as Node;
                     // The saved attributes are taken before the recolour, for the same restore as
                     // with edges.
-                    if (viewerNode != null)
-                        selectedObjectAttr = viewerNode.Attr.Clone();
+                    selectedObjectAttr = node.Attr.Clone();
                     node.Attr.Color = Color.RosyBrown;
                     viewer.SetToolTip(toolTipSelectedObject, node.Attr.Id);
                     viewer.Invalidate(e.NewObject);
@@ -1085,9 +1081,9 @@ namespace DB_Relation_Maper.View.Form
             foreach (ToolStripItem item in menuStrip1.Items)
             {
                 manager.ApplyResources(item, item.Name);
-                if(item is ToolStripDropDownItem)
+                if(item is ToolStripDropDownItem dropDownItem)
                 {
-                    foreach(ToolStripItem subItem in ((ToolStripDropDownItem)item).DropDownItems)
+                    foreach(ToolStripItem subItem in dropDownItem.DropDownItems)
                     {
                         manager.ApplyResources(subItem, subItem.Name);
                     }
