@@ -177,22 +177,22 @@ namespace DB_Relation_Maper.Controller
 
                     if (!tablesMap.ContainsKey(parentTableKey))
                     {
-                        Table childTableTemp = new Table(parentOwner, parentTable);
-                        tablesMap.Add(parentTableKey, childTableTemp);
+                        Table parentTableTemp = new Table(parentOwner, parentTable);
+                        tablesMap.Add(parentTableKey, parentTableTemp);
                         searchCondition.Add(parentTable);
                     }
 
                     // Both keys were just ensured, so this always succeeds.
                     if (tablesMap.TryGetValue(childTableKey, out Table childTemp) && tablesMap.TryGetValue(parentTableKey, out Table parentTemp))
                     {
-                        Relation rTemp = new Relation(childTemp, parentTemp, relationName);
-                        childTemp.Relations.Add(rTemp);
+                        Relation relation = new Relation(childTemp, parentTemp, relationName);
+                        childTemp.Relations.Add(relation);
                         tablesMap[childTableKey] = childTemp;
                         // Uses Relation's equality; a duplicate row still appends to the child's
                         // own Relations list above.
-                        if (!relations.Contains(rTemp))
+                        if (!relations.Contains(relation))
                         {
-                            relations.Add(rTemp);
+                            relations.Add(relation);
                         }
                     }
                 }

@@ -43,13 +43,13 @@ namespace DB_Relation_Maper.Model
             // No escaping is done, so a field that itself contains ";" shifts every later field;
             // fewer than six parts throws, and a non "True"/"False" sixth part makes bool.Parse
             // throw.
-            var temp = s.Split(new[] { _delimiter }, StringSplitOptions.None);
-            this.ServerName = temp[0];
-            this.PortNumber = temp[1];
-            this.Sid = temp[2];
-            this.UserName = temp[3];
-            this.Password = temp[4];
-            this.Admin = bool.Parse(temp[5]);
+            var fields = s.Split(new[] { _delimiter }, StringSplitOptions.None);
+            this.ServerName = fields[0];
+            this.PortNumber = fields[1];
+            this.Sid = fields[2];
+            this.UserName = fields[3];
+            this.Password = fields[4];
+            this.Admin = bool.Parse(fields[5]);
         }
 
         public ConnectionAtt()
