@@ -1,453 +1,357 @@
-using System;
-using System.Collections.Generic;
-using Microsoft.Msagl.Core.DataStructures;
-using Microsoft.Msagl.Core.Geometry;
-using Microsoft.Msagl.Core.Geometry.Curves;
-using Microsoft.Msagl.Core.Layout;
-using Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation;
-using Microsoft.Msagl.Routing.Visibility;
+namespace Microsoft.Msagl.Routing.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Shims;
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Reflection;
 
-namespace Microsoft.Msagl.Routing.Fakes {
-	/// <summary>Shim type for Microsoft.Msagl.Routing.SplineRouter</summary>
-	public partial class ShimSplineRouter : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Microsoft.Msagl.Routing.SplineRouter> {
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> CreateLooseObstacleHierarachyIEnumerableOfPolyline {
-			// The number in ShimMethod differs between static members, instance members and the
-			// public property getter in this class. Keep each value with the kind of member it is
-			// used on.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateLooseObstacleHierarachy", 40)]
-            set {
-				// Static methods have no receiver, so the delegate is passed through as written
-				// with no Uncurrify step. Its argument list must match the static method's
-				// parameters exactly.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "CreateLooseObstacleHierarachy";
-				var returnType = typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>);
-				// The runtime looks up the target by name, return type and this exact parameter
-				// type list. If SplineRouter's signature changes, this array and the delegate type
-				// must change with it, or the detour will not bind.
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>)
-				};
-				// A static detour is not tied to an instance, so it affects every caller of
-				// CreateLooseObstacleHierarachy for as long as the shims context is active. Tests
-				// that share that context see the replacement too.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
 
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>> CreatePortsIfNeededIEnumerableOfEdge {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePortsIfNeeded", 40)]
-            set {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "CreatePortsIfNeeded";
-				var returnType = typeof(void);
-				// A void method is matched with typeof(void) as its return type. The single
-				// parameter is the edge sequence whose ports the method may create.
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
+    /// <summary>
+    /// Shim type for <see cref="Microsoft.Msagl.Routing.SplineRouter" />.
+    /// </summary>
+    [DebuggerNonUserCode]
+    [DebuggerDisplay("Shim of SplineRouter")]
+    [ShimClass(typeof(global::Microsoft.Msagl.Routing.SplineRouter))]
+    public partial class ShimSplineRouter : ShimBase<global::Microsoft.Msagl.Routing.SplineRouter>
+    {
+        /// <summary>
+        /// Detached shim; the setters below pass a null Instance, so detours set through it apply
+        /// to every SplineRouter instance rather than a single one.
+        /// </summary>
+        public ShimSplineRouter()
+        {
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve, global::Microsoft.Msagl.Routing.Shape>> CreateTheMapToParentLooseShapesShapeDictionaryOfICurveShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateTheMapToParentLooseShapes", 36)]
-            set {
-				// Uncurrify turns the test's delegate, which omits the receiver, into one whose
-				// first argument is the SplineRouter being called. That is the shape the runtime
-				// expects for an instance detour. The receiver is dropped before the test's
-				// delegate runs, so the test never sees which router made the call.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve, global::Microsoft.Msagl.Routing.Shape>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve, global::Microsoft.Msagl.Routing.Shape>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				// base.Instance limits the detour to the router this shim wraps. Other
-				// SplineRouter objects keep running the real method unless their own shim sets a
-				// delegate too.
-				var instance = base.Instance;
-				var name = "CreateTheMapToParentLooseShapes";
-				var returnType = typeof(void);
-				// The order of the parameter types follows the method signature: the shape first,
-				// then the curve-to-shape dictionary. Swapping them would describe a different
-				// signature that does not exist.
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Routing.Shape),
-					typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve, global::Microsoft.Msagl.Routing.Shape>)
-				};
-				// The dictionary passed in is the same object the caller holds, so a replacement
-				// that writes into it changes the caller's map.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        /// <summary>
+        /// Binds the detours set through this shim to the given instance only; other SplineRouter
+        /// objects keep their normal behaviour.
+        /// </summary>
+        public ShimSplineRouter(global::Microsoft.Msagl.Routing.SplineRouter instance) : base(instance)
+        {
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> CreateTightObstacleHierarachyIEnumerableOfShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateTightObstacleHierarachy", 36)]
-            set {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "CreateTightObstacleHierarachy";
-				var returnType = typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>);
-				// The shapes argument is an IEnumerable and may be read lazily. A replacement that
-				// enumerates it more than once may enumerate the source more than once.
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Curves.Polyline> AddBoundaryEdgesToVisGraphPolyline
+        {
+            [ShimMethod("AddBoundaryEdgesToVisGraph", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // Uncurrify turns the instance-less delegate into one that takes the SplineRouter
+                // as its first argument, which is the form the runtime expects for an instance
+                // method detour. The name and parameter types must match the real method exactly,
+                // or the detour is not attached.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Geometry.Curves.Polyline>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AddBoundaryEdgesToVisGraph", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Edge, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> EdgePassportEdge {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("EdgePassport", 36)]
-            set {
-				// EdgePassport gives back a Set of shapes for each edge. Returning null from a
-				// replacement hands null to whatever caller in SplineRouter uses the result.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Edge, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Edge, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "EdgePassport";
-				var returnType = typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.Layout.Edge)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Port, IEnumerable<Microsoft.Msagl.Routing.Visibility.VisibilityEdge>> AddVisibilityEdgesFromPortPort
+        {
+            [ShimMethod("AddVisibilityEdgesFromPort", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // The returned sequence replaces the edges the real method would add for the port.
+                // How it is consumed, lazily or eagerly, is up to the callers.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.Port, IEnumerable<Microsoft.Msagl.Routing.Visibility.VisibilityEdge>>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AddVisibilityEdgesFromPort", typeof(IEnumerable<Microsoft.Msagl.Routing.Visibility.VisibilityEdge>), typeof(global::Microsoft.Msagl.Core.Layout.Port));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Port, bool> EdgesAttachedToPortAvoidTheNodePort {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("EdgesAttachedToPortAvoidTheNode", 40)]
-            set {
-				// A static bool query, so the replacement applies to every port checked while the
-				// shims context is active, not only ports of one router.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Port, bool> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "EdgesAttachedToPortAvoidTheNode";
-				var returnType = typeof(bool);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.Layout.Port)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Func<double> AdjustedLoosePaddingGet
+        {
+            [ShimMethod("get_AdjustedLoosePadding", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // Getter detours are matched on the compiler name "get_" plus the property name;
+                // renaming the property breaks this binding.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_AdjustedLoosePadding", typeof(double));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.Shape> FillVisibilityGraphUnderShapeShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FillVisibilityGraphUnderShape", 36)]
-            set {
-				// Action with a single Shape argument after Uncurrify. A no-op delegate here
-				// leaves the visibility graph under that shape unfilled for this router.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "FillVisibilityGraphUnderShape";
-				var returnType = typeof(void);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Routing.Shape)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Func<IEnumerable<Microsoft.Msagl.Core.Layout.Port>> AllPorts
+        {
+            [ShimMethod("AllPorts", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, IEnumerable<Microsoft.Msagl.Core.Layout.Port>>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AllPorts", typeof(IEnumerable<Microsoft.Msagl.Core.Layout.Port>));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.CdtEdge>> FindCdtGatesCdt {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindCdtGates", 36)]
-            set {
-				// Cdt and CdtEdge come from the constrained Delaunay triangulation namespace
-				// imported above. The delegate receives the triangulation and returns the set of
-				// its edges that the router treats as gates.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.CdtEdge>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.CdtEdge>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "FindCdtGates";
-				var returnType = typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.CdtEdge>);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Routing.ConstrainedDelaunayTriangulation.Cdt)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public static FakesDelegates.Action<Microsoft.Msagl.Routing.Visibility.VisibilityGraph, Microsoft.Msagl.Core.Layout.Port, Microsoft.Msagl.Core.Layout.Port, IEnumerable<Shape>, Microsoft.Msagl.Core.Geometry.Curves.ICurve> AnotherShowMethodVisibilityGraphPortPortIEnumerableOfShapeICurve
+        {
+            [ShimMethod("AnotherShowMethod", BindingFlags.Static | BindingFlags.NonPublic)]
+            set
+            {
+                // A static method has no receiver, so the delegate is registered as is, without
+                // Uncurrify. The parameter type list must keep the real signature's order: graph,
+                // two ports, shapes, curve.
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), "AnotherShowMethod", typeof(void), typeof(Microsoft.Msagl.Routing.Visibility.VisibilityGraph), typeof(global::Microsoft.Msagl.Core.Layout.Port), typeof(global::Microsoft.Msagl.Core.Layout.Port), typeof(IEnumerable<Shape>), typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> FindPointOnPolylineToInsertAfterPolylinePoint {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FindPointOnPolylineToInsertAfter", 40)]
-            set {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "FindPointOnPolylineToInsertAfter";
-				var returnType = typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint);
-				// The parameter order is the polyline first, then the point, matching the static
-				// method this detour replaces.
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline),
-					typeof(global::Microsoft.Msagl.Core.Geometry.Point)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Func<double> ArrowHeadRatioGet
+        {
+            [ShimMethod("get_ArrowHeadRatio", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                // This property is public, so the public-instance registration is used; mixing it
+                // up with the non-public call leaves the member without a detour.
+                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_ArrowHeadRatio", typeof(double));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> GetAllAncestorsSetOfShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAllAncestors", 36)]
-            set {
-				// The input and the result have the same type, Set<Shape>. Both signatures share
-				// this type pair, so the method name is the only thing that separates this shim
-				// from GetCommonAncestorsAbovePassport and GetObstaclesFromPassport.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "GetAllAncestors";
-				var returnType = typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Action<double> ArrowHeadRatioSetDouble
+        {
+            [ShimMethod("set_ArrowHeadRatio", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                // Setter detours take the assigned value as their only argument apart from the
+                // instance, and return void.
+                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_ArrowHeadRatio", typeof(void), typeof(double));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> GetAncestorSetShapeDictionaryOfShapeSetOfShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAncestorSet", 40)]
-            set {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "GetAncestorSet";
-				var returnType = typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>);
-				// The dictionary maps each shape to its ancestor set. The replacement receives the
-				// shape and that map together, and returns a single set.
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Routing.Shape),
-					typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
+        public static void BehaveAsCurrent()
+        {
+            // Calls to members that have no detour run the real SplineRouter code.
+            Behavior = ShimBehaviors.CurrentProxy;
+        }
 
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>> GetAncestorSetsMapIEnumerableOfShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetAncestorSetsMap", 40)]
-            set {
-				// A static detour that builds the whole shape-to-ancestors map from a sequence of
-				// shapes. Because GetAncestorSet takes such a map as input, replacing one of them
-				// may call for replacing the other to keep tests consistent.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "GetAncestorSetsMap";
-				var returnType = typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
+        public static void BehaveAsNotImplemented()
+        {
+            // Calls to members that have no detour throw instead of running the real code, so a
+            // test sees any call it did not set up.
+            Behavior = ShimBehaviors.NotImplemented;
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> GetCommonAncestorsAbovePassportSetOfShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetCommonAncestorsAbovePassport", 36)]
-            set {
-				// Same delegate type as GetAllAncestorsSetOfShape, so the name string below is the
-				// only thing that routes the detour to this method.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "GetCommonAncestorsAbovePassport";
-				var returnType = typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public static IShimBehavior Behavior
+        {
+            set
+            {
+                // The behaviour is attached to the type, so it affects every SplineRouter instance
+                // and not only the one bound to this shim.
+                ShimBehaviors.AttachToType(typeof(global::Microsoft.Msagl.Routing.SplineRouter), value);
+            }
+        }
 
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.Layout.Port, string> GetEdgeColorVisibilityEdgePortPort {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetEdgeColor", 40)]
-            set {
-				// The method takes a visibility edge and two ports and returns a string. The
-				// replacement must accept all three arguments, though it need not use them.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.Layout.Port, string> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "GetEdgeColor";
-				var returnType = typeof(string);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge),
-					typeof(global::Microsoft.Msagl.Core.Layout.Port),
-					typeof(global::Microsoft.Msagl.Core.Layout.Port)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Func<bool> BidirectionalGet
+        {
+            [ShimMethod("get_Bidirectional", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // Bidirectional is non-public, so it can only be replaced through this shim and
+                // not through ordinary test code.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_Bidirectional", typeof(bool));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::Microsoft.Msagl.Core.Layout.EdgeGeometry, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> GetEdgeEnterablePolylinesEdgeGeometrySetOfPolylineOutSetOfPolylineOut {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetEdgeEnterablePolylines", 36)]
-            set {
-				// The out-out delegate passes both polyline sets back through out parameters, so a
-				// replacement must assign both before returning, just as the routed method must.
-				// Uncurrify adds the router as a leading argument so the runtime can call it in
-				// place of the instance method.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.EdgeGeometry, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.EdgeGeometry, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "GetEdgeEnterablePolylines";
-				var returnType = typeof(void);
-				// Both out parameters are listed as by-ref types. Without MakeByRefType the type
-				// array would describe a different signature that takes the sets by value, and the
-				// runtime would not find the method to detour.
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.Layout.EdgeGeometry),
-					typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>).MakeByRefType(),
-					typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>).MakeByRefType()
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Action<bool> BidirectionalSetBoolean
+        {
+            [ShimMethod("set_Bidirectional", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_Bidirectional", typeof(void), typeof(bool));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> GetLooseHierarchy {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetLooseHierarchy", 36)]
-            set {
-				// The empty type array picks the overload of GetLooseHierarchy that takes no
-				// parameters. Uncurrify still adds the router as the only argument to the
-				// delegate.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.SplineRouter), base.Instance, "GetLooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[] {
-				});
-			}
-		}
+        public FakesDelegates.Action BindLooseShapes
+        {
+            [ShimMethod("BindLooseShapes", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // Parameterless steps are uncurried with the instance type alone; the detour
+                // receives just the router.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "BindLooseShapes", typeof(void));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> GetObstaclesFromPassportSetOfShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetObstaclesFromPassport", 36)]
-            set {
-				// Same Set<Shape> to Set<Shape> shape as the ancestor queries. A mismatched name
-				// string would detour the wrong one of these methods with no compile-time error.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "GetObstaclesFromPassport";
-				var returnType = typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Action<Shape> BindLooseShapesUnderShapeShape
+        {
+            [ShimMethod("BindLooseShapesUnderShape", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Shape>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "BindLooseShapesUnderShape", typeof(void), typeof(Shape));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action GetOrCreateRoot {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetOrCreateRoot", 36)]
-            set {
-				// GetOrCreateRoot returns void and takes no parameters, so the delegate is a plain
-				// Action once the receiver is removed.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(value), typeof(global::Microsoft.Msagl.Routing.SplineRouter), base.Instance, "GetOrCreateRoot", typeof(void), new global::System.Type[] {
-				});
-			}
-		}
+        public FakesDelegates.Func<Microsoft.Msagl.Core.Routing.BundlingSettings> BundlingSettingsGet
+        {
+            [ShimMethod("get_BundlingSettings", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // Replacing the getter changes what the router's own code reads but leaves the
+                // stored field untouched; tests that also read the field directly can see two
+                // different values.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Routing.BundlingSettings>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_BundlingSettings", typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>> GetTightHierarchy {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetTightHierarchy", 36)]
-            set {
-				// As with GetLooseHierarchy, the empty array selects the parameterless overload
-				// and typeof(RectangleNode<Polyline, Point>) must match its return type exactly.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.SplineRouter), base.Instance, "GetTightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[] {
-				});
-			}
-		}
+        public FakesDelegates.Action<Microsoft.Msagl.Core.Routing.BundlingSettings> BundlingSettingsSetBundlingSettings
+        {
+            [ShimMethod("set_BundlingSettings", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Routing.BundlingSettings>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_BundlingSettings", typeof(void), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> GetTransparentShapesPortPortShapeShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetTransparentShapes", 36)]
-            set {
-				// Uncurrify covers a receiver plus four arguments here: two ports, then two
-				// shapes, in the same order as the parameter array below.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "GetTransparentShapes";
-				var returnType = typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.Layout.Port),
-					typeof(global::Microsoft.Msagl.Core.Layout.Port),
-					typeof(global::Microsoft.Msagl.Routing.Shape),
-					typeof(global::Microsoft.Msagl.Routing.Shape)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Func<bool> CacheCornersForSmoothingGet
+        {
+            [ShimMethod("get_CacheCornersForSmoothing", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_CacheCornersForSmoothing", typeof(bool));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, double> InitializeIEnumerableOfShapeDouble {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Initialize", 36)]
-            set {
-				// double is matched exactly. A float or decimal parameter type would not bind to
-				// this overload of Initialize.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>, double>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "Initialize";
-				var returnType = typeof(void);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>),
-					typeof(double)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Action<bool> CacheCornersForSmoothingSetBoolean
+        {
+            [ShimMethod("set_CacheCornersForSmoothing", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_CacheCornersForSmoothing", typeof(void), typeof(bool));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape, bool> IsAncestorShapeShape {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsAncestor", 36)]
-            set {
-				// Both arguments are Shape, so their order matters. Keep the same argument order
-				// as the real IsAncestor when writing a replacement.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape, bool> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Routing.Shape, bool>(value);
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var instance = base.Instance;
-				var name = "IsAncestor";
-				var returnType = typeof(bool);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Routing.Shape),
-					typeof(global::Microsoft.Msagl.Routing.Shape)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, type, instance, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Action CalculateEdgeEnterablePolylines
+        {
+            [ShimMethod("CalculateEdgeEnterablePolylines", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // Detouring one internal routing step skips the real work of that step; the steps
+                // after it then run on whatever state the detour leaves.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateEdgeEnterablePolylines", typeof(void));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for static methods.</summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.EdgeGeometry, bool> IsEdgeToParentEdgeGeometry {
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsEdgeToParent", 40)]
-            set {
-				// A static predicate on EdgeGeometry. Like the other static shims, it applies to
-				// all routers for the lifetime of the shims context.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.EdgeGeometry, bool> del = value;
-				var type = typeof(global::Microsoft.Msagl.Routing.SplineRouter);
-				var name = "IsEdgeToParent";
-				var returnType = typeof(bool);
-				var parameterTypes = new global::System.Type[] {
-					typeof(global::Microsoft.Msagl.Core.Layout.EdgeGeometry)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, type, name, returnType, parameterTypes);
-			}
-		}
+        public FakesDelegates.Action CalculatePortsToEnterableShapes
+        {
+            [ShimMethod("CalculatePortsToEnterableShapes", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculatePortsToEnterableShapes", typeof(void));
+            }
+        }
 
-		/// <summary>Sets the shim behavior for instance methods.</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> KeepOriginalSplineGet {
-			// Properties are shimmed through their accessor method, so the name used here is the
-			// getter's name, get_KeepOriginalSpline, not the property name.
-			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_KeepOriginalSpline", 20)]
-            set {
-				// This is the only member in the class bound with SetShimPublicInstance, because
-				// the getter is public. All the other members here detour non-public methods and
-				// use the NonPublic calls.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(value), typeof(global::Microsoft.Msagl.Routing.SplineRouter), base.Instance, "get_KeepOriginalSpline", typeof(bool), new global::System.Type[] {
-				});
-			}
-		}
-	}
+        public FakesDelegates.Action CalculatePortsToShapes
+        {
+            [ShimMethod("CalculatePortsToShapes", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculatePortsToShapes", typeof(void));
+            }
+        }
+
+        public FakesDelegates.Action<Shape> CalculateShapeToBoundariesShape
+        {
+            [ShimMethod("CalculateShapeToBoundaries", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Shape>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateShapeToBoundaries", typeof(void), typeof(Shape));
+            }
+        }
+
+        public FakesDelegates.Action CalculateVisibilityGraph
+        {
+            [ShimMethod("CalculateVisibilityGraph", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // Replacing this step leaves the visibility graph as the detour builds it; the
+                // routing steps that use it run on that result.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateVisibilityGraph", typeof(void));
+            }
+        }
+
+        public static FakesDelegates.Func<double, double, double> ComputeLooseSplinePaddingDoubleDouble
+        {
+            [ShimMethod("ComputeLooseSplinePadding", BindingFlags.Static | BindingFlags.Public)]
+            set
+            {
+                // Static, so no Uncurrify; the delegate receives both doubles in the real method's
+                // parameter order and its return value replaces the computed padding.
+                ShimRuntime.SetShimPublicStatic((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), "ComputeLooseSplinePadding", typeof(double), typeof(double), typeof(double));
+            }
+        }
+
+        public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.GeometryGraph, double, double, double> ConstructorGeometryGraphDoubleDoubleDouble
+        {
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                // Constructor detours receive the new object as the first delegate argument. No
+                // instance is bound here, so the detour replaces this constructor for every
+                // SplineRouter built while it is active.
+                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double));
+            }
+        }
+
+        public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.GeometryGraph, double, double, double, Microsoft.Msagl.Core.Routing.BundlingSettings> ConstructorGeometryGraphDoubleDoubleDoubleBundlingSettings
+        {
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                // Each constructor overload is told apart only by its parameter type list, so that
+                // list must match the overload exactly.
+                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+            }
+        }
+
+        public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.GeometryGraph, double, double, double, List<Microsoft.Msagl.Core.Layout.Edge>, List<Microsoft.Msagl.Core.Layout.Edge>> ConstructorGeometryGraphDoubleDoubleDoubleListOfEdgeListOfEdge
+        {
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                // The two edge lists keep the order they have in the real constructor's signature.
+                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double), typeof(List<Microsoft.Msagl.Core.Layout.Edge>), typeof(List<Microsoft.Msagl.Core.Layout.Edge>));
+            }
+        }
+
+        public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.GeometryGraph, Microsoft.Msagl.Core.Routing.EdgeRoutingSettings> ConstructorGeometryGraphEdgeRoutingSettings
+        {
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(Microsoft.Msagl.Core.Routing.EdgeRoutingSettings));
+            }
+        }
+
+        public static FakesDelegates.Action<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.GeometryGraph, IEnumerable<Microsoft.Msagl.Core.Layout.Edge>, double, double, double, Microsoft.Msagl.Core.Routing.BundlingSettings> ConstructorGeometryGraphIEnumerableOfEdgeDoubleDoubleDoubleBundlingSettings
+        {
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                // Here the edge sequence comes before the three doubles, unlike the list-taking
+                // overload.
+                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(IEnumerable<Microsoft.Msagl.Core.Layout.Edge>), typeof(double), typeof(double), typeof(double), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+            }
+        }
+
+        public FakesDelegates.Func<bool> ContinueOnOverlapsGet
+        {
+            [ShimMethod("get_ContinueOnOverlaps", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_ContinueOnOverlaps", typeof(bool));
+            }
+        }
+
+        public FakesDelegates.Action<bool> ContinueOnOverlapsSetBoolean
+        {
+            [ShimMethod("set_ContinueOnOverlaps", BindingFlags.Instance | BindingFlags.Public)]
+            set
+            {
+                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_ContinueOnOverlaps", typeof(void), typeof(bool));
+            }
+        }
+
+        public FakesDelegates.Func<IEnumerable<Shape>, InteractiveEdgeRouter> CreateInteractiveEdgeRouterIEnumerableOfShape
+        {
+            [ShimMethod("CreateInteractiveEdgeRouter", BindingFlags.Instance | BindingFlags.NonPublic)]
+            set
+            {
+                // The returned router replaces the one the real method would create for the given
+                // shapes.
+                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, IEnumerable<Shape>, InteractiveEdgeRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CreateInteractiveEdgeRouter", typeof(InteractiveEdgeRouter), typeof(IEnumerable<Shape>));
+            }
+        }
+    }
 }
