@@ -21,7 +21,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // passed here picks this one, the (LineSegment, Polyline, Polyline) overload. It
                 // must list the parameters in the target method's exact order, or the detour lands
                 // on a different overload or on none.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline) });
             }
         }
         
@@ -36,7 +36,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // A static target has no receiver, so the delegate is passed as is, without
                 // Uncurrify. Its parameter list must match the method's arguments one for one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
         
@@ -52,7 +52,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // typeof(void) is what tells this overload apart from the List-returning one with
                 // the same name. The List argument is handed straight to the test's Action.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"IntersectionsOfLineAndRectangleNodeOverPolyline", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Geometry.Curves.IntersectionInfo>) });
             }
         }
         
@@ -65,7 +65,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LineAvoidsTightHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment) });
             }
         }
         
@@ -78,7 +78,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LineAvoidsTightHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline) });
             }
         }
         
@@ -92,7 +92,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LineAvoidsTightHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineAvoidsTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline) });
             }
         }
         
@@ -101,7 +101,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("LineCanBeAcceptedForRouting", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineCanBeAcceptedForRouting", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"LineCanBeAcceptedForRouting", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment) });
             }
         }
         
@@ -114,7 +114,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LookForRoundedVertices", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LookForRoundedVertices", typeof(bool), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LookForRoundedVertices", typeof(bool), new global::System.Type[] { });
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LookForRoundedVertices", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LookForRoundedVertices", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LookForRoundedVertices", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
         
@@ -136,7 +136,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LooseHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[] { });
             }
         }
         
@@ -145,7 +145,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LooseHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LooseHierarchy", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LooseHierarchy", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
         
@@ -161,7 +161,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // This uses the public registration path because get_LoosePadding is public on the
                 // router.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LoosePadding", typeof(double), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_LoosePadding", typeof(double), new global::System.Type[] { });
             }
         }
         
@@ -174,7 +174,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LoosePadding", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LoosePadding", typeof(void), new global::System.Type[] { typeof(double) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_LoosePadding", typeof(void), new global::System.Type[] { typeof(double) });
             }
         }
         
@@ -187,7 +187,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ObstacleCalculator", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_ObstacleCalculator", typeof(global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_ObstacleCalculator", typeof(global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator), new global::System.Type[] { });
             }
         }
         
@@ -196,7 +196,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ObstacleCalculator", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_ObstacleCalculator", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_ObstacleCalculator", typeof(void), new global::System.Type[] { typeof(global::Microsoft.Msagl.Routing.InteractiveObstacleCalculator) });
             }
         }
         
@@ -209,7 +209,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Obstacles", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_Obstacles", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_Obstacles", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>), new global::System.Type[] { });
             }
         }
         
@@ -220,7 +220,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // This replaces set_Obstacles only for the wrapped router. The delegate receives
                 // the enumerable exactly as passed and has no way to call the real setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_Obstacles", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_Obstacles", typeof(void), new global::System.Type[] { typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>) });
             }
         }
         
@@ -233,7 +233,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_OffsetForPolylineRelaxing", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_OffsetForPolylineRelaxing", typeof(double), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_OffsetForPolylineRelaxing", typeof(double), new global::System.Type[] { });
             }
         }
         
@@ -242,7 +242,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_OffsetForPolylineRelaxing", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_OffsetForPolylineRelaxing", typeof(void), new global::System.Type[] { typeof(double) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, double>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"set_OffsetForPolylineRelaxing", typeof(void), new global::System.Type[] { typeof(double) });
             }
         }
         
@@ -255,7 +255,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_OverlapsDetected", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_OverlapsDetected", typeof(bool), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"get_OverlapsDetected", typeof(bool), new global::System.Type[] { });
             }
         }
         
@@ -268,7 +268,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PointInsideOfConvexCurve", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"PointInsideOfConvexCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), @"PointInsideOfConvexCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve) });
             }
         }
         
@@ -281,7 +281,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PolylineIntersectsPolyRectangleNodeOfTightHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Curves.LineSegment), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
         
@@ -295,7 +295,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PolylineIntersectsPolyRectangleNodeOfTightHierarchy", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.InteractiveEdgeRouter, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>, bool>(value), typeof(global::Microsoft.Msagl.Routing.InteractiveEdgeRouter), this.Instance, @"PolylineIntersectsPolyRectangleNodeOfTightHierarchy", typeof(bool), new global::System.Type[] { typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>) });
             }
         }
     }

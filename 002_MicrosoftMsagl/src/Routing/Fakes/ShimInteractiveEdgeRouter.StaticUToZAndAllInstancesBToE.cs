@@ -25,7 +25,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         // router. Passing base.Instance then limits the detour to this one object, so other
         // routers keep their real getter.
         ShimRuntime.SetShimNonPublicInstance(
-            ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value))),
+            (Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Routing.InteractiveEdgeRouter, bool>(value)),
             typeof(Microsoft.Msagl.Routing.InteractiveEdgeRouter),
             base.Instance,
             "get_UseSpanner",
@@ -63,7 +63,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         // The return type given here must be VisibilityGraph. The runtime uses it together with
         // the name and the empty parameter list to pick the member.
         ShimRuntime.SetShimNonPublicInstance(
-            ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Routing.InteractiveEdgeRouter, VisibilityGraph>(value))),
+            (Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Routing.InteractiveEdgeRouter, VisibilityGraph>(value)),
             typeof(Microsoft.Msagl.Routing.InteractiveEdgeRouter),
             base.Instance,
             "get_VisibilityGraph",
@@ -157,7 +157,7 @@ namespace Microsoft.Msagl.Routing.Fakes
         // The bool return type is part of the lookup key. The delegate's result becomes the
         // lambda's result for this router only.
         ShimRuntime.SetShimNonPublicInstance(
-            ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Routing.InteractiveEdgeRouter, Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value))),
+            (Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Routing.InteractiveEdgeRouter, Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value)),
             typeof(Microsoft.Msagl.Routing.InteractiveEdgeRouter),
             base.Instance,
             "<ExtendVisibilityGraphFromFloatingSourcePort>b__1e",

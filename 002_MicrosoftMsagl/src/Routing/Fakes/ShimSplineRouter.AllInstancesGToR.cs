@@ -59,7 +59,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                     // An empty Type array selects the GetLooseHierarchy overload that takes no
                     // parameters. The return type must also be RectangleNode<Polyline, Point> for the
                     // lookup to line up.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetLooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetLooseHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             
@@ -93,7 +93,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 {
                     // GetOrCreateRoot returns nothing and takes no arguments. Both typeof(void)
                     // and the empty array must stay as they are to identify it.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetOrCreateRoot", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetOrCreateRoot", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -105,7 +105,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 {
                     // This has the same signature shape as GetLooseHierarchy: no parameters,
                     // returning RectangleNode<Polyline, Point>. Only the method name tells the two apart.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetTightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "GetTightHierarchy", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             
@@ -225,7 +225,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 set
                 {
                     // The getter returns Point[] and takes no parameters.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "get_LineSweeperPorts", typeof(global::Microsoft.Msagl.Core.Geometry.Point[]), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "get_LineSweeperPorts", typeof(global::Microsoft.Msagl.Core.Geometry.Point[]), new global::System.Type[0]);
                 }
             }
             
@@ -254,7 +254,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 [ShimMethodAttribute("get_LoosePadding", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "get_LoosePadding", typeof(double), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "get_LoosePadding", typeof(double), new global::System.Type[0]);
                 }
             }
             
@@ -337,7 +337,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 [ShimMethodAttribute("get_MultiEdgesSeparation", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "get_MultiEdgesSeparation", typeof(double), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "get_MultiEdgesSeparation", typeof(double), new global::System.Type[0]);
                 }
             }
             
@@ -420,7 +420,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 [ShimMethodAttribute("RemoveRoot", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RemoveRoot", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RemoveRoot", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -431,7 +431,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 [ShimMethodAttribute("RouteBundles", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RouteBundles", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RouteBundles", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -558,7 +558,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 [ShimMethodAttribute("RouteOnRoot", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RouteOnRoot", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RouteOnRoot", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -569,7 +569,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 [ShimMethodAttribute("RouteOnVisGraph", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RouteOnVisGraph", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RouteOnVisGraph", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -582,7 +582,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 [ShimMethodAttribute("RunInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RunInternal", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), null, "RunInternal", typeof(void), new global::System.Type[0]);
                 }
             }
         }

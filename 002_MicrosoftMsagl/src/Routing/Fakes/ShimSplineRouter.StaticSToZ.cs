@@ -18,7 +18,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // replaces ShowVisGraph for every caller, not for one router. For the same reason
                 // there is no Uncurrify step.
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "ShowVisGraph", 
                             typeof(void), 
@@ -42,7 +42,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // hidden first argument. Passing Instance limits the replacement to this shim's
                 // router, so other routers keep their real behaviour.
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Layout.Edge>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Layout.Edge[]>>(value))), 
+                            (FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Edge>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Layout.Edge>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Layout.Edge[]>>(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             ((global::Microsoft.Msagl.Routing.SplineRouter)(Instance)), 
                             "SplitOnRegularAndMultiedges", 
@@ -62,7 +62,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("TightPolyOfOriginalShape", 36)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), 
+                            (FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             ((global::Microsoft.Msagl.Routing.SplineRouter)(Instance)), 
                             "TightPolyOfOriginalShape", 
@@ -81,7 +81,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // Uncurrify puts the router before the VisibilityEdge and Shape arguments, and
                 // Instance limits the replacement to this router.
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Routing.Shape>(value))), 
+                            (FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge, global::Microsoft.Msagl.Routing.Shape>(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             ((global::Microsoft.Msagl.Routing.SplineRouter)(Instance)), 
                             "TryToCreateNewEdgeAndSetIsPassable", 
@@ -103,7 +103,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // DebugCurve produced for each Shape everywhere inside the shim context, not just
                 // for one instance.
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<AnotherShowMethod>b__31", 
                             typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), 
@@ -119,7 +119,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<CalculatePortsToEnterableShapes>b__4", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<CalculatePortsToEnterableShapes>b__4", 
                             typeof(bool), 
@@ -137,7 +137,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // Uncurrify adds the router as the leading parameter, and Instance ties the
                 // replacement to that one router.
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Port, bool>(value))), 
+                            (FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Port, bool>(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             ((global::Microsoft.Msagl.Routing.SplineRouter)(Instance)), 
                             "<CalculatePortsToShapes>b__2b", 
@@ -154,7 +154,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<CalculateVisibilityGraph>b__45", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<CalculateVisibilityGraph>b__45", 
                             typeof(global::System.Collections.Generic.KeyValuePair<global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.Point>), 
@@ -170,7 +170,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<CreateInteractiveEdgeRouter>b__e", 36)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), 
+                            (FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             ((global::Microsoft.Msagl.Routing.SplineRouter)(Instance)), 
                             "<CreateInteractiveEdgeRouter>b__e", 
@@ -187,7 +187,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<CreateLooseObstacleHierarachy>b__40", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<CreateLooseObstacleHierarachy>b__40", 
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), 
@@ -204,7 +204,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<CreateTightObstacleHierarachy>b__42", 36)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), 
+                            (FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             ((global::Microsoft.Msagl.Routing.SplineRouter)(Instance)), 
                             "<CreateTightObstacleHierarachy>b__42", 
@@ -221,7 +221,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<CreateTightObstacleHierarachy>b__43", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<CreateTightObstacleHierarachy>b__43", 
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), 
@@ -235,7 +235,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<FillVisibilityGraphUnderShape>b__48", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<FillVisibilityGraphUnderShape>b__48", 
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), 
@@ -251,7 +251,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<GetEdgeEnterablePolylines>b__17", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<GetEdgeEnterablePolylines>b__17", 
                             typeof(bool), 
@@ -267,7 +267,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<GetEdgeEnterablePolylines>b__18", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<GetEdgeEnterablePolylines>b__18", 
                             typeof(bool), 
@@ -281,7 +281,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<GetEdgeEnterablePolylines>b__19", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<GetEdgeEnterablePolylines>b__19", 
                             typeof(bool), 
@@ -295,7 +295,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<GetEdgeEnterablePolylines>b__1a", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<GetEdgeEnterablePolylines>b__1a", 
                             typeof(bool), 
@@ -310,7 +310,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<GetLooseHierarchy>b__22", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<GetLooseHierarchy>b__22", 
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), 
@@ -325,7 +325,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<Initialize>b__2", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<Initialize>b__2", 
                             typeof(bool), 
@@ -341,7 +341,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<RouteBundles>b__16", 36)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(
-                            ((Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), 
+                            (FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             ((global::Microsoft.Msagl.Routing.SplineRouter)(Instance)), 
                             "<RouteBundles>b__16", 
@@ -358,7 +358,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<RouteMultiEdges>b__9", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<RouteMultiEdges>b__9", 
                             typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), 
@@ -374,7 +374,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<RouteMultiEdges>b__a", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<RouteMultiEdges>b__a", 
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), 
@@ -391,7 +391,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<ShowVisGraph>b__4a", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<ShowVisGraph>b__4a", 
                             typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), 
@@ -405,7 +405,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<ShowVisGraph>b__4b", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<ShowVisGraph>b__4b", 
                             typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), 
@@ -419,7 +419,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("<ShowVisGraph>b__4c", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(
-                            ((Delegate)(value)), 
+                            (value), 
                             typeof(global::Microsoft.Msagl.Routing.SplineRouter), 
                             "<ShowVisGraph>b__4c", 
                             typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), 

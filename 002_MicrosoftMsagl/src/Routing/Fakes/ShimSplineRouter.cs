@@ -41,7 +41,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // as its first argument, which is the form the runtime expects for an instance
                 // method detour. The name and parameter types must match the real method exactly,
                 // or the detour is not attached.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Geometry.Curves.Polyline>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AddBoundaryEdgesToVisGraph", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Geometry.Curves.Polyline>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AddBoundaryEdgesToVisGraph", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
             }
         }
 
@@ -52,7 +52,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // The returned sequence replaces the edges the real method would add for the port.
                 // How it is consumed, lazily or eagerly, is up to the callers.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.Port, IEnumerable<Microsoft.Msagl.Routing.Visibility.VisibilityEdge>>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AddVisibilityEdgesFromPort", typeof(IEnumerable<Microsoft.Msagl.Routing.Visibility.VisibilityEdge>), typeof(global::Microsoft.Msagl.Core.Layout.Port));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Layout.Port, IEnumerable<Microsoft.Msagl.Routing.Visibility.VisibilityEdge>>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AddVisibilityEdgesFromPort", typeof(IEnumerable<Microsoft.Msagl.Routing.Visibility.VisibilityEdge>), typeof(global::Microsoft.Msagl.Core.Layout.Port));
             }
         }
 
@@ -63,7 +63,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Getter detours are matched on the compiler name "get_" plus the property name;
                 // renaming the property breaks this binding.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_AdjustedLoosePadding", typeof(double));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_AdjustedLoosePadding", typeof(double));
             }
         }
 
@@ -72,7 +72,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("AllPorts", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, IEnumerable<Microsoft.Msagl.Core.Layout.Port>>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AllPorts", typeof(IEnumerable<Microsoft.Msagl.Core.Layout.Port>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, IEnumerable<Microsoft.Msagl.Core.Layout.Port>>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "AllPorts", typeof(IEnumerable<Microsoft.Msagl.Core.Layout.Port>));
             }
         }
 
@@ -84,7 +84,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // A static method has no receiver, so the delegate is registered as is, without
                 // Uncurrify. The parameter type list must keep the real signature's order: graph,
                 // two ports, shapes, curve.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), "AnotherShowMethod", typeof(void), typeof(Microsoft.Msagl.Routing.Visibility.VisibilityGraph), typeof(global::Microsoft.Msagl.Core.Layout.Port), typeof(global::Microsoft.Msagl.Core.Layout.Port), typeof(IEnumerable<Shape>), typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), "AnotherShowMethod", typeof(void), typeof(Microsoft.Msagl.Routing.Visibility.VisibilityGraph), typeof(global::Microsoft.Msagl.Core.Layout.Port), typeof(global::Microsoft.Msagl.Core.Layout.Port), typeof(IEnumerable<Shape>), typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve));
             }
         }
 
@@ -95,7 +95,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // This property is public, so the public-instance registration is used; mixing it
                 // up with the non-public call leaves the member without a detour.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_ArrowHeadRatio", typeof(double));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_ArrowHeadRatio", typeof(double));
             }
         }
 
@@ -106,7 +106,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Setter detours take the assigned value as their only argument apart from the
                 // instance, and return void.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_ArrowHeadRatio", typeof(void), typeof(double));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, double>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_ArrowHeadRatio", typeof(void), typeof(double));
             }
         }
 
@@ -140,7 +140,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Bidirectional is non-public, so it can only be replaced through this shim and
                 // not through ordinary test code.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_Bidirectional", typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_Bidirectional", typeof(bool));
             }
         }
 
@@ -149,7 +149,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("set_Bidirectional", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_Bidirectional", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_Bidirectional", typeof(void), typeof(bool));
             }
         }
 
@@ -160,7 +160,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Parameterless steps are uncurried with the instance type alone; the detour
                 // receives just the router.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "BindLooseShapes", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "BindLooseShapes", typeof(void));
             }
         }
 
@@ -169,7 +169,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("BindLooseShapesUnderShape", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Shape>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "BindLooseShapesUnderShape", typeof(void), typeof(Shape));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Shape>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "BindLooseShapesUnderShape", typeof(void), typeof(Shape));
             }
         }
 
@@ -181,7 +181,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // Replacing the getter changes what the router's own code reads but leaves the
                 // stored field untouched; tests that also read the field directly can see two
                 // different values.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Routing.BundlingSettings>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_BundlingSettings", typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Routing.BundlingSettings>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_BundlingSettings", typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
             }
         }
 
@@ -190,7 +190,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("set_BundlingSettings", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Routing.BundlingSettings>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_BundlingSettings", typeof(void), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Microsoft.Msagl.Core.Routing.BundlingSettings>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_BundlingSettings", typeof(void), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
             }
         }
 
@@ -199,7 +199,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("get_CacheCornersForSmoothing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_CacheCornersForSmoothing", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_CacheCornersForSmoothing", typeof(bool));
             }
         }
 
@@ -208,7 +208,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("set_CacheCornersForSmoothing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_CacheCornersForSmoothing", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_CacheCornersForSmoothing", typeof(void), typeof(bool));
             }
         }
 
@@ -219,7 +219,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Detouring one internal routing step skips the real work of that step; the steps
                 // after it then run on whatever state the detour leaves.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateEdgeEnterablePolylines", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateEdgeEnterablePolylines", typeof(void));
             }
         }
 
@@ -228,7 +228,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("CalculatePortsToEnterableShapes", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculatePortsToEnterableShapes", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculatePortsToEnterableShapes", typeof(void));
             }
         }
 
@@ -237,7 +237,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("CalculatePortsToShapes", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculatePortsToShapes", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculatePortsToShapes", typeof(void));
             }
         }
 
@@ -246,7 +246,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("CalculateShapeToBoundaries", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Shape>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateShapeToBoundaries", typeof(void), typeof(Shape));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, Shape>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateShapeToBoundaries", typeof(void), typeof(Shape));
             }
         }
 
@@ -257,7 +257,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Replacing this step leaves the visibility graph as the detour builds it; the
                 // routing steps that use it run on that result.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateVisibilityGraph", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CalculateVisibilityGraph", typeof(void));
             }
         }
 
@@ -268,7 +268,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Static, so no Uncurrify; the delegate receives both doubles in the real method's
                 // parameter order and its return value replaces the computed padding.
-                ShimRuntime.SetShimPublicStatic((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), "ComputeLooseSplinePadding", typeof(double), typeof(double), typeof(double));
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), "ComputeLooseSplinePadding", typeof(double), typeof(double), typeof(double));
             }
         }
 
@@ -280,7 +280,7 @@ namespace Microsoft.Msagl.Routing.Fakes
                 // Constructor detours receive the new object as the first delegate argument. No
                 // instance is bound here, so the detour replaces this constructor for every
                 // SplineRouter built while it is active.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double));
             }
         }
 
@@ -291,7 +291,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Each constructor overload is told apart only by its parameter type list, so that
                 // list must match the overload exactly.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
             }
         }
 
@@ -301,7 +301,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             set
             {
                 // The two edge lists keep the order they have in the real constructor's signature.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double), typeof(List<Microsoft.Msagl.Core.Layout.Edge>), typeof(List<Microsoft.Msagl.Core.Layout.Edge>));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(double), typeof(double), typeof(double), typeof(List<Microsoft.Msagl.Core.Layout.Edge>), typeof(List<Microsoft.Msagl.Core.Layout.Edge>));
             }
         }
 
@@ -310,7 +310,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(Microsoft.Msagl.Core.Routing.EdgeRoutingSettings));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(Microsoft.Msagl.Core.Routing.EdgeRoutingSettings));
             }
         }
 
@@ -321,7 +321,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // Here the edge sequence comes before the three doubles, unlike the list-taking
                 // overload.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(IEnumerable<Microsoft.Msagl.Core.Layout.Edge>), typeof(double), typeof(double), typeof(double), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.SplineRouter), (object)null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), typeof(IEnumerable<Microsoft.Msagl.Core.Layout.Edge>), typeof(double), typeof(double), typeof(double), typeof(Microsoft.Msagl.Core.Routing.BundlingSettings));
             }
         }
 
@@ -330,7 +330,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("get_ContinueOnOverlaps", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_ContinueOnOverlaps", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "get_ContinueOnOverlaps", typeof(bool));
             }
         }
 
@@ -339,7 +339,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             [ShimMethod("set_ContinueOnOverlaps", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_ContinueOnOverlaps", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, bool>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "set_ContinueOnOverlaps", typeof(void), typeof(bool));
             }
         }
 
@@ -350,7 +350,7 @@ namespace Microsoft.Msagl.Routing.Fakes
             {
                 // The returned router replaces the one the real method would create for the given
                 // shapes.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, IEnumerable<Shape>, InteractiveEdgeRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CreateInteractiveEdgeRouter", typeof(InteractiveEdgeRouter), typeof(IEnumerable<Shape>));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Routing.SplineRouter, IEnumerable<Shape>, InteractiveEdgeRouter>(), typeof(global::Microsoft.Msagl.Routing.SplineRouter), this.Instance, "CreateInteractiveEdgeRouter", typeof(InteractiveEdgeRouter), typeof(IEnumerable<Shape>));
             }
         }
     }

@@ -40,7 +40,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                  // takes the Set<T> receiver first. That is why four type arguments appear here
                  // while the property exposes three. The trailing Type array must list exactly the
                  // two Set<T> parameters of Add, or the runtime cannot pick the overload.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Add", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Add", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -56,7 +56,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                  // applied. The delegate gets both operands exactly as the operator does.
                  // Registering it replaces the operator for every caller of this closed Set<T>,
                  // not only for one shimmed object.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Addition", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Addition", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -174,7 +174,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                  // An empty Type array selects the parameterless Clear, and the void return type
                  // must match too. The delegate receives no receiver because Uncurrify supplies it
                  // from Instance.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Clear", typeof(void), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Clear", typeof(void), new global::System.Type[]{});
             }
         }
 
@@ -188,7 +188,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // The return type given here must be Set<T>, the declared result of Clone. A
                  // mismatch stops the runtime from finding the method.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Clone", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Clone", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{});
             }
         }
         
@@ -203,7 +203,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                  // Constructor shims are static and pass null in place of Instance. A constructor
                  // has no earlier object to bind to, so the delegate gets the object being built
                  // as its first argument and runs for every construction.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, ".ctor", typeof(void), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, ".ctor", typeof(void), new global::System.Type[]{});
             }
         }
         
@@ -217,7 +217,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // This shares the ".ctor" name with the parameterless constructor above. Only the
                  // one-element Type array holding IEnumerable<T> tells the two overloads apart.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, ".ctor", typeof(void), new global::System.Type[]{typeof(global::System.Collections.Generic.IEnumerable<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, ".ctor", typeof(void), new global::System.Type[]{typeof(global::System.Collections.Generic.IEnumerable<T>)});
             }
         }
         
@@ -232,7 +232,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                  // Contains has two overloads, and only this Type array decides which one is
                  // shimmed. Here it is the Set<T> parameter, not the T parameter registered in
                  // ContainsT0.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Contains", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Contains", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -246,7 +246,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // This registers the element overload of Contains, with typeof(T) as its
                  // parameter. It is resolved for the closed T the shim was created with.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Contains", typeof(bool), new global::System.Type[]{typeof(T)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Contains", typeof(bool), new global::System.Type[]{typeof(T)});
             }
         }
         
@@ -260,7 +260,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // MakeArrayType builds T[] for the closed T so the signature matches CopyTo(T[],
                  // int). The order of the two types must follow the parameter order.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T[], int>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "CopyTo", typeof(void), new global::System.Type[]{typeof(T).MakeArrayType(), typeof(int)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T[], int>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "CopyTo", typeof(void), new global::System.Type[]{typeof(T).MakeArrayType(), typeof(int)});
             }
         }
         
@@ -274,7 +274,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // get_Count is the accessor name the runtime looks up. Use the accessor method
                  // name, not the property name "Count".
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, int>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "get_Count", typeof(int), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, int>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "get_Count", typeof(int), new global::System.Type[]{});
             }
         }
         
@@ -288,7 +288,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // Delete returns void while Remove returns bool. Each return type has to match
                  // its own target when registered.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Delete", typeof(void), new global::System.Type[]{typeof(T)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Delete", typeof(void), new global::System.Type[]{typeof(T)});
             }
         }
         
@@ -302,7 +302,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // This is static like the other operators. It replaces == on this Set<T> wherever
                  // it is used, including comparisons made inside the set's own code.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Equality", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Equality", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -316,7 +316,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // Equals takes object, so the Type array holds typeof(object), not Set<T>. A
                  // Set<T> parameter type would not match the override.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, object, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Equals", typeof(bool), new global::System.Type[]{typeof(object)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, object, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Equals", typeof(bool), new global::System.Type[]{typeof(object)});
             }
         }
         
@@ -330,7 +330,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // This covers only the generic GetEnumerator. foreach over IEnumerable<T> uses
                  // it, while the non-generic interface method has its own shim further down.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.Generic.IEnumerator<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<T>), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.Generic.IEnumerator<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<T>), new global::System.Type[]{});
             }
         }
         
@@ -344,7 +344,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // The property name hides object.GetHashCode inside ShimSet. Only the string
                  // "GetHashCode" passed here decides what gets replaced.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, int>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "GetHashCode", typeof(int), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, int>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "GetHashCode", typeof(int), new global::System.Type[]{});
             }
         }
         
@@ -358,7 +358,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // get_HashSet is not public on Set<T>, so the non-public registration call is
                  // used. Swapping it for SetShimPublicInstance would not find the accessor.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.Generic.HashSet<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "get_HashSet", typeof(global::System.Collections.Generic.HashSet<T>), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.Generic.HashSet<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "get_HashSet", typeof(global::System.Collections.Generic.HashSet<T>), new global::System.Type[]{});
             }
         }
         
@@ -372,7 +372,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // This is static and applies to every use of != on this Set<T>. The == and !=
                  // shims are separate, so shimming one leaves the other unchanged.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Inequality", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Inequality", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -386,7 +386,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // InsertRange takes IEnumerable<T>. The Type array must hold exactly that
                  // interface type, not the type of a concrete collection.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.Generic.IEnumerable<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "InsertRange", typeof(void), new global::System.Type[]{typeof(global::System.Collections.Generic.IEnumerable<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.Generic.IEnumerable<T>>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "InsertRange", typeof(void), new global::System.Type[]{typeof(global::System.Collections.Generic.IEnumerable<T>)});
             }
         }
         
@@ -400,7 +400,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // Insert and the interface ICollection<T>.Add both take a single T. Only the
                  // method name string separates their registrations.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Insert", typeof(void), new global::System.Type[]{typeof(T)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Insert", typeof(void), new global::System.Type[]{typeof(T)});
             }
         }
         
@@ -414,7 +414,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // IsContained uses the same Set<T> parameter signature as ContainsSetOfT0. The
                  // method name is what keeps the two registrations apart.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "IsContained", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::Microsoft.Msagl.Core.DataStructures.Set<T>, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "IsContained", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -428,7 +428,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // The accessor name get_IsReadOnly is required here, and the return type must be
                  // bool.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "get_IsReadOnly", typeof(bool), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "get_IsReadOnly", typeof(bool), new global::System.Type[]{});
             }
         }
         
@@ -441,7 +441,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             set
             {
                  // This is static and replaces the * operator on Set<T> for all callers.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Multiply", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Multiply", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -455,7 +455,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // Remove returns bool. The delegate has to return the value callers expect,
                  // because no call to the original is made.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Remove", typeof(bool), new global::System.Type[]{typeof(T)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "Remove", typeof(bool), new global::System.Type[]{typeof(T)});
             }
         }
         
@@ -468,7 +468,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             set
             {
                  // This is static and replaces the - operator on Set<T> for all callers.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Subtraction", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), "op_Subtraction", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
             }
         }
         
@@ -483,7 +483,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                  // This is an explicit interface implementation, so its member name is the full
                  // interface-qualified string and it is non-public. Calls made through
                  // ICollection<T> reach this shim, not InsertT0.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "System.Collections.Generic.ICollection<T>.Add", typeof(void), new global::System.Type[]{typeof(T)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "System.Collections.Generic.ICollection<T>.Add", typeof(void), new global::System.Type[]{typeof(T)});
             }
         }
         
@@ -498,7 +498,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                  // The non-generic enumerator is also an explicit, non-public implementation. Code
                  // that enumerates through IEnumerable hits this shim, not the generic
                  // GetEnumerator shim.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.IEnumerator>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Collections.IEnumerator>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[]{});
             }
         }
         
@@ -512,7 +512,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // ToArray takes a System.Type and returns System.Array, so the Type array holds
                  // typeof(System.Type).
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Type, global::System.Array>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "ToArray", typeof(global::System.Array), new global::System.Type[]{typeof(global::System.Type)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, global::System.Type, global::System.Array>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "ToArray", typeof(global::System.Array), new global::System.Type[]{typeof(global::System.Type)});
             }
         }
         
@@ -526,7 +526,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // The property name hides object.ToString inside ShimSet. The string "ToString"
                  // is what decides the target.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, string>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "ToString", typeof(string), new global::System.Type[]{});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, string>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "ToString", typeof(string), new global::System.Type[]{});
             }
         }
         
@@ -540,7 +540,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
             {
                  // The target name "<Contains>b__7" is used as it stands and is non-public. It
                  // only exists as long as Set<T> keeps a member with exactly that name.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "<Contains>b__7", typeof(bool), new global::System.Type[]{typeof(T)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.DataStructures.Set<T>, T, bool>(value), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), Instance, "<Contains>b__7", typeof(bool), new global::System.Type[]{typeof(T)});
             }
         }
         
@@ -561,7 +561,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                      // In AllInstances null replaces Instance, so the delegate runs for every
                      // Set<T> of this T. No Uncurrify is applied, so the delegate takes the
                      // receiver explicitly as its first argument.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Add", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Add", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
                 }
             }
             
@@ -575,7 +575,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // Passing null applies this to all instances. A shim set on one specific
                      // ShimSet instance is registered separately from this.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Clear", typeof(void), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Clear", typeof(void), new global::System.Type[]{});
                 }
             }
             
@@ -589,7 +589,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // The delegate gets the receiver first and must return a Set<T> for every
                      // object it is called on.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Clone", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Clone", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), new global::System.Type[]{});
                 }
             }
             
@@ -603,7 +603,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // The Set<T> overload of Contains is chosen by this Type array, just as in
                      // the per-instance version.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Contains", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Contains", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
                 }
             }
             
@@ -616,7 +616,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 set
                 {
                      // This is the element overload, matched on typeof(T).
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Contains", typeof(bool), new global::System.Type[]{typeof(T)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Contains", typeof(bool), new global::System.Type[]{typeof(T)});
                 }
             }
             
@@ -629,7 +629,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 set
                 {
                      // The parameter order T[] then int must follow CopyTo's signature.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "CopyTo", typeof(void), new global::System.Type[]{typeof(T).MakeArrayType(), typeof(int)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "CopyTo", typeof(void), new global::System.Type[]{typeof(T).MakeArrayType(), typeof(int)});
                 }
             }
             
@@ -643,7 +643,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // Count is replaced for every Set<T> of this T, including sets created inside
                      // the code under test.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "get_Count", typeof(int), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "get_Count", typeof(int), new global::System.Type[]{});
                 }
             }
             
@@ -657,7 +657,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // Every instance's Delete goes to this delegate, which gets the receiver and
                      // then the item.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Delete", typeof(void), new global::System.Type[]{typeof(T)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Delete", typeof(void), new global::System.Type[]{typeof(T)});
                 }
             }
             
@@ -671,7 +671,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // This replaces Equals for all instances. Hash-based collections that hold
                      // Set<T> keys will use it too.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Equals", typeof(bool), new global::System.Type[]{typeof(object)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Equals", typeof(bool), new global::System.Type[]{typeof(object)});
                 }
             }
             
@@ -685,7 +685,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // This covers the generic enumerator for all instances. The non-generic one
                      // is shimmed separately below.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<T>), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<T>), new global::System.Type[]{});
                 }
             }
             
@@ -699,7 +699,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // The 01 suffix keeps the property name from clashing with the object member
                      // of the same name. The target is still "GetHashCode".
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "GetHashCode", typeof(int), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "GetHashCode", typeof(int), new global::System.Type[]{});
                 }
             }
             
@@ -713,7 +713,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // The non-public accessor needs the non-public registration call, the same as
                      // in the per-instance version.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "get_HashSet", typeof(global::System.Collections.Generic.HashSet<T>), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "get_HashSet", typeof(global::System.Collections.Generic.HashSet<T>), new global::System.Type[]{});
                 }
             }
             
@@ -726,7 +726,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 set
                 {
                      // InsertRange is matched on IEnumerable<T> for every instance.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "InsertRange", typeof(void), new global::System.Type[]{typeof(global::System.Collections.Generic.IEnumerable<T>)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "InsertRange", typeof(void), new global::System.Type[]{typeof(global::System.Collections.Generic.IEnumerable<T>)});
                 }
             }
             
@@ -740,7 +740,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // Insert is matched by name and typeof(T). It does not cover
                      // ICollection<T>.Add.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Insert", typeof(void), new global::System.Type[]{typeof(T)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Insert", typeof(void), new global::System.Type[]{typeof(T)});
                 }
             }
             
@@ -754,7 +754,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // IsContained for all instances, told apart from Contains(Set<T>) only by its
                      // name.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "IsContained", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "IsContained", typeof(bool), new global::System.Type[]{typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>)});
                 }
             }
             
@@ -767,7 +767,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 set
                 {
                      // get_IsReadOnly for all instances, with the return type bool.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "get_IsReadOnly", typeof(bool), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "get_IsReadOnly", typeof(bool), new global::System.Type[]{});
                 }
             }
             
@@ -780,7 +780,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 set
                 {
                      // Remove for all instances. The delegate must return bool.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Remove", typeof(bool), new global::System.Type[]{typeof(T)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "Remove", typeof(bool), new global::System.Type[]{typeof(T)});
                 }
             }
             
@@ -794,7 +794,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // The explicit interface Add is non-public and registered under its full
                      // name.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "System.Collections.Generic.ICollection<T>.Add", typeof(void), new global::System.Type[]{typeof(T)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "System.Collections.Generic.ICollection<T>.Add", typeof(void), new global::System.Type[]{typeof(T)});
                 }
             }
             
@@ -808,7 +808,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // The explicit non-generic GetEnumerator is non-public and registered under
                      // its full name.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[]{});
                 }
             }
             
@@ -821,7 +821,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 set
                 {
                      // ToArray for all instances, matched on its System.Type parameter.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "ToArray", typeof(global::System.Array), new global::System.Type[]{typeof(global::System.Type)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "ToArray", typeof(global::System.Array), new global::System.Type[]{typeof(global::System.Type)});
                 }
             }
             
@@ -835,7 +835,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // The 01 suffix avoids a clash with the object member name. The target string
                      // is still "ToString".
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "ToString", typeof(string), new global::System.Type[]{});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "ToString", typeof(string), new global::System.Type[]{});
                 }
             }
             
@@ -849,7 +849,7 @@ namespace Microsoft.Msagl.Core.DataStructures.Fakes
                 {
                      // This targets the member named "<Contains>b__7" on every instance. It is
                      // non-public and matched on a single T parameter.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "<Contains>b__7", typeof(bool), new global::System.Type[]{typeof(T)});
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.DataStructures.Set<T>), null, "<Contains>b__7", typeof(bool), new global::System.Type[]{typeof(T)});
                 }
             }
         }

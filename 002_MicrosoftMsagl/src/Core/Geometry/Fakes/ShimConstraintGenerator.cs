@@ -45,7 +45,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // that takes the ConstraintGenerator as its first argument. Passing this.Instance
                 // then limits the detour to that one object, while other generators keep their own
                 // behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "AddCluster" ,
@@ -68,7 +68,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // the Type array below tells them apart, so it must list exactly this overload's
                 // parameter types in declaration order. Any mismatch binds another overload or
                 // none at all.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, BorderInfo, BorderInfo, BorderInfo, BorderInfo, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, BorderInfo, BorderInfo, BorderInfo, BorderInfo, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "AddCluster" ,
@@ -93,7 +93,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // This Type array must stay (cluster, object, double, double) to pick this
                 // AddCluster overload over the other three.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, double, double, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, double, double, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "AddCluster" ,
@@ -116,7 +116,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // This is the longest AddCluster overload: the two doubles come before the four
                 // BorderInfo arguments, and the Type array has to keep that order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, double, double, BorderInfo, BorderInfo, BorderInfo, BorderInfo, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, double, double, BorderInfo, BorderInfo, BorderInfo, BorderInfo, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "AddCluster" ,
@@ -143,7 +143,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The return type here is OverlapRemovalNode, not OverlapRemovalCluster, and it
                 // must agree with the delegate's last type argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, double, double, double, double, double, Microsoft.Msagl.Core.Geometry.OverlapRemovalNode>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Object, double, double, double, double, double, Microsoft.Msagl.Core.Geometry.OverlapRemovalNode>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "AddNode" ,
@@ -169,7 +169,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // typeof(void) marks a method with no return value, matching the Action delegate
                 // type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Microsoft.Msagl.Core.Geometry.OverlapRemovalNode>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster, Microsoft.Msagl.Core.Geometry.OverlapRemovalNode>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "AddNodeToCluster" ,
@@ -190,7 +190,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // Generate returns nothing, so the replacement is an Action with the solver and
                 // parameters as its arguments.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.ProjectionSolver.Solver, Microsoft.Msagl.Core.Geometry.OverlapRemovalParameters>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.ProjectionSolver.Solver, Microsoft.Msagl.Core.Geometry.OverlapRemovalParameters>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "Generate" ,
@@ -210,7 +210,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             set
             {
                 // The bool is the third parameter, and the replacement must return a Solution.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.ProjectionSolver.Solver, Microsoft.Msagl.Core.Geometry.OverlapRemovalParameters, bool, Microsoft.Msagl.Core.ProjectionSolver.Solution>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.ProjectionSolver.Solver, Microsoft.Msagl.Core.Geometry.OverlapRemovalParameters, bool, Microsoft.Msagl.Core.ProjectionSolver.Solution>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "Solve" ,
@@ -232,7 +232,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The empty Type array means a getter with no parameters. Property getters are
                 // detoured through their compiled name get_X.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "get_DefaultClusterHierarchy" ,
@@ -252,7 +252,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The declared return type is the generic IEnumerable of OverlapRemovalCluster,
                 // and it has to match exactly for the getter to be found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.OverlapRemovalCluster>>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "get_ClusterHierarchies" ,
@@ -272,7 +272,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The replacement value is returned in place of the real ClusterPadding for this
                 // instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "get_ClusterPadding" ,
@@ -294,7 +294,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // public variant with flag 20. This setter is registered as non-public on
                 // ConstraintGenerator, so changing it to the public call would bind a different
                 // accessibility and the method would not be found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "set_ClusterPadding" ,
@@ -314,7 +314,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // This works the same as ClusterPadding, but targets the separate ClusterPaddingP
                 // getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "get_ClusterPaddingP" ,
@@ -334,7 +334,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The set_ClusterPaddingP setter is non-public, hence SetShimNonPublicInstance
                 // with flag 36.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "set_ClusterPaddingP" ,
@@ -356,7 +356,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // bind. The delegate is registered as it is, and the replacement applies to every
                 // caller of the type. The flag here is 24 rather than the 20 used for instance
                 // members.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((Delegate)(value)) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 "get_DefaultPadding" ,
                 typeof(double) ,
@@ -374,7 +374,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             set
             {
                 // The replacement decides the orientation value that this instance reports.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, bool>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, bool>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "get_IsHorizontal" ,
@@ -394,7 +394,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The set_IsHorizontal setter is registered as non-public, hence the non-public
                 // call and flag 36.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, bool>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, bool>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "set_IsHorizontal" ,
@@ -414,7 +414,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // This detours only the Padding getter of this instance; PaddingP is shimmed on
                 // its own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "get_Padding" ,
@@ -434,7 +434,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The set_Padding setter is registered as non-public, hence the non-public call
                 // and flag 36.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "set_Padding" ,
@@ -454,7 +454,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // This detours the PaddingP getter for this instance; the Padding getter is
                 // unaffected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "get_PaddingP" ,
@@ -474,7 +474,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The set_PaddingP setter is registered as non-public, hence the non-public call
                 // and flag 36.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value))) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Geometry.ConstraintGenerator, double>(value)) ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 this.Instance ,
                 "set_PaddingP" ,
@@ -496,7 +496,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // exists before construction. The delegate receives the new, not yet initialised
                 // ConstraintGenerator as its first argument, followed by the constructor's own
                 // arguments. The replacement runs instead of the real constructor body.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 null ,
                 ".ctor" ,
@@ -516,7 +516,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The (bool, double, double) array picks this constructor over the one-argument
                 // and five-argument ones.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 null ,
                 ".ctor" ,
@@ -538,7 +538,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // These are five parameters, a bool then four doubles, and the order must match
                 // the constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)) ,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value ,
                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator) ,
                 null ,
                 ".ctor" ,
@@ -605,7 +605,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // every ConstraintGenerator. The delegate already takes the generator as its
                     // first parameter, so no Uncurrify is needed.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "AddCluster",
@@ -629,7 +629,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // Both the instance parameter and the Type array must line up with this
                     // AddCluster overload, which takes four BorderInfo arguments and no doubles.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "AddCluster",
@@ -657,7 +657,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // The receiver is the delegate's first parameter and is not listed in the Type
                     // array; only the method's own parameters appear there.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "AddCluster",
@@ -683,7 +683,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // This is the type-wide form of the eight-parameter AddCluster overload, and
                     // its Type order must match the declaration.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "AddCluster",
@@ -713,7 +713,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // Every generator's AddNode call is routed here. The five doubles follow the
                     // cluster and the object.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "AddNode",
@@ -742,7 +742,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // Every generator's AddNodeToCluster is replaced, and since it is void the
                     // replacement returns nothing.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "AddNodeToCluster",
@@ -766,7 +766,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // Generate is replaced for all generators, and the delegate receives the
                     // generator before the solver.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "Generate",
@@ -790,7 +790,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // Solve is replaced for all generators, and the replacement supplies the
                     // Solution.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "Solve",
@@ -813,7 +813,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "get_DefaultClusterHierarchy",
@@ -834,7 +834,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "get_ClusterHierarchies",
@@ -855,7 +855,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "get_ClusterPadding",
@@ -878,7 +878,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // Property setters go through the non-public registration with flag 36, as the
                     // per-instance ones do.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "set_ClusterPadding",
@@ -899,7 +899,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "get_ClusterPaddingP",
@@ -922,7 +922,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // The set_ClusterPaddingP setter is non-public, so it uses the same
                     // registration as the other setters.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "set_ClusterPaddingP",
@@ -943,7 +943,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "get_IsHorizontal",
@@ -965,7 +965,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 {
                     // The set_IsHorizontal setter is non-public, hence SetShimNonPublicInstance.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "set_IsHorizontal",
@@ -986,7 +986,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "get_Padding",
@@ -1008,7 +1008,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 {
                     // The set_Padding setter is non-public, hence SetShimNonPublicInstance.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "set_Padding",
@@ -1029,7 +1029,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "get_PaddingP",
@@ -1051,7 +1051,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 {
                     // The set_PaddingP setter is non-public, hence SetShimNonPublicInstance.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                                (Delegate)value,
+                                value,
                                 typeof(Microsoft.Msagl.Core.Geometry.ConstraintGenerator),
                                 null,
                                 "set_PaddingP",

@@ -67,7 +67,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // The null instance argument is what makes this shim apply to every tree,
                     // including trees created after it is set. The delegate receives the tree as
                     // its first parameter, so no Uncurrify step is needed here.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Add", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Add", typeof(void), new Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
                 }
             }
@@ -78,7 +78,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("Add", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Add", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Add", typeof(void), new Type[] {
                                 typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval), 
                                 typeof(TData)});
                 }
@@ -90,7 +90,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("Clean", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Clean", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Clean", typeof(void), new Type[0]);
                 }
             }
             
@@ -100,7 +100,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("Contains", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Contains", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Contains", typeof(bool), new Type[] {
                                 typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval), 
                                 typeof(TData)});
                 }
@@ -115,7 +115,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // The count shim can report a size that does not match the nodes the tree
                     // really holds. Tests that combine it with real queries can therefore see
                     // results that contradict each other.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "get_Count", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "get_Count", typeof(int), new Type[0]);
                 }
             }
             
@@ -125,7 +125,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("GetAllIntersecting", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "GetAllIntersecting", typeof(IEnumerable<TData>), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "GetAllIntersecting", typeof(IEnumerable<TData>), new Type[] {
                                 typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval)});
                 }
             }
@@ -136,7 +136,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("GetAllLeaves", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "GetAllLeaves", typeof(IEnumerable<TData>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "GetAllLeaves", typeof(IEnumerable<TData>), new Type[0]);
                 }
             }
             
@@ -146,7 +146,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("GetAllLeavesIntersectingInterval", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "GetAllLeavesIntersectingInterval", typeof(IEnumerable<global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>>), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "GetAllLeavesIntersectingInterval", typeof(IEnumerable<global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>>), new Type[] {
                                 typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval)});
                 }
             }
@@ -157,7 +157,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("IsIntersecting", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "IsIntersecting", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "IsIntersecting", typeof(bool), new Type[] {
                                 typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval)});
                 }
             }
@@ -168,7 +168,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("Rebuild", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Rebuild", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Rebuild", typeof(void), new Type[0]);
                 }
             }
             
@@ -181,7 +181,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // The declared return type TData must match the real Remove exactly. Because
                     // the type is generic, the lookup is made for the TData this shim class was
                     // built with.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Remove", typeof(TData), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "Remove", typeof(TData), new Type[] {
                                 typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval), 
                                 typeof(TData)});
                 }
@@ -193,7 +193,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 [ShimMethod("RemoveLeaf", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "RemoveLeaf", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "RemoveLeaf", typeof(void), new Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
                 }
             }
@@ -207,7 +207,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                     // Property accessors are shimmed by their get_/set_ method names. The getter
                     // and the setter are separate, so replacing one leaves the other running the
                     // real code.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "get_RootNode", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "get_RootNode", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[0]);
                 }
             }
             
@@ -219,7 +219,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 {
                     // If only the setter is replaced, values written to RootNode may never reach
                     // the real field. The real getter then still returns the old root.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "set_RootNode", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, "set_RootNode", typeof(void), new Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
                 }
             }
@@ -235,7 +235,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // one whose first parameter is the tree. The runtime calls every instance shim
                 // that way. The shim still applies only to this.Instance, because that instance is
                 // passed alongside the delegate.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Add", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Add", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -246,7 +246,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("Add", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Add", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Add", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval), 
                             typeof(TData)});
             }
@@ -261,7 +261,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // Static members take no instance argument, so the delegate's parameters match the
                 // method's own parameters exactly, with nothing in front. Setting a static shim
                 // affects every caller in the test, whichever tree started the call.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "AddNodeToTreeRecursive", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "AddNodeToTreeRecursive", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), 
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
@@ -273,7 +273,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("Balanced", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "Balanced", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "Balanced", typeof(bool), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -286,7 +286,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The argument list is empty because Clean takes no parameters. An empty Type
                 // array is what selects the overload without parameters.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Clean", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Clean", typeof(void), new Type[0]);
             }
         }
         
@@ -300,7 +300,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // delegate gets an object that already exists but has not been set up, and it must
                 // put that object into whatever state the test needs. Nothing from the real
                 // constructor runs unless the delegate calls it.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -313,7 +313,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // Three constructors share the name ".ctor", so only this parameter type array
                 // decides which one is shimmed. If the array does not match a real overload
                 // exactly, the binding fails.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, ".ctor", typeof(void), new Type[] {
                             typeof(IEnumerable<KeyValuePair<global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval, TData>>)});
             }
         }
@@ -324,7 +324,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -335,7 +335,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("Contains", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Contains", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Contains", typeof(bool), new Type[] {
                             typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval), 
                             typeof(TData)});
             }
@@ -349,7 +349,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // The delegate takes no arguments, because Uncurrify supplies this.Instance when
                 // the runtime calls it.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "get_Count", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "get_Count", typeof(int), new Type[0]);
             }
         }
         
@@ -362,7 +362,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // Static balancing helpers can be replaced here, so a test can force a given node
                 // to be reported as unbalanced. This lets rebalancing code run without first
                 // building a tree shape that triggers it.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "FindTopUnbalancedNode", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "FindTopUnbalancedNode", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -373,7 +373,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("GetAllIntersecting", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "GetAllIntersecting", typeof(IEnumerable<TData>), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "GetAllIntersecting", typeof(IEnumerable<TData>), new Type[] {
                             typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval)});
             }
         }
@@ -384,7 +384,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("GetAllLeaves", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "GetAllLeaves", typeof(IEnumerable<TData>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "GetAllLeaves", typeof(IEnumerable<TData>), new Type[0]);
             }
         }
         
@@ -396,7 +396,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // GetAllLeavesIntersectingInterval is non-public, so it is bound with the
                 // non-public setter. Binding it with the public setter would not find the method.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "GetAllLeavesIntersectingInterval", typeof(IEnumerable<global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>>), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "GetAllLeavesIntersectingInterval", typeof(IEnumerable<global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>>), new Type[] {
                             typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval)});
             }
         }
@@ -409,7 +409,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // GetNodeRects is static and non-public. Shimming it changes what the constructor
                 // that takes key/value pairs builds, as long as that constructor calls it.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "GetNodeRects", typeof(IEnumerable<global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>>), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "GetNodeRects", typeof(IEnumerable<global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>>), new Type[] {
                             typeof(IEnumerable<KeyValuePair<global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval, TData>>)});
             }
         }
@@ -420,7 +420,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("IsIntersecting", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "IsIntersecting", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "IsIntersecting", typeof(bool), new Type[] {
                             typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval)});
             }
         }
@@ -431,7 +431,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("Rebuild", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Rebuild", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Rebuild", typeof(void), new Type[0]);
             }
         }
         
@@ -441,7 +441,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("RebuildUnderNodeWithoutLeaf", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "RebuildUnderNodeWithoutLeaf", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "RebuildUnderNodeWithoutLeaf", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), 
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
@@ -453,7 +453,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("Remove", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Remove", typeof(TData), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "Remove", typeof(TData), new Type[] {
                             typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval), 
                             typeof(TData)});
             }
@@ -467,7 +467,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // RemoveLeaf is non-public, and the public Remove may rely on it. Shimming it here
                 // changes removal only for this one tree.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "RemoveLeaf", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "RemoveLeaf", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -478,7 +478,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("get_RootNode", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "get_RootNode", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "get_RootNode", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[0]);
             }
         }
         
@@ -488,7 +488,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("set_RootNode", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "set_RootNode", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), this.Instance, "set_RootNode", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -499,7 +499,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("TransferFromSibling", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "TransferFromSibling", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "TransferFromSibling", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), 
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
@@ -513,7 +513,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             {
                 // Replacing this check changes every result it gives within the test. If the
                 // delegate always returns true, broken trees pass whatever checks rely on it.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "TreeIsCorrect", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "TreeIsCorrect", typeof(bool), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -524,7 +524,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
             [ShimMethod("UpdateParent", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "UpdateParent", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "UpdateParent", typeof(void), new Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>)});
             }
         }
@@ -538,7 +538,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes
                 // The name is given as a literal because it cannot be written as a C# identifier.
                 // If the target type changes and this name no longer exists, the binding fails
                 // when the setter runs, not at build time.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "<GetNodeRects>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.IntervalRTree<TData>), "<GetNodeRects>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.IntervalNode<TData>), new Type[] {
                             typeof(KeyValuePair<global::Microsoft.Msagl.Layout.LargeGraphLayout.Interval, TData>)});
             }
         }

@@ -55,7 +55,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 // construction of the type. The delegate takes the new object as its first
                 // parameter, ahead of the list and the aspect ratio. The listed types must match
                 // the constructor signature exactly, or the shim cannot bind.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, ".ctor", typeof(void), typeof(global::System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, ".ctor", typeof(void), typeof(global::System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>), typeof(double));
             }
         }
         
@@ -65,7 +65,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             // to the call below.
             [ShimMethodAttribute("GetGoldenSectionStep", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), "GetGoldenSectionStep", typeof(double), typeof(double), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), "GetGoldenSectionStep", typeof(double), typeof(double), typeof(double));
             }
         }
         
@@ -76,7 +76,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 // The first type listed is the return type and the rest are the parameter types,
                 // in order. The Func delegate puts its return type last, so the two orders differ.
                 // Mixing them up gives a signature that does not match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), "GoldenSectionSearch", typeof(double), typeof(global::System.Func<double, double>), typeof(double), typeof(double), typeof(double), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), "GoldenSectionSearch", typeof(double), typeof(global::System.Func<double, double>), typeof(double), typeof(double), typeof(double), typeof(double));
             }
         }
         
@@ -87,7 +87,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 // Uncurrify adapts the delegate, which has no receiver parameter, to the method's
                 // instance-first shape. Passing Instance limits the shim to the object this shim
                 // wraps.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "Pack", typeof(double), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "Pack", typeof(double), typeof(double));
             }
         }
         
@@ -97,7 +97,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             // shim apart from the one-argument Pack.
             [ShimMethodAttribute("Pack", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "Pack", typeof(void), typeof(double), typeof(double), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "Pack", typeof(void), typeof(double), typeof(double), typeof(double));
             }
         }
         
@@ -107,7 +107,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             // getter is shimmed through its compiled name, get_PackedHeight.
             [ShimMethodAttribute("get_PackedHeight", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "get_PackedHeight", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "get_PackedHeight", typeof(double));
             }
         }
         
@@ -115,7 +115,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> PackedWidthGet {
             [ShimMethodAttribute("get_PackedWidth", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "get_PackedWidth", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), Instance, "get_PackedWidth", typeof(double));
             }
         }
 
@@ -128,7 +128,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 // its first argument and does not need to be uncurrified.
                 [ShimMethodAttribute("Pack", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "Pack", typeof(double), typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "Pack", typeof(double), typeof(double));
                 }
             }
             
@@ -136,7 +136,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>, double, double, double> PackDoubleDoubleDouble {
                 [ShimMethodAttribute("Pack", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "Pack", typeof(void), typeof(double), typeof(double), typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "Pack", typeof(void), typeof(double), typeof(double), typeof(double));
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>, double> PackedHeightGet {
                 [ShimMethodAttribute("get_PackedHeight", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "get_PackedHeight", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "get_PackedHeight", typeof(double));
                 }
             }
             
@@ -152,7 +152,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>, double> PackedWidthGet {
                 [ShimMethodAttribute("get_PackedWidth", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "get_PackedWidth", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalPacking<TData>), null, "get_PackedWidth", typeof(double));
                 }
             }
         }

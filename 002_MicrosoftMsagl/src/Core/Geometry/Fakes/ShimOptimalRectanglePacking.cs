@@ -55,7 +55,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 // A null instance means every new OptimalRectanglePacking runs this delegate in
                 // place of the constructor body. The object under construction arrives as the
                 // first parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), null, ".ctor", typeof(void), typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), null, ".ctor", typeof(void), typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>), typeof(double));
             }
         }
         
@@ -65,7 +65,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             set {
                 // Uncurrify binds the delegate to Instance, so RunInternal is replaced only for
                 // the wrapped object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), Instance, "RunInternal", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), Instance, "RunInternal", typeof(void));
             }
         }
         
@@ -76,7 +76,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 // The member name must match the compiler-generated lambda name exactly, angle
                 // brackets included. If that name changes, the shim no longer binds. The method is
                 // static and returns Packing, which is listed first among the types below.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.Packing), typeof(global::System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.Packing), typeof(global::System.Collections.Generic.IList<global::Microsoft.Msagl.Core.Geometry.RectangleToPack<TData>>), typeof(double));
             }
         }
 
@@ -88,7 +88,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
                 set {
                     // A null instance applies this to all objects, and the delegate receives each
                     // object as its argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), null, "RunInternal", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.OptimalRectanglePacking<TData>), null, "RunInternal", typeof(void));
                 }
             }
         }

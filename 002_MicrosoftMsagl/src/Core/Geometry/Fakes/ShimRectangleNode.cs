@@ -48,7 +48,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> Clone {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "Clone", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "Clone", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
             }
         }
         
@@ -56,7 +56,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> Constructor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -85,7 +85,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CountGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Count", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Count", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -224,7 +224,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>> GetAllLeafNodes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllLeafNodes", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "GetAllLeafNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "GetAllLeafNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
             }
         }
         
@@ -232,7 +232,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<TData>> GetAllLeaves {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllLeaves", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "GetAllLeaves", typeof(global::System.Collections.Generic.IEnumerable<TData>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "GetAllLeaves", typeof(global::System.Collections.Generic.IEnumerable<TData>), new global::System.Type[0]);
             }
         }
         
@@ -240,7 +240,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>> GetAllNodes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllNodes", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "GetAllNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "GetAllNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
             }
         }
         
@@ -268,7 +268,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsLeafGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLeaf", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_IsLeaf", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_IsLeaf", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -276,7 +276,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsLeftChildGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLeftChild", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_IsLeftChild", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_IsLeftChild", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -284,7 +284,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> LeftGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Left", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Left", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Left", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
             }
         }
         
@@ -302,7 +302,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> ParentGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Parent", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Parent", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Parent", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
             }
         }
         
@@ -320,7 +320,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Rectangle> RectangleGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Rectangle", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Rectangle", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Rectangle", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
             }
         }
         
@@ -338,7 +338,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> RightGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Right", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Right", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_Right", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
             }
         }
         
@@ -356,7 +356,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "ToString", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "ToString", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -364,7 +364,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TData> UserDataGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserData", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_UserData", typeof(TData), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), this.Instance, "get_UserData", typeof(TData), new global::System.Type[0]);
             }
         }
         
@@ -448,7 +448,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> Clone {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "Clone", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "Clone", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             
@@ -456,7 +456,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, int> CountGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Count", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Count", typeof(int), new global::System.Type[0]);
                 }
             }
             
@@ -515,7 +515,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>> GetAllLeafNodes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllLeafNodes", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "GetAllLeafNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "GetAllLeafNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
                 }
             }
             
@@ -523,7 +523,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::System.Collections.Generic.IEnumerable<TData>> GetAllLeaves {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllLeaves", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "GetAllLeaves", typeof(global::System.Collections.Generic.IEnumerable<TData>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "GetAllLeaves", typeof(global::System.Collections.Generic.IEnumerable<TData>), new global::System.Type[0]);
                 }
             }
             
@@ -531,7 +531,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>> GetAllNodes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAllNodes", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "GetAllNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "GetAllNodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>>), new global::System.Type[0]);
                 }
             }
             
@@ -559,7 +559,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, bool> IsLeafGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLeaf", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_IsLeaf", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_IsLeaf", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -567,7 +567,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, bool> IsLeftChildGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLeftChild", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_IsLeftChild", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_IsLeftChild", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -575,7 +575,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> LeftGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Left", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Left", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Left", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             
@@ -593,7 +593,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> ParentGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Parent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Parent", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Parent", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             
@@ -611,7 +611,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.Rectangle> RectangleGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Rectangle", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Rectangle", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Rectangle", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[0]);
                 }
             }
             
@@ -629,7 +629,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>> RightGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Right", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Right", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_Right", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), new global::System.Type[0]);
                 }
             }
             
@@ -647,7 +647,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, string> ToString01 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "ToString", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "ToString", typeof(string), new global::System.Type[0]);
                 }
             }
             
@@ -655,7 +655,7 @@ namespace Microsoft.Msagl.Core.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>, TData> UserDataGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserData", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_UserData", typeof(TData), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<TData, global::Microsoft.Msagl.Core.Geometry.Point>), null, "get_UserData", typeof(TData), new global::System.Type[0]);
                 }
             }
             

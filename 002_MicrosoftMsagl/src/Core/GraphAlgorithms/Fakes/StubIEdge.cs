@@ -77,7 +77,7 @@ namespace Microsoft.Msagl.Core.GraphAlgorithms.Fakes {
                 // The observer, if any, records the call before the delegate runs, so calls are
                 // logged even when the delegate throws.
                 if ((InstanceObserver != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(((object)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Source", true, typeof(int))))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)((Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Source", true, typeof(int)))));
                     InstanceObserver.Enter(typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), Delegate);
                 }
                 // Read into a local so the null check and the call use the same delegate.
@@ -96,7 +96,7 @@ namespace Microsoft.Msagl.Core.GraphAlgorithms.Fakes {
                 this.AttachBackingFieldToSource();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((InstanceObserver != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(((object)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Source", false, typeof(int))))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)((Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Source", false, typeof(int)))));
                     InstanceObserver.Enter(typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), Delegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SourceSetInt32Value = this.SourceSetInt32;
@@ -122,7 +122,7 @@ namespace Microsoft.Msagl.Core.GraphAlgorithms.Fakes {
                 this.AttachBackingFieldToTarget();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((InstanceObserver != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(((object)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Target", true, typeof(int))))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)((Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Target", true, typeof(int)))));
                     InstanceObserver.Enter(typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), Delegate);
                 }
                 // Read into a local so the null check and the call use the same delegate.
@@ -139,7 +139,7 @@ namespace Microsoft.Msagl.Core.GraphAlgorithms.Fakes {
                 this.AttachBackingFieldToTarget();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((InstanceObserver != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(((object)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Target", false, typeof(int))))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)((Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), "Target", false, typeof(int)))));
                     InstanceObserver.Enter(typeof(global::Microsoft.Msagl.Core.GraphAlgorithms.IEdge), Delegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> TargetSetInt32Value = this.TargetSetInt32;

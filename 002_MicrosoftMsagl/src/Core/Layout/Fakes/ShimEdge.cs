@@ -36,7 +36,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // Uncurrify turns the one-argument handler delegate into the form that also takes
                 // the Edge, which is the shape the runtime calls. Passing this.Instance limits the
                 // detour to the edge this shim wraps, so other edges keep their own add accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "add_BeforeLayoutChangeEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "add_BeforeLayoutChangeEvent", typeof(void), new Type[] {
                         typeof(System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>)});
             }
         }
@@ -52,7 +52,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // Uses the same instance and parameter list as the add shim, so a test can track
                 // added and removed handlers for one edge in step.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "remove_BeforeLayoutChangeEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "remove_BeforeLayoutChangeEvent", typeof(void), new Type[] {
                         typeof(System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>)});
             }
         }
@@ -68,7 +68,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // The parameter array is empty because a getter takes no arguments. Adding a type
                 // here would point the lookup at a different method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, bool>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_ArrowheadAtSource", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, bool>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_ArrowheadAtSource", typeof(bool), new Type[] {
                     });
             }
         }
@@ -79,7 +79,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ArrowheadAtTargetGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ArrowheadAtTarget", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, bool>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_ArrowheadAtTarget", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, bool>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_ArrowheadAtTarget", typeof(bool), new Type[] {
                     });
             }
         }
@@ -97,7 +97,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // detoured. The delegate is passed as is, with no Uncurrify, since it already
                 // takes the Edge being built as its first argument. The empty type array picks the
                 // parameterless constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, ".ctor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, ".ctor", typeof(void), new Type[] {
                     });
             }
         }
@@ -114,7 +114,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // Swapping or dropping one of these types would select a different constructor or
                 // none at all. The delegate's first argument is the new Edge, and the two nodes
                 // follow it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, ".ctor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, ".ctor", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.Node),
                         typeof(Microsoft.Msagl.Core.Layout.Node)});
             }
@@ -131,7 +131,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // The doubles are passed through in declaration order, so the delegate's fourth to
                 // sixth arguments line up with them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, ".ctor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, ".ctor", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.Node),
                         typeof(Microsoft.Msagl.Core.Layout.Node),
                         typeof(double),
@@ -152,7 +152,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // The last parameter is an out parameter, so its type must be given as a by-ref
                 // type. A plain SmoothedPolyline type would not match the method's signature. The
                 // delegate is an OutFunc, so it must assign that out value itself.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), "RouteSelfEdge", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(Microsoft.Msagl.Core.Layout.Edge), "RouteSelfEdge", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve),
                         typeof(double),
                         typeof(Microsoft.Msagl.Core.Geometry.SmoothedPolyline).MakeByRefType()});
@@ -170,7 +170,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // No instance is passed because the method is static. The shim therefore applies
                 // to every call, whichever edge is involved.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), "RouteSelfEdgeAtSide", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(Microsoft.Msagl.Core.Layout.Edge), "RouteSelfEdgeAtSide", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve),
                         typeof(double)});
             }
@@ -184,7 +184,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // Wraps a getter for this edge only. Other Edge objects still run the real Length
                 // getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Length", typeof(double), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Length", typeof(double), new Type[] {
                     });
             }
         }
@@ -199,7 +199,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // Uncurrify wraps the one-argument action so the runtime can call it with the edge
                 // as well. The value the caller assigned arrives as the action's argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Length", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Length", typeof(void), new Type[] {
                         typeof(double)});
             }
         }
@@ -210,7 +210,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> LineWidthGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LineWidth", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_LineWidth", typeof(double), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_LineWidth", typeof(double), new Type[] {
                     });
             }
         }
@@ -221,7 +221,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SeparationGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Separation", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Separation", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Separation", typeof(int), new Type[] {
                     });
             }
         }
@@ -232,7 +232,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SourceAnchorNumberGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SourceAnchorNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_SourceAnchorNumber", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_SourceAnchorNumber", typeof(int), new Type[] {
                     });
             }
         }
@@ -245,7 +245,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // unless SourceSetNode is also shimmed, so reads and writes can disagree.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Source", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Source", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Source", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
                     });
             }
         }
@@ -256,7 +256,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Port> SourcePortGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SourcePort", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_SourcePort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_SourcePort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
                     });
             }
         }
@@ -268,7 +268,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // Like SourceGet, this shims only reading Target. Writes go through TargetSetNode.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Target", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Target", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
                     });
             }
         }
@@ -279,7 +279,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> TargetAnchorNumberGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TargetAnchorNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_TargetAnchorNumber", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_TargetAnchorNumber", typeof(int), new Type[] {
                     });
             }
         }
@@ -290,7 +290,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Port> TargetPortGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TargetPort", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_TargetPort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_TargetPort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
                     });
             }
         }
@@ -306,7 +306,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // Only this edge's ToString is detoured. Code that formats other edges still gets
                 // the real text.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, string>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "ToString", typeof(string), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, string>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "ToString", typeof(string), new Type[] {
                     });
             }
         }
@@ -317,7 +317,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> WeightGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Weight", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Weight", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Weight", typeof(int), new Type[] {
                     });
             }
         }
@@ -364,7 +364,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // A single object parameter. The delegate receives the same argument that was
                 // passed to RaiseLayoutChangeEvent.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, object>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "RaiseLayoutChangeEvent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, object>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "RaiseLayoutChangeEvent", typeof(void), new Type[] {
                         typeof(object)});
             }
         }
@@ -392,7 +392,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> LineWidthSetDouble {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LineWidth", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_LineWidth", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_LineWidth", typeof(void), new Type[] {
                         typeof(double)});
             }
         }
@@ -403,7 +403,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SeparationSetInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Separation", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Separation", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Separation", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -414,7 +414,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SourceAnchorNumberSetInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SourceAnchorNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_SourceAnchorNumber", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_SourceAnchorNumber", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -425,7 +425,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Node> SourceSetNode {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Source", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Source", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Source", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.Node)});
             }
         }
@@ -436,7 +436,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Port> SourcePortSetPort {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SourcePort", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_SourcePort", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_SourcePort", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.Port)});
             }
         }
@@ -447,7 +447,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Node> TargetSetNode {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Target", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Target", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.Node)});
             }
         }
@@ -458,7 +458,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> TargetAnchorNumberSetInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TargetAnchorNumber", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_TargetAnchorNumber", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_TargetAnchorNumber", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -469,7 +469,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Port> TargetPortSetPort {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TargetPort", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_TargetPort", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_TargetPort", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.Port)});
             }
         }
@@ -480,7 +480,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> WeightSetInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Weight", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Weight", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, int>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Weight", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -491,7 +491,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Rectangle> BoundingBoxGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_BoundingBox", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_BoundingBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_BoundingBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
                     });
             }
         }
@@ -502,7 +502,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Rectangle> BoundingBoxSetRectangle {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_BoundingBox", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_BoundingBox", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_BoundingBox", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
         }
@@ -513,7 +513,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.ICurve> CurveGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Curve", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Curve", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Curve", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
                     });
             }
         }
@@ -524,7 +524,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Curves.ICurve> CurveSetICurve {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Curve", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Curve", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Curve", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve)});
             }
         }
@@ -535,7 +535,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.EdgeGeometry> EdgeGeometryGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EdgeGeometry", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.EdgeGeometry>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_EdgeGeometry", typeof(Microsoft.Msagl.Core.Layout.EdgeGeometry), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.EdgeGeometry>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_EdgeGeometry", typeof(Microsoft.Msagl.Core.Layout.EdgeGeometry), new Type[] {
                     });
             }
         }
@@ -546,7 +546,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.EdgeGeometry> EdgeGeometrySetEdgeGeometry {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EdgeGeometry", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.EdgeGeometry>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_EdgeGeometry", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.EdgeGeometry>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_EdgeGeometry", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.EdgeGeometry)});
             }
         }
@@ -560,7 +560,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LabelBBox", 36)]
             set {
                 // Still limited to this.Instance even though the getter is non-public.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_LabelBBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_LabelBBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
                     });
             }
         }
@@ -571,7 +571,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Label> LabelGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Label", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Label>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Label", typeof(Microsoft.Msagl.Core.Layout.Label), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Label>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Label", typeof(Microsoft.Msagl.Core.Layout.Label), new Type[] {
                     });
             }
         }
@@ -582,7 +582,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Label> LabelSetLabel {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Label", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Label>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Label", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Label>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_Label", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Layout.Label)});
             }
         }
@@ -593,7 +593,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>> LabelsGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Labels", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Labels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_Labels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>), new Type[] {
                     });
             }
         }
@@ -606,7 +606,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // on their own. Shim both halves to fully take over the value.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_OriginalLabelHeight", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_OriginalLabelHeight", typeof(double), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_OriginalLabelHeight", typeof(double), new Type[] {
                     });
             }
         }
@@ -617,7 +617,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> OriginalLabelHeightSetDouble {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_OriginalLabelHeight", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_OriginalLabelHeight", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_OriginalLabelHeight", typeof(void), new Type[] {
                         typeof(double)});
             }
         }
@@ -628,7 +628,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> OriginalLabelWidthGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_OriginalLabelWidth", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_OriginalLabelWidth", typeof(double), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_OriginalLabelWidth", typeof(double), new Type[] {
                     });
             }
         }
@@ -639,7 +639,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> OriginalLabelWidthSetDouble {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_OriginalLabelWidth", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_OriginalLabelWidth", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_OriginalLabelWidth", typeof(void), new Type[] {
                         typeof(double)});
             }
         }
@@ -651,7 +651,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Rectangle> TransformRelativeToRectangleRectangle {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("TransformRelativeTo", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "TransformRelativeTo", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "TransformRelativeTo", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.Rectangle),
                         typeof(Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
@@ -667,7 +667,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Transform", 36)]
             set {
                 // PlaneTransformation is the only parameter, and it picks this overload by type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "Transform", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "Transform", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation)});
             }
         }
@@ -679,7 +679,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Point> TranslatePoint {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Translate", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Point>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "Translate", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Point>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "Translate", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -695,7 +695,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // Returns bool and takes no arguments. A test can use it to force this edge to
                 // report either answer.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, bool>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "UnderCollapsedCluster", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, bool>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "UnderCollapsedCluster", typeof(bool), new Type[] {
                     });
             }
         }
@@ -706,7 +706,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.SmoothedPolyline> UnderlyingPolylineGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_UnderlyingPolyline", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.SmoothedPolyline>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_UnderlyingPolyline", typeof(Microsoft.Msagl.Core.Geometry.SmoothedPolyline), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.SmoothedPolyline>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "get_UnderlyingPolyline", typeof(Microsoft.Msagl.Core.Geometry.SmoothedPolyline), new Type[] {
                     });
             }
         }
@@ -717,7 +717,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.SmoothedPolyline> UnderlyingPolylineSetSmoothedPolyline {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_UnderlyingPolyline", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.SmoothedPolyline>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_UnderlyingPolyline", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.SmoothedPolyline>(value), typeof(Microsoft.Msagl.Core.Layout.Edge), (object)this.Instance, "set_UnderlyingPolyline", typeof(void), new Type[] {
                         typeof(Microsoft.Msagl.Core.Geometry.SmoothedPolyline)});
             }
         }
@@ -738,7 +738,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 set {
                     // A null instance makes the detour apply to every Edge, including ones created
                     // after this call.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_ArrowheadAtSource", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_ArrowheadAtSource", typeof(bool), new Type[] {
                         });
                 }
             }
@@ -750,7 +750,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, bool> ArrowheadAtTargetGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ArrowheadAtTarget", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_ArrowheadAtTarget", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_ArrowheadAtTarget", typeof(bool), new Type[] {
                         });
                 }
             }
@@ -768,7 +768,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, double> __d = value;
                     // Shimming every edge's LineWidth setter also intercepts writes made inside
                     // the library's own code, not only those made by the test.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_LineWidth", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_LineWidth", typeof(void), new Type[] {
                             typeof(double)});
                 }
             }
@@ -781,7 +781,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Separation", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, int> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Separation", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Separation", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -794,7 +794,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SourceAnchorNumber", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, int> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_SourceAnchorNumber", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_SourceAnchorNumber", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -807,7 +807,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Source", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Source", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Source", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.Node)});
                 }
             }
@@ -820,7 +820,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SourcePort", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_SourcePort", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_SourcePort", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.Port)});
                 }
             }
@@ -833,7 +833,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Target", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Target", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Target", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.Node)});
                 }
             }
@@ -846,7 +846,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TargetAnchorNumber", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, int> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_TargetAnchorNumber", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_TargetAnchorNumber", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -859,7 +859,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TargetPort", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_TargetPort", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_TargetPort", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.Port)});
                 }
             }
@@ -872,7 +872,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Weight", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, int> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Weight", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Weight", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -884,7 +884,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, double> LengthGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Length", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Length", typeof(double), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Length", typeof(double), new Type[] {
                         });
                 }
             }
@@ -897,7 +897,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Length", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, double> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Length", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Length", typeof(void), new Type[] {
                             typeof(double)});
                 }
             }
@@ -909,7 +909,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, double> LineWidthGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LineWidth", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_LineWidth", typeof(double), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_LineWidth", typeof(double), new Type[] {
                         });
                 }
             }
@@ -921,7 +921,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, int> SeparationGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Separation", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Separation", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Separation", typeof(int), new Type[] {
                         });
                 }
             }
@@ -933,7 +933,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, int> SourceAnchorNumberGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SourceAnchorNumber", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_SourceAnchorNumber", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_SourceAnchorNumber", typeof(int), new Type[] {
                         });
                 }
             }
@@ -945,7 +945,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node> SourceGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Source", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Source", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Source", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
                         });
                 }
             }
@@ -957,7 +957,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port> SourcePortGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SourcePort", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_SourcePort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_SourcePort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
                         });
                 }
             }
@@ -969,7 +969,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.EdgeGeometry> EdgeGeometryGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_EdgeGeometry", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_EdgeGeometry", typeof(Microsoft.Msagl.Core.Layout.EdgeGeometry), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_EdgeGeometry", typeof(Microsoft.Msagl.Core.Layout.EdgeGeometry), new Type[] {
                         });
                 }
             }
@@ -981,7 +981,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Node> TargetGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Target", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Target", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Target", typeof(Microsoft.Msagl.Core.Layout.Node), new Type[] {
                         });
                 }
             }
@@ -993,7 +993,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, int> TargetAnchorNumberGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TargetAnchorNumber", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_TargetAnchorNumber", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_TargetAnchorNumber", typeof(int), new Type[] {
                         });
                 }
             }
@@ -1005,7 +1005,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Port> TargetPortGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TargetPort", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_TargetPort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_TargetPort", typeof(Microsoft.Msagl.Core.Layout.Port), new Type[] {
                         });
                 }
             }
@@ -1022,7 +1022,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 set {
                     // Detours ToString on all edges. Debugger views or log output that format
                     // edges will then show the shim's text.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "ToString", typeof(string), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "ToString", typeof(string), new Type[] {
                         });
                 }
             }
@@ -1034,7 +1034,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, int> WeightGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Weight", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Weight", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Weight", typeof(int), new Type[] {
                         });
                 }
             }
@@ -1049,7 +1049,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 set {
                     // Non-public and type-wide, so it uses the non-public instance setter with a
                     // null instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "UnderCollapsedCluster", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "UnderCollapsedCluster", typeof(bool), new Type[] {
                         });
                 }
             }
@@ -1061,7 +1061,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.SmoothedPolyline> UnderlyingPolylineGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_UnderlyingPolyline", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_UnderlyingPolyline", typeof(Microsoft.Msagl.Core.Geometry.SmoothedPolyline), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_UnderlyingPolyline", typeof(Microsoft.Msagl.Core.Geometry.SmoothedPolyline), new Type[] {
                         });
                 }
             }
@@ -1074,7 +1074,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_UnderlyingPolyline", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.SmoothedPolyline> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_UnderlyingPolyline", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_UnderlyingPolyline", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.SmoothedPolyline)});
                 }
             }
@@ -1090,7 +1090,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, object> __d = value;
                     // Replacing this for every edge stops all real layout-change reporting from
                     // edges in the current shims context.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "RaiseLayoutChangeEvent", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "RaiseLayoutChangeEvent", typeof(void), new Type[] {
                             typeof(object)});
                 }
             }
@@ -1104,7 +1104,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 set {
                     // LabelBBox is non-public, so it goes through the non-public setter. The null
                     // instance makes it apply to all edges.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_LabelBBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_LabelBBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
                         });
                 }
             }
@@ -1116,7 +1116,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Label> LabelGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Label", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Label", typeof(Microsoft.Msagl.Core.Layout.Label), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Label", typeof(Microsoft.Msagl.Core.Layout.Label), new Type[] {
                         });
                 }
             }
@@ -1129,7 +1129,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Label", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.Label> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Label", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Label", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.Label)});
                 }
             }
@@ -1141,7 +1141,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>> LabelsGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Labels", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Labels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Labels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Core.Layout.Label>), new Type[] {
                         });
                 }
             }
@@ -1153,7 +1153,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, double> OriginalLabelHeightGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_OriginalLabelHeight", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_OriginalLabelHeight", typeof(double), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_OriginalLabelHeight", typeof(double), new Type[] {
                         });
                 }
             }
@@ -1168,7 +1168,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, double> __d = value;
                     // Must use the non-public setter, matching the non-public property. The double
                     // parameter selects the setter and not the getter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_OriginalLabelHeight", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_OriginalLabelHeight", typeof(void), new Type[] {
                             typeof(double)});
                 }
             }
@@ -1180,7 +1180,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, double> OriginalLabelWidthGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_OriginalLabelWidth", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_OriginalLabelWidth", typeof(double), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_OriginalLabelWidth", typeof(double), new Type[] {
                         });
                 }
             }
@@ -1195,7 +1195,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, double> __d = value;
                     // Same pattern as OriginalLabelHeight: a non-public setter with a single
                     // double, applied to every edge.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_OriginalLabelWidth", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_OriginalLabelWidth", typeof(void), new Type[] {
                             typeof(double)});
                 }
             }
@@ -1211,7 +1211,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation> __d = value;
                     // Transform is non-public, so unlike Translate and TransformRelativeTo below
                     // it goes through the non-public setter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "Transform", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "Transform", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation)});
                 }
             }
@@ -1227,7 +1227,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Rectangle> __d = value;
                     // Two Rectangle parameters in order. The delegate's second and third arguments
                     // receive them after the edge.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "TransformRelativeTo", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "TransformRelativeTo", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.Rectangle),
                             typeof(Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
@@ -1243,7 +1243,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Point> __d = value;
                     // A single Point parameter. The delegate receives the edge and then the point.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "Translate", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "Translate", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.Point)});
                 }
             }
@@ -1255,7 +1255,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.ICurve> CurveGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Curve", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Curve", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_Curve", typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve), new Type[] {
                         });
                 }
             }
@@ -1270,7 +1270,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Curves.ICurve> __d = value;
                     // Shimming the Curve setter for all edges also catches curve assignments made
                     // during routing inside the library.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Curve", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_Curve", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve)});
                 }
             }
@@ -1283,7 +1283,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_EdgeGeometry", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Layout.EdgeGeometry> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_EdgeGeometry", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_EdgeGeometry", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.EdgeGeometry)});
                 }
             }
@@ -1296,7 +1296,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_BoundingBox", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle> __d = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_BoundingBox", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "set_BoundingBox", typeof(void), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
             }
@@ -1308,7 +1308,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.Geometry.Rectangle> BoundingBoxGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_BoundingBox", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_BoundingBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "get_BoundingBox", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
                         });
                 }
             }
@@ -1325,7 +1325,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     // The add accessor runs each time a handler is attached to any edge's
                     // BeforeLayoutChangeEvent. A shim that does nothing here means handlers are
                     // never stored.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "add_BeforeLayoutChangeEvent", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "add_BeforeLayoutChangeEvent", typeof(void), new Type[] {
                             typeof(System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>)});
                 }
             }
@@ -1341,7 +1341,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge, System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>> __d = value;
                     // Should be shimmed together with the add accessor. Otherwise handlers added
                     // through the shim are removed by the real accessor, which never saw them.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "remove_BeforeLayoutChangeEvent", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(__d, typeof(Microsoft.Msagl.Core.Layout.Edge), (object)null, "remove_BeforeLayoutChangeEvent", typeof(void), new Type[] {
                             typeof(System.EventHandler<Microsoft.Msagl.Core.Layout.LayoutChangeEventArgs>)});
                 }
             }

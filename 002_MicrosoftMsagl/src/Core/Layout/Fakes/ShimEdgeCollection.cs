@@ -39,7 +39,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 // The test's delegate has no instance parameter. Uncurrify adapts it, and passing
                 // base.Instance limits the detour to this one wrapped collection, so other
                 // EdgeCollection objects keep their real Add.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Add", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Add", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
             }
         }
@@ -57,7 +57,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             {
                 // No Uncurrify and no instance are passed here because the target is static. The
                 // delegate's single Edge parameter maps straight onto the method's only argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), "AddEdgeToNodes", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), "AddEdgeToNodes", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
             }
         }
@@ -139,7 +139,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             {
                 // An empty type array selects the parameterless Clear. The same rule holds for
                 // every getter and GetEnumerator below.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Clear", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Clear", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -158,7 +158,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 // parameter receives the object under construction and its second the
                 // GeometryGraph, so the real constructor body does not run unless the delegate
                 // calls it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Layout.GeometryGraph)});
             }
         }
@@ -172,7 +172,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Contains", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Contains", typeof(bool), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
             }
         }
@@ -187,7 +187,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "CopyTo", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "CopyTo", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Layout.Edge[]),
                         typeof(int)});
             }
@@ -203,7 +203,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "get_Count", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "get_Count", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -217,7 +217,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DetouchEdge", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), "DetouchEdge", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), "DetouchEdge", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
             }
         }
@@ -233,7 +233,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Layout.Edge>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Layout.Edge>), new global::System.Type[0]);
             }
         }
         
@@ -247,7 +247,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsReadOnly", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "get_IsReadOnly", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "get_IsReadOnly", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -260,7 +260,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Remove", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "Remove", typeof(bool), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
             }
         }
@@ -278,7 +278,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             {
                 // This call is still per instance: Uncurrify and base.Instance restrict it to the
                 // wrapped collection.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), base.Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[0]);
             }
         }
         
@@ -300,7 +300,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // A null instance here means the detour covers all EdgeCollection objects,
                     // including those created after assignment.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Add", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Add", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
                 }
             }
@@ -315,7 +315,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // Every collection's Clear goes to the delegate, whose only argument is the
                     // receiving collection.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Clear", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Clear", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // The receiving collection comes first in the delegate's parameters, then the
                     // Edge being tested.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Contains", typeof(bool), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Contains", typeof(bool), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
                 }
             }
@@ -344,7 +344,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // The delegate gets the collection, the destination array and the start index,
                     // in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "CopyTo", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "CopyTo", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.Edge[]),
                             typeof(int)});
                 }
@@ -360,7 +360,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // This is a getter shim for every instance. The delegate can compute a
                     // per-object count from its collection argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "get_Count", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "get_Count", typeof(int), new global::System.Type[0]);
                 }
             }
             
@@ -374,7 +374,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // This covers generic enumeration for all instances. Non-generic enumeration
                     // is set separately below.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Layout.Edge>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Layout.Edge>), new global::System.Type[0]);
                 }
             }
             
@@ -388,7 +388,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // The collection argument lets one delegate answer differently for different
                     // instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "get_IsReadOnly", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "get_IsReadOnly", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // This covers Remove on all instances. The delegate's bool result is returned
                     // to each caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Remove", typeof(bool), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "Remove", typeof(bool), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
                 }
             }
@@ -417,7 +417,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // The explicit interface member again needs the non-public registration and
                     // the full prefixed name, here with a null instance so it covers every object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.EdgeCollection), null, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator), new global::System.Type[0]);
                 }
             }
         }

@@ -65,7 +65,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // Passing null as the instance makes the detour apply to every constructed object.
                 // The delegate receives the new object first, then the curve factory.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, ".ctor", typeof(void), typeof(global::System.Func<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, ".ctor", typeof(void), typeof(global::System.Func<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>));
             }
         }
 
@@ -78,7 +78,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // The trailing typeof(double) selects the two-argument constructor over the
                 // one-argument one.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, ".ctor", typeof(void), typeof(global::System.Func<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>), typeof(double));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, ".ctor", typeof(void), typeof(global::System.Func<global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>), typeof(double));
             }
         }
 
@@ -95,7 +95,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // Uncurrify turns the parameterless delegate into one that also takes the target
                 // object, which is the form the runtime calls; the getter's return type double is
                 // passed to pick the method.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_AdjustmentAngle", typeof(double));
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_AdjustmentAngle", typeof(double));
             }
         }
 
@@ -105,7 +105,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // value type leaves the setter undetoured.
             [ShimMethod("set_AdjustmentAngle", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_AdjustmentAngle", typeof(void), typeof(double));
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_AdjustmentAngle", typeof(void), typeof(double));
             }
         }
 
@@ -117,7 +117,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // The return type ICurve is part of the lookup key, so it must equal the
                 // property's declared type.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_Curve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_Curve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
             }
         }
 
@@ -126,7 +126,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // Shims the public Curve setter for the wrapped instance only.
             [ShimMethod("set_Curve", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_Curve", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_Curve", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
             }
         }
 
@@ -136,7 +136,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // Shims the public HookSize getter for the wrapped instance only.
             [ShimMethod("get_HookSize", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_HookSize", typeof(double));
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_HookSize", typeof(double));
             }
         }
 
@@ -145,7 +145,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // Shims the public HookSize setter for the wrapped instance only.
             [ShimMethod("set_HookSize", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_HookSize", typeof(void), typeof(double));
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_HookSize", typeof(void), typeof(double));
             }
         }
 
@@ -156,7 +156,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // non-public SetLocation method further down.
             [ShimMethod("get_Location", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Point>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_Location", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Point>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_Location", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
             }
         }
 
@@ -167,7 +167,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // SetShimNonPublicInstance; using the public variant would not find the accessor.
             [ShimMethod("get_LoosePolyline", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_LoosePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "get_LoosePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
             }
         }
 
@@ -176,7 +176,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             // Non-public setter, so the NonPublic registration path is used here too.
             [ShimMethod("set_LoosePolyline", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_LoosePolyline", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "set_LoosePolyline", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
             }
         }
 
@@ -192,7 +192,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             set {
                 // The Point parameter type takes part in the lookup, so it must match
                 // SetLocation's declared parameter.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Point>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "SetLocation", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Point>(value), typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), Instance, "SetLocation", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Point));
             }
         }
 
@@ -214,7 +214,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 set {
                     // No Uncurrify here: the delegate already takes the object as its first
                     // parameter.
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_AdjustmentAngle", typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_AdjustmentAngle", typeof(double));
                 }
             }
 
@@ -222,7 +222,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double> AdjustmentAngleSetDouble {
                 [ShimMethod("set_AdjustmentAngle", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_AdjustmentAngle", typeof(void), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_AdjustmentAngle", typeof(void), typeof(double));
                 }
             }
 
@@ -231,7 +231,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> CurveGet {
                 [ShimMethod("get_Curve", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_Curve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_Curve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
                 }
             }
 
@@ -239,7 +239,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> CurveSetICurve {
                 [ShimMethod("set_Curve", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_Curve", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_Curve", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
                 }
             }
 
@@ -248,7 +248,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double> HookSizeGet {
                 [ShimMethod("get_HookSize", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_HookSize", typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_HookSize", typeof(double));
                 }
             }
 
@@ -256,7 +256,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, double> HookSizeSetDouble {
                 [ShimMethod("set_HookSize", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_HookSize", typeof(void), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_HookSize", typeof(void), typeof(double));
                 }
             }
 
@@ -265,7 +265,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Point> LocationGet {
                 [ShimMethod("get_Location", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_Location", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_Location", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
                 }
             }
 
@@ -276,7 +276,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // flag on the attribute.
                 [ShimMethod("get_LoosePolyline", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_LoosePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "get_LoosePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
                 }
             }
 
@@ -284,7 +284,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> LoosePolylineSetPolyline {
                 [ShimMethod("set_LoosePolyline", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_LoosePolyline", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "set_LoosePolyline", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
                 }
             }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
                 // port and the new Point.
                 [ShimMethod("SetLocation", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "SetLocation", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.HookUpAnywhereFromInsidePort), null, "SetLocation", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Point));
                 }
             }
 

@@ -69,7 +69,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes {
             {
                 // The delegate receives the new object first, then the bool; the typeof(bool) in
                 // the lookup selects that exact constructor.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Microsoft.Msagl.Core.Layout.IsOpenChangeEventArgs), null, ".ctor", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.IsOpenChangeEventArgs), null, ".ctor", typeof(void), typeof(bool));
             }
         }
 

@@ -112,7 +112,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // The observer is told about the call before any delegate, base call or
                     // behavior runs, so every call is recorded even if it then throws.
-                    observer.Enter(typeof(CurvePort), ((Delegate)(Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.ICurve>), this, typeof(CurvePort), "Curve", true, typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve)))));
+                    observer.Enter(typeof(CurvePort), (Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Curves.ICurve>), this, typeof(CurvePort), "Curve", true, typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve))));
                 }
                 // Order of precedence is the user delegate, then the base property when CallBase
                 // is true, then the instance behavior.
@@ -139,7 +139,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    observer.Enter(typeof(CurvePort), ((Delegate)(Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Curves.ICurve>), this, typeof(CurvePort), "Curve", false, typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve)))), value);
+                    observer.Enter(typeof(CurvePort), (Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Curves.ICurve>), this, typeof(CurvePort), "Curve", false, typeof(Microsoft.Msagl.Core.Geometry.Curves.ICurve))), value);
                 }
                 FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Curves.ICurve> handler = this.CurveSetICurve;
                 if ((handler != null))
@@ -206,7 +206,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    observer.Enter(typeof(CurvePort), ((Delegate)(Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Point>), this, typeof(CurvePort), "Location", true, typeof(Microsoft.Msagl.Core.Geometry.Point)))));
+                    observer.Enter(typeof(CurvePort), (Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Point>), this, typeof(CurvePort), "Location", true, typeof(Microsoft.Msagl.Core.Geometry.Point))));
                 }
                 FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Point> handler = this.LocationGet;
                 if ((handler != null))
@@ -236,7 +236,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 // it is not invoked.
                 FakesDelegates.Func<string> observedDelegate = this.ToString;
                 // Reported against Port because ToString is declared on Port, not on CurvePort.
-                observer.Enter(typeof(Port), ((Delegate)(observedDelegate)));
+                observer.Enter(typeof(Port), observedDelegate);
             }
             FakesDelegates.Func<string> handler = this.ToString01;
             if ((handler != null))

@@ -128,7 +128,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 {
                     // The observer sees the call before the delegate, base property or behavior
                     // runs.
-                    observer.Enter(typeof(Edge), ((Delegate)(Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Rectangle>), this, typeof(Edge), "BoundingBox", true, typeof(Microsoft.Msagl.Core.Geometry.Rectangle)))));
+                    observer.Enter(typeof(Edge), (Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Msagl.Core.Geometry.Rectangle>), this, typeof(Edge), "BoundingBox", true, typeof(Microsoft.Msagl.Core.Geometry.Rectangle))));
                 }
                 // Precedence is the user delegate, then base.BoundingBox when CallBase is true,
                 // then the instance behavior.
@@ -155,7 +155,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    observer.Enter(typeof(Edge), ((Delegate)(Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Rectangle>), this, typeof(Edge), "BoundingBox", false, typeof(Microsoft.Msagl.Core.Geometry.Rectangle)))), value);
+                    observer.Enter(typeof(Edge), (Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Rectangle>), this, typeof(Edge), "BoundingBox", false, typeof(Microsoft.Msagl.Core.Geometry.Rectangle))), value);
                 }
                 FakesDelegates.Action<Microsoft.Msagl.Core.Geometry.Rectangle> handler = this.BoundingBoxSetRectangle;
                 if ((handler != null))
@@ -230,7 +230,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             if ((observer != null))
             {
                 FakesDelegates.Action<Object> observedDelegate = this.RaiseLayoutChangeEvent;
-                observer.Enter(typeof(Edge), ((Delegate)(observedDelegate)), newValue);
+                observer.Enter(typeof(Edge), observedDelegate, newValue);
             }
             FakesDelegates.Action<Object> handler = this.RaiseLayoutChangeEventObject;
             if ((handler != null))
@@ -255,7 +255,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 // The method-group delegate only identifies this call to the observer and is not
                 // invoked.
                 FakesDelegates.Func<string> observedDelegate = this.ToString;
-                observer.Enter(typeof(Edge), ((Delegate)(observedDelegate)));
+                observer.Enter(typeof(Edge), observedDelegate);
             }
             FakesDelegates.Func<string> handler = this.ToString01;
             if ((handler != null))

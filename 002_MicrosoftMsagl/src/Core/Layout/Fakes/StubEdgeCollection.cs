@@ -67,7 +67,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 // Identifies this call to the observer along with the item argument; the delegate
                 // is not invoked.
                 FakesDelegates.Action<Microsoft.Msagl.Core.Layout.Edge> observedDelegate = this.Add;
-                observer.Enter(typeof(EdgeCollection), ((Delegate)(observedDelegate)), item);
+                observer.Enter(typeof(EdgeCollection), observedDelegate, item);
             }
             // Precedence is AddEdge, then base.Add when CallBase is true, then the instance
             // behavior.
@@ -112,7 +112,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             if ((observer != null))
             {
                 FakesDelegates.Action observedDelegate = this.Clear;
-                observer.Enter(typeof(EdgeCollection), ((Delegate)(observedDelegate)));
+                observer.Enter(typeof(EdgeCollection), observedDelegate);
             }
             FakesDelegates.Action handler = this.Clear01;
             if ((handler != null))
@@ -142,7 +142,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    observer.Enter(typeof(EdgeCollection), ((Delegate)(Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(EdgeCollection), "Count", true, typeof(System.Int32)))));
+                    observer.Enter(typeof(EdgeCollection), (Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(EdgeCollection), "Count", true, typeof(System.Int32))));
                 }
                 FakesDelegates.Func<int> handler = this.CountGet;
                 if ((handler != null))
@@ -172,7 +172,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             if ((observer != null))
             {
                 FakesDelegates.Func<System.Collections.Generic.IEnumerator<Microsoft.Msagl.Core.Layout.Edge>> observedDelegate = this.GetEnumerator;
-                observer.Enter(typeof(EdgeCollection), ((Delegate)(observedDelegate)));
+                observer.Enter(typeof(EdgeCollection), observedDelegate);
             }
             FakesDelegates.Func<System.Collections.Generic.IEnumerator<Microsoft.Msagl.Core.Layout.Edge>> handler = this.GetEnumerator01;
             if ((handler != null))
@@ -235,7 +235,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             if ((observer != null))
             {
                 FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, bool> observedDelegate = this.Remove;
-                observer.Enter(typeof(EdgeCollection), ((Delegate)(observedDelegate)), item);
+                observer.Enter(typeof(EdgeCollection), observedDelegate, item);
             }
             FakesDelegates.Func<Microsoft.Msagl.Core.Layout.Edge, bool> handler = this.RemoveEdge;
             if ((handler != null))

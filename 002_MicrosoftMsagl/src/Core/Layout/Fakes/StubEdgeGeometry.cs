@@ -91,7 +91,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 // ToString is the only overridden member, so it is the only EdgeGeometry call this
                 // stub can report to an observer.
                 FakesDelegates.Func<string> observedDelegate = this.ToString;
-                observer.Enter(typeof(EdgeGeometry), ((Delegate)(observedDelegate)));
+                observer.Enter(typeof(EdgeGeometry), observedDelegate);
             }
             // Precedence is ToString01, then base.ToString when CallBase is true, then the
             // instance behavior.

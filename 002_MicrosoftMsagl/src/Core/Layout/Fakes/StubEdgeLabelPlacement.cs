@@ -76,7 +76,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             if ((observer != null))
             {
                 FakesDelegates.Action observedDelegate = this.RunInternal;
-                observer.Enter(typeof(Microsoft.Msagl.Core.Layout.EdgeLabelPlacement), ((Delegate)(observedDelegate)));
+                observer.Enter(typeof(Microsoft.Msagl.Core.Layout.EdgeLabelPlacement), observedDelegate);
             }
             FakesDelegates.Action handler = this.RunInternal01;
             if ((handler != null))

@@ -235,7 +235,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 // The observer is told about the call before it runs, so it records the access
                 // even if the delegate, base member or behavior then throws.
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ICurve>), this, typeof(Node), "BoundaryCurve", true, typeof(ICurve))));
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ICurve>), this, typeof(Node), "BoundaryCurve", true, typeof(ICurve)));
                 }
                 // The precedence is fixed: the test delegate first, then the base member when
                 // CallBase is on, then the instance behavior.
@@ -263,7 +263,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 if ((observer != null)) {
                     // The setter hands the new value to the observer along with the bound
                     // property.
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ICurve>), this, typeof(Node), "BoundaryCurve", false, typeof(ICurve))), value);
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Action<ICurve>), this, typeof(Node), "BoundaryCurve", false, typeof(ICurve)), value);
                 }
                 var _Events_Method_Invocation = this.BoundaryCurveSetICurve;
                 if ((_Events_Method_Invocation != null)) {
@@ -291,7 +291,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToBoundingBox();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(Node), "BoundingBox", true, typeof(Rectangle))));
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(Node), "BoundingBox", true, typeof(Rectangle)));
                 }
                 var _Events_Method_Invocation = this.BoundingBoxGet;
                 if ((_Events_Method_Invocation != null)) {
@@ -312,7 +312,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToBoundingBox();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(Node), "BoundingBox", false, typeof(Rectangle))), value);
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(Node), "BoundingBox", false, typeof(Rectangle)), value);
                 }
                 var _Events_Method_Invocation = this.BoundingBoxSetRectangle;
                 if ((_Events_Method_Invocation != null)) {
@@ -338,7 +338,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToInEdges();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable<Edge>>), this, typeof(Node), "InEdges", true, typeof(IEnumerable<Edge>))));
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable<Edge>>), this, typeof(Node), "InEdges", true, typeof(IEnumerable<Edge>)));
                 }
                 var _Events_Method_Invocation = this.InEdgesGet;
                 if ((_Events_Method_Invocation != null)) {
@@ -359,7 +359,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToInEdges();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable<Edge>>), this, typeof(Node), "InEdges", false, typeof(IEnumerable<Edge>))), value);
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable<Edge>>), this, typeof(Node), "InEdges", false, typeof(IEnumerable<Edge>)), value);
                 }
                 var _Events_Method_Invocation = this.InEdgesSetIEnumerableOfEdge;
                 if ((_Events_Method_Invocation != null)) {
@@ -384,7 +384,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToOutEdges();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable<Edge>>), this, typeof(Node), "OutEdges", true, typeof(IEnumerable<Edge>))));
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable<Edge>>), this, typeof(Node), "OutEdges", true, typeof(IEnumerable<Edge>)));
                 }
                 var _Events_Method_Invocation = this.OutEdgesGet;
                 if ((_Events_Method_Invocation != null)) {
@@ -405,7 +405,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToOutEdges();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable<Edge>>), this, typeof(Node), "OutEdges", false, typeof(IEnumerable<Edge>))), value);
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable<Edge>>), this, typeof(Node), "OutEdges", false, typeof(IEnumerable<Edge>)), value);
                 }
                 var _Events_Method_Invocation = this.OutEdgesSetIEnumerableOfEdge;
                 if ((_Events_Method_Invocation != null)) {
@@ -430,7 +430,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToSelfEdges();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable<Edge>>), this, typeof(Node), "SelfEdges", true, typeof(IEnumerable<Edge>))));
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable<Edge>>), this, typeof(Node), "SelfEdges", true, typeof(IEnumerable<Edge>)));
                 }
                 var _Events_Method_Invocation = this.SelfEdgesGet;
                 if ((_Events_Method_Invocation != null)) {
@@ -451,7 +451,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
                 this.AttachBackingFieldToSelfEdges();
                 var observer = this.InstanceObserver;
                 if ((observer != null)) {
-                    observer.Enter((Type)typeof(Node), ((Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable<Edge>>), this, typeof(Node), "SelfEdges", false, typeof(IEnumerable<Edge>))), value);
+                    observer.Enter((Type)typeof(Node), StubRuntime.BindProperty(typeof(FakesDelegates.Action<IEnumerable<Edge>>), this, typeof(Node), "SelfEdges", false, typeof(IEnumerable<Edge>)), value);
                 }
                 var _Events_Method_Invocation = this.SelfEdgesSetIEnumerableOfEdge;
                 if ((_Events_Method_Invocation != null)) {
@@ -474,7 +474,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
         {
             var observer = this.InstanceObserver;
             if ((observer != null)) {
-                observer.Enter((Type)typeof(Node), ((Delegate)new FakesDelegates.Action<object>(this.RaiseLayoutChangeEvent)), newValue);
+                observer.Enter((Type)typeof(Node), new FakesDelegates.Action<object>(this.RaiseLayoutChangeEvent), newValue);
             }
             var _Events_Method_Invocation = this.RaiseLayoutChangeEventObject;
             if ((_Events_Method_Invocation != null)) {
@@ -502,7 +502,7 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
             if ((observer != null)) {
                 // The observer gets a delegate bound to this override, so calling it again passes
                 // back through the stub.
-                observer.Enter((Type)typeof(Node), ((Delegate)new FakesDelegates.Func<string>(this.ToString)));
+                observer.Enter((Type)typeof(Node), new FakesDelegates.Func<string>(this.ToString));
             }
             var _Events_Method_Invocation = this.ToString01;
             if ((_Events_Method_Invocation != null)) {

@@ -34,7 +34,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 // The instance delegate takes no arguments, so Uncurrify wraps it in one that also
                 // takes the Solution and ignores it, matching the signature of an instance getter.
                 // The detour is then keyed to base.Instance, so only the bound object is affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_AlgorithmUsed", typeof(global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_AlgorithmUsed", typeof(global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm));
             }
         }
         
@@ -51,7 +51,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 // because the setter is looked up by name and signature. A getter needs only its
                 // return type. If the type array did not match the setter's signature, the detour
                 // would target nothing.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_AlgorithmUsed", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_AlgorithmUsed", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm)});
             }
         }
@@ -112,7 +112,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             {
                 // The return type is given as object so the lookup matches Clone's declared
                 // signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, object>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "Clone", typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, object>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "Clone", typeof(object));
             }
         }
         
@@ -128,7 +128,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             {
                 // The delegate is passed without Uncurrify because it already takes the Solution
                 // being constructed as its first argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, ".ctor", typeof(void));
             }
         }
         
@@ -141,7 +141,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExecutionLimitExceeded", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_ExecutionLimitExceeded", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_ExecutionLimitExceeded", typeof(bool));
             }
         }
         
@@ -154,7 +154,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GoalFunctionValue", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, double>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_GoalFunctionValue", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, double>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_GoalFunctionValue", typeof(double));
             }
         }
         
@@ -167,7 +167,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GoalFunctionValue", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, double>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_GoalFunctionValue", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, double>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_GoalFunctionValue", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -180,7 +180,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InnerProjectIterationsLimitExceeded", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_InnerProjectIterationsLimitExceeded", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_InnerProjectIterationsLimitExceeded", typeof(bool));
             }
         }
         
@@ -193,7 +193,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InnerProjectIterationsLimitExceeded", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_InnerProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_InnerProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -208,7 +208,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InnerProjectIterationsTotal", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, long>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_InnerProjectIterationsTotal", typeof(long));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, long>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_InnerProjectIterationsTotal", typeof(long));
             }
         }
         
@@ -220,7 +220,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InnerProjectIterationsTotal", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, long>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_InnerProjectIterationsTotal", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, long>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_InnerProjectIterationsTotal", typeof(void), new System.Type[] {
                             typeof(long)});
             }
         }
@@ -233,7 +233,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxConstraintTreeDepth", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_MaxConstraintTreeDepth", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_MaxConstraintTreeDepth", typeof(int));
             }
         }
         
@@ -245,7 +245,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxConstraintTreeDepth", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_MaxConstraintTreeDepth", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_MaxConstraintTreeDepth", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -258,7 +258,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxInnerProjectIterations", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_MaxInnerProjectIterations", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_MaxInnerProjectIterations", typeof(int));
             }
         }
         
@@ -270,7 +270,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxInnerProjectIterations", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_MaxInnerProjectIterations", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_MaxInnerProjectIterations", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -283,7 +283,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinInnerProjectIterations", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_MinInnerProjectIterations", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_MinInnerProjectIterations", typeof(int));
             }
         }
         
@@ -295,7 +295,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinInnerProjectIterations", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_MinInnerProjectIterations", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_MinInnerProjectIterations", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -308,7 +308,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NumberOfUnsatisfiableConstraints", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_NumberOfUnsatisfiableConstraints", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_NumberOfUnsatisfiableConstraints", typeof(int));
             }
         }
         
@@ -321,7 +321,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NumberOfUnsatisfiableConstraints", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_NumberOfUnsatisfiableConstraints", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_NumberOfUnsatisfiableConstraints", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -334,7 +334,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OuterProjectIterations", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_OuterProjectIterations", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_OuterProjectIterations", typeof(int));
             }
         }
         
@@ -346,7 +346,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OuterProjectIterationsLimitExceeded", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_OuterProjectIterationsLimitExceeded", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_OuterProjectIterationsLimitExceeded", typeof(bool));
             }
         }
         
@@ -359,7 +359,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OuterProjectIterationsLimitExceeded", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_OuterProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_OuterProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -372,7 +372,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OuterProjectIterations", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_OuterProjectIterations", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, int>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_OuterProjectIterations", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -385,7 +385,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeLimitExceeded", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_TimeLimitExceeded", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "get_TimeLimitExceeded", typeof(bool));
             }
         }
         
@@ -397,7 +397,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TimeLimitExceeded", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>())), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_TimeLimitExceeded", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((@value.Uncurrify<global::Microsoft.Msagl.Core.ProjectionSolver.Solution, bool>()), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), base.Instance, "set_TimeLimitExceeded", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -416,7 +416,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 {
                     // No Uncurrify here, because the delegate already takes the Solution as its
                     // first argument. This lets one detour return different values per object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_AlgorithmUsed", typeof(global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_AlgorithmUsed", typeof(global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm));
                 }
             }
             
@@ -429,7 +429,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AlgorithmUsed", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_AlgorithmUsed", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_AlgorithmUsed", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.ProjectionSolver.SolverAlgorithm)});
                 }
             }
@@ -442,7 +442,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "Clone", typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "Clone", typeof(object));
                 }
             }
             
@@ -454,7 +454,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExecutionLimitExceeded", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_ExecutionLimitExceeded", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_ExecutionLimitExceeded", typeof(bool));
                 }
             }
             
@@ -466,7 +466,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GoalFunctionValue", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_GoalFunctionValue", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_GoalFunctionValue", typeof(double));
                 }
             }
             
@@ -478,7 +478,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GoalFunctionValue", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_GoalFunctionValue", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_GoalFunctionValue", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -491,7 +491,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InnerProjectIterationsLimitExceeded", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_InnerProjectIterationsLimitExceeded", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_InnerProjectIterationsLimitExceeded", typeof(bool));
                 }
             }
             
@@ -503,7 +503,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InnerProjectIterationsLimitExceeded", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_InnerProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_InnerProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -516,7 +516,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InnerProjectIterationsTotal", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_InnerProjectIterationsTotal", typeof(long));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_InnerProjectIterationsTotal", typeof(long));
                 }
             }
             
@@ -528,7 +528,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InnerProjectIterationsTotal", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_InnerProjectIterationsTotal", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_InnerProjectIterationsTotal", typeof(void), new System.Type[] {
                                 typeof(long)});
                 }
             }
@@ -541,7 +541,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxConstraintTreeDepth", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_MaxConstraintTreeDepth", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_MaxConstraintTreeDepth", typeof(int));
                 }
             }
             
@@ -553,7 +553,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxConstraintTreeDepth", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_MaxConstraintTreeDepth", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_MaxConstraintTreeDepth", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -566,7 +566,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxInnerProjectIterations", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_MaxInnerProjectIterations", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_MaxInnerProjectIterations", typeof(int));
                 }
             }
             
@@ -578,7 +578,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxInnerProjectIterations", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_MaxInnerProjectIterations", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_MaxInnerProjectIterations", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -591,7 +591,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinInnerProjectIterations", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_MinInnerProjectIterations", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_MinInnerProjectIterations", typeof(int));
                 }
             }
             
@@ -603,7 +603,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinInnerProjectIterations", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_MinInnerProjectIterations", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_MinInnerProjectIterations", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -616,7 +616,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NumberOfUnsatisfiableConstraints", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_NumberOfUnsatisfiableConstraints", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_NumberOfUnsatisfiableConstraints", typeof(int));
                 }
             }
             
@@ -628,7 +628,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NumberOfUnsatisfiableConstraints", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_NumberOfUnsatisfiableConstraints", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_NumberOfUnsatisfiableConstraints", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -641,7 +641,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OuterProjectIterations", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_OuterProjectIterations", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_OuterProjectIterations", typeof(int));
                 }
             }
             
@@ -653,7 +653,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OuterProjectIterationsLimitExceeded", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_OuterProjectIterationsLimitExceeded", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_OuterProjectIterationsLimitExceeded", typeof(bool));
                 }
             }
             
@@ -665,7 +665,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OuterProjectIterationsLimitExceeded", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_OuterProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_OuterProjectIterationsLimitExceeded", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -678,7 +678,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OuterProjectIterations", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_OuterProjectIterations", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_OuterProjectIterations", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -691,7 +691,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeLimitExceeded", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_TimeLimitExceeded", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "get_TimeLimitExceeded", typeof(bool));
                 }
             }
             
@@ -703,7 +703,7 @@ namespace Microsoft.Msagl.Core.ProjectionSolver.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TimeLimitExceeded", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_TimeLimitExceeded", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.ProjectionSolver.Solution), null, "set_TimeLimitExceeded", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }

@@ -88,7 +88,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 a[0] = typeof(global::Microsoft.Msagl.Core.Layout.Node);
                 a[1] = typeof(global::Microsoft.Msagl.Core.Layout.Node);
                 a[2] = typeof(double);
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
             }
         }
 
@@ -103,7 +103,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // Uncurrify ties the parameterless delegate to this.Instance, so only the wrapped
                 // object is affected.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<StickConstraint, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>>())), typeof(StickConstraint), ((StickConstraint)(this.Instance)), "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<StickConstraint, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>>()), typeof(StickConstraint), ((StickConstraint)(this.Instance)), "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             [ShimMethodAttribute("get_Level", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<StickConstraint, int>())), typeof(StickConstraint), ((StickConstraint)(this.Instance)), "get_Level", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<StickConstraint, int>()), typeof(StickConstraint), ((StickConstraint)(this.Instance)), "get_Level", typeof(int), new System.Type[0]);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // This is a per-instance detour of Project. The AllInstances.Project setter
                 // applies to every instance instead.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<StickConstraint, double>())), typeof(StickConstraint), ((StickConstraint)(this.Instance)), "Project", typeof(double), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<StickConstraint, double>()), typeof(StickConstraint), ((StickConstraint)(this.Instance)), "Project", typeof(double), new System.Type[0]);
             }
         }
 
@@ -149,7 +149,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 set
                 {
                     // A null instance makes the Nodes getter detour apply type-wide.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(StickConstraint), null, "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(StickConstraint), null, "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
                 }
             }
 
@@ -162,7 +162,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 [ShimMethodAttribute("get_Level", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(StickConstraint), null, "get_Level", typeof(int), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(StickConstraint), null, "get_Level", typeof(int), new System.Type[0]);
                 }
             }
 
@@ -177,7 +177,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 {
                     // This applies to all StickConstraint instances. The delegate receives the
                     // target object as its first argument.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(StickConstraint), null, "Project", typeof(double), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(StickConstraint), null, "Project", typeof(double), new System.Type[0]);
                 }
             }
         }

@@ -93,7 +93,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 a[2] = typeof(double);
                 // A null instance argument makes this detour apply to all constructions, not to
                 // one object.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 a[1] = typeof(global::Microsoft.Msagl.Core.Layout.Node);
                 a[2] = typeof(double);
                 a[3] = typeof(bool);
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // Uncurrify turns the parameterless delegate into one that takes the instance. The
                 // detour is then tied to this.Instance alone.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<VerticalSeparationConstraint, bool>())), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_IsEquality", typeof(bool), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<VerticalSeparationConstraint, bool>()), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_IsEquality", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -146,7 +146,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // This is bound to the one instance this shim wraps. Other instances keep their
                 // own behaviour.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<VerticalSeparationConstraint, global::Microsoft.Msagl.Core.Layout.Node>())), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_BottomNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<VerticalSeparationConstraint, global::Microsoft.Msagl.Core.Layout.Node>()), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_BottomNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
             }
         }
 
@@ -161,7 +161,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // This is bound to the one instance this shim wraps. Other instances keep their
                 // own behaviour.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<VerticalSeparationConstraint, global::Microsoft.Msagl.Core.Layout.Node>())), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_TopNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<VerticalSeparationConstraint, global::Microsoft.Msagl.Core.Layout.Node>()), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_TopNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
             }
         }
 
@@ -176,7 +176,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // The getter and setter of Separation are shimmed apart. Replacing one leaves the
                 // other on its current behaviour.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<VerticalSeparationConstraint, double>())), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_Separation", typeof(double), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<VerticalSeparationConstraint, double>()), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_Separation", typeof(double), new System.Type[0]);
             }
         }
 
@@ -200,7 +200,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 global::System.Type f = typeof(void);
                 global::System.Type[] a = new System.Type[1];
                 a[0] = typeof(double);
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
             }
         }
 
@@ -215,7 +215,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // This replaces Project for this instance only. The AllInstances version covers
                 // every object of the type.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<VerticalSeparationConstraint, double>())), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "Project", typeof(double), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<VerticalSeparationConstraint, double>()), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "Project", typeof(double), new System.Type[0]);
             }
         }
 
@@ -230,7 +230,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // The return type must be the exact generic IEnumerable of Node for the getter
                 // signature to match.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<VerticalSeparationConstraint, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>>())), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<VerticalSeparationConstraint, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>>()), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
             }
         }
 
@@ -245,7 +245,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
             {
                 // This is bound to the one instance this shim wraps. Other instances keep their
                 // own behaviour.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<VerticalSeparationConstraint, int>())), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_Level", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance((value.Uncurrify<VerticalSeparationConstraint, int>()), typeof(VerticalSeparationConstraint), ((VerticalSeparationConstraint)(this.Instance)), "get_Level", typeof(int), new System.Type[0]);
             }
         }
 
@@ -265,7 +265,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                     // A null instance means the delegate applies to every
                     // VerticalSeparationConstraint. It receives the target object as its first
                     // argument.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VerticalSeparationConstraint), null, "get_IsEquality", typeof(bool), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(VerticalSeparationConstraint), null, "get_IsEquality", typeof(bool), new System.Type[0]);
                 }
             }
 
@@ -278,7 +278,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 [ShimMethodAttribute("get_BottomNode", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VerticalSeparationConstraint), null, "get_BottomNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(VerticalSeparationConstraint), null, "get_BottomNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
                 }
             }
 
@@ -291,7 +291,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 [ShimMethodAttribute("get_TopNode", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VerticalSeparationConstraint), null, "get_TopNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(VerticalSeparationConstraint), null, "get_TopNode", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
                 }
             }
 
@@ -304,7 +304,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 [ShimMethodAttribute("get_Separation", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VerticalSeparationConstraint), null, "get_Separation", typeof(double), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(VerticalSeparationConstraint), null, "get_Separation", typeof(double), new System.Type[0]);
                 }
             }
 
@@ -326,7 +326,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                     global::System.Type[] a = new System.Type[1];
                     a[0] = typeof(double);
                     // A null instance makes this setter detour type-wide.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
                 }
             }
 
@@ -341,7 +341,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 {
                     // This applies to all instances. Per-instance shims set through the instance
                     // members are registered separately.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VerticalSeparationConstraint), null, "Project", typeof(double), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(VerticalSeparationConstraint), null, "Project", typeof(double), new System.Type[0]);
                 }
             }
 
@@ -354,7 +354,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 [ShimMethodAttribute("get_Nodes", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VerticalSeparationConstraint), null, "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(VerticalSeparationConstraint), null, "get_Nodes", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
                 }
             }
 
@@ -367,7 +367,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 [ShimMethodAttribute("get_Level", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(VerticalSeparationConstraint), null, "get_Level", typeof(int), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(VerticalSeparationConstraint), null, "get_Level", typeof(int), new System.Type[0]);
                 }
             }
         }

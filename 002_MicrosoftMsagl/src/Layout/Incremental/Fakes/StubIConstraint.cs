@@ -44,7 +44,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                     // The observer receives a delegate bound to this same getter, naming the
                     // property by its string, which must match the interface member.
                     valueProducer = (FakesDelegates.Func<int>)((object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), (object)this, typeof(IConstraint), "Level", true, typeof(int)));
-                    instanceObserver.Enter(typeof(IConstraint), (Delegate)valueProducer);
+                    instanceObserver.Enter(typeof(IConstraint), valueProducer);
                 }
                 // The field is copied to a local before the null check, so a concurrent reset
                 // cannot cause a null call between the check and the invoke.
@@ -66,7 +66,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 // The delegate wraps the interface method on this stub, so invoking it re-enters
                 // this code and notifies the observer again.
                 valueProducer = new FakesDelegates.Func<double>(((IConstraint)this).Project);
-                instanceObserver.Enter(typeof(IConstraint), (Delegate)valueProducer);
+                instanceObserver.Enter(typeof(IConstraint), valueProducer);
             }
             FakesDelegates.Func<double> project = Project;
             if ((object)project != null) {
@@ -84,7 +84,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 FakesDelegates.Func<IEnumerable<Node>> valueProducer;
                 if ((object)instanceObserver != null) {
                     valueProducer = (FakesDelegates.Func<IEnumerable<Node>>)((object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerable<Node>>), (object)this, typeof(IConstraint), "Nodes", true, typeof(IEnumerable<Node>)));
-                    instanceObserver.Enter(typeof(IConstraint), (Delegate)valueProducer);
+                    instanceObserver.Enter(typeof(IConstraint), valueProducer);
                 }
                 FakesDelegates.Func<IEnumerable<Node>> nodesGet = NodesGet;
                 if ((object)nodesGet != null) {

@@ -66,7 +66,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
         public override double Project() {
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null) {
-                instanceObserver.Enter(typeof(MaxSeparationConstraint), (Delegate)new FakesDelegates.Func<double>(this.Project));
+                instanceObserver.Enter(typeof(MaxSeparationConstraint), new FakesDelegates.Func<double>(this.Project));
             }
             FakesDelegates.Func<double> project = Project01;
             if ((object)project != null) {

@@ -66,7 +66,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
         public override double Project() {
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null) {
-                instanceObserver.Enter(typeof(MinSeparationConstraint), (Delegate)new FakesDelegates.Func<double>(this.Project));
+                instanceObserver.Enter(typeof(MinSeparationConstraint), new FakesDelegates.Func<double>(this.Project));
             }
             FakesDelegates.Func<double> project = Project01;
             if ((object)project != null) {

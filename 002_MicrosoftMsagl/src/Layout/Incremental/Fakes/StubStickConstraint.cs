@@ -70,7 +70,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 // The delegate is bound virtually to this override, so invoking it goes through
                 // the stub again rather than straight to the base.
                 valueProducer = new FakesDelegates.Func<double>(this.Project);
-                instanceObserver.Enter(typeof(StickConstraint), (Delegate)valueProducer);
+                instanceObserver.Enter(typeof(StickConstraint), valueProducer);
             }
             FakesDelegates.Func<double> project = Project01;
             if ((object)project != null) {

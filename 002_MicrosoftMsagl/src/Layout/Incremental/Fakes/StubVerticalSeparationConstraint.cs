@@ -77,7 +77,7 @@ namespace Microsoft.Msagl.Layout.Incremental.Fakes
                 // The delegate is bound virtually to this override, so invoking it goes through
                 // the stub again rather than straight to the base.
                 valueProducer = new FakesDelegates.Func<double>(this.Project);
-                instanceObserver.Enter(typeof(VerticalSeparationConstraint), (Delegate)valueProducer);
+                instanceObserver.Enter(typeof(VerticalSeparationConstraint), valueProducer);
             }
             // The field is copied to a local before the null check, so a reset between check and
             // call cannot cause a null invoke.

@@ -54,7 +54,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 // The constructor shim is static and passes null for the instance, so it takes
                 // over construction of every InitialLayout made while the shim context is live;
                 // the delegate receives the new object first, then the graph and the settings.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(InitialLayout), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InitialLayout), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(GeometryGraph),
                             typeof(FastIncrementalLayoutSettings)});
             }
@@ -67,7 +67,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 // Uncurrify turns the per-object delegate, which lacks the InitialLayout argument,
                 // into one that takes the instance first, so the runtime can register it against
                 // Instance alone; other InitialLayout objects keep their real GetConstraintLevels.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<InitialLayout, GeometryGraph, System.Collections.Generic.IEnumerable<int>>(), typeof(InitialLayout), Instance, "GetConstraintLevels", typeof(System.Collections.Generic.IEnumerable<int>), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InitialLayout, GeometryGraph, System.Collections.Generic.IEnumerable<int>>(), typeof(InitialLayout), Instance, "GetConstraintLevels", typeof(System.Collections.Generic.IEnumerable<int>), new System.Type[] {
                             typeof(GeometryGraph)});
             }
         }
@@ -76,7 +76,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
         public FakesDelegates.Action<GeometryGraph> LayoutComponentGeometryGraph {
             [ShimMethodAttribute("LayoutComponent", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<InitialLayout, GeometryGraph>(), typeof(InitialLayout), Instance, "LayoutComponent", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InitialLayout, GeometryGraph>(), typeof(InitialLayout), Instance, "LayoutComponent", typeof(void), new System.Type[] {
                             typeof(GeometryGraph)});
             }
         }
@@ -87,7 +87,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
             set {
                 // The empty type array picks the parameterless RunInternal; the signature given
                 // here must match the real method exactly or the shim does not bind.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<InitialLayout>(), typeof(InitialLayout), Instance, "RunInternal", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InitialLayout>(), typeof(InitialLayout), Instance, "RunInternal", typeof(void), new System.Type[0]);
             }
         }
         
@@ -97,7 +97,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
             set {
                 // The getter and setter of SingleComponent are shimmed separately, so faking only
                 // the getter leaves assignments going through the real setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<InitialLayout, bool>(), typeof(InitialLayout), Instance, "get_SingleComponent", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<InitialLayout, bool>(), typeof(InitialLayout), Instance, "get_SingleComponent", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -107,7 +107,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
             set {
                 // Setting this for one object does not change what the getter returns; pair it
                 // with SingleComponentGet when the test needs the two to agree.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<InitialLayout, bool>(), typeof(InitialLayout), Instance, "set_SingleComponent", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<InitialLayout, bool>(), typeof(InitialLayout), Instance, "set_SingleComponent", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -122,7 +122,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 // This compiler-named lambda is registered static, with no instance, so once set
                 // the replacement applies to every call of it, whichever InitialLayout is running
                 // GetConstraintLevels.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)value, typeof(InitialLayout), "<GetConstraintLevels>b__5", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(InitialLayout), "<GetConstraintLevels>b__5", typeof(int), new System.Type[] {
                             typeof(IConstraint)});
             }
         }
@@ -133,7 +133,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
             set {
                 // Replacing this lambda changes the LayoutAlgorithmSettings handed back for each
                 // Cluster that LayoutComponent uses it on, but only for the shimmed object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<InitialLayout, Cluster, LayoutAlgorithmSettings>(), typeof(InitialLayout), Instance, "<LayoutComponent>b__3", typeof(LayoutAlgorithmSettings), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InitialLayout, Cluster, LayoutAlgorithmSettings>(), typeof(InitialLayout), Instance, "<LayoutComponent>b__3", typeof(LayoutAlgorithmSettings), new System.Type[] {
                             typeof(Cluster)});
             }
         }
@@ -145,7 +145,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 // This Cluster-to-bool lambda is used inside RunInternal, so it can be shimmed
                 // without replacing RunInternal itself; if RunInternal is also shimmed, this
                 // lambda is not reached for that object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<InitialLayout, Cluster, bool>(), typeof(InitialLayout), Instance, "<RunInternal>b__0", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<InitialLayout, Cluster, bool>(), typeof(InitialLayout), Instance, "<RunInternal>b__0", typeof(bool), new System.Type[] {
                             typeof(Cluster)});
             }
         }
@@ -160,7 +160,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                     // AllInstances delegates take the InitialLayout as their first argument and
                     // are registered with a null instance, so they apply to every object,
                     // including ones created after the delegate is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(InitialLayout), null, "GetConstraintLevels", typeof(System.Collections.Generic.IEnumerable<int>), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(InitialLayout), null, "GetConstraintLevels", typeof(System.Collections.Generic.IEnumerable<int>), new System.Type[] {
                                 typeof(GeometryGraph)});
                 }
             }
@@ -172,7 +172,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                     // A per-object LayoutComponentGeometryGraph set through a shim instance
                     // applies to that object; this one covers all the others, so a test can fake
                     // the per-component layout everywhere at once.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(InitialLayout), null, "LayoutComponent", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(InitialLayout), null, "LayoutComponent", typeof(void), new System.Type[] {
                                 typeof(GeometryGraph)});
                 }
             }
@@ -183,7 +183,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 set {
                     // Replacing RunInternal for all instances skips the whole internal run, so the
                     // lambdas inside it, such as the Cluster filter, are never reached.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(InitialLayout), null, "RunInternal", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(InitialLayout), null, "RunInternal", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -193,7 +193,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 set {
                     // Because this replaces the getter for every InitialLayout, code that checks
                     // SingleComponent sees the faked value regardless of what the setter stored.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(InitialLayout), null, "get_SingleComponent", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InitialLayout), null, "get_SingleComponent", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
             public static FakesDelegates.Action<InitialLayout, bool> SingleComponentSetBoolean {
                 [ShimMethodAttribute("set_SingleComponent", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(InitialLayout), null, "set_SingleComponent", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InitialLayout), null, "set_SingleComponent", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -212,7 +212,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 set {
                     // Same generated lambda as the per-object property, but the delegate here gets
                     // the InitialLayout too, so it can vary its settings by object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(InitialLayout), null, "<LayoutComponent>b__3", typeof(LayoutAlgorithmSettings), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(InitialLayout), null, "<LayoutComponent>b__3", typeof(LayoutAlgorithmSettings), new System.Type[] {
                                 typeof(Cluster)});
                 }
             }
@@ -223,7 +223,7 @@ namespace Microsoft.Msagl.Layout.Initial.Fakes {
                 set {
                     // The instance argument lets one delegate tell objects apart when every
                     // InitialLayout shares this Cluster filter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(InitialLayout), null, "<RunInternal>b__0", typeof(bool), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(InitialLayout), null, "<RunInternal>b__0", typeof(bool), new System.Type[] {
                                 typeof(Cluster)});
                 }
             }

@@ -48,7 +48,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 // Uncurrify turns the parameterless-receiver delegate into one that takes the
                 // LgData as its first argument, the shape the runtime needs. Passing Instance
                 // restricts the detour to the one object this shim wraps.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.Layout.GeometryGraph>(value), typeof(LgData), Instance, "AddConnectedGeomGraph", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.Layout.GeometryGraph>(value), typeof(LgData), Instance, "AddConnectedGeomGraph", typeof(void), new Type[] {
                                 typeof(Microsoft.Msagl.Core.Layout.GeometryGraph)});
             }
         }
@@ -59,7 +59,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // An empty type array selects the overload with no parameters. The return type is
                 // passed as well, so the signature must agree with the real method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, LgLevel>(value), typeof(LgData), Instance, "AddLevel", typeof(LgLevel), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, LgLevel>(value), typeof(LgData), Instance, "AddLevel", typeof(LgLevel), new Type[] {      });
             }
         }
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.Rail, Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel> AddRailToRailTreeOfLowerLevelRailLgLevel
@@ -82,7 +82,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The parameter type array fixes which overload is replaced. Its order must be the
                 // same as in the delegate's type arguments after the receiver.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Layout.LargeGraphLayout.LgEdgeInfo, int, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "AssembleEdgeAtLevel", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Layout.LargeGraphLayout.LgEdgeInfo, int, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "AssembleEdgeAtLevel", typeof(void), new Type[] {
                                 typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgEdgeInfo),
                                 typeof(int),
                                 typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>)});
@@ -116,7 +116,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("get_ConnectedGeometryGraphs", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.GeometryGraph>>(value), typeof(LgData), Instance, "get_ConnectedGeometryGraphs", typeof(System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.GeometryGraph>), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.GeometryGraph>>(value), typeof(LgData), Instance, "get_ConnectedGeometryGraphs", typeof(System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.GeometryGraph>), new Type[] {      });
             }
         }
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LgData, Microsoft.Msagl.Core.Layout.GeometryGraph> ConstructorGeometryGraph
@@ -127,7 +127,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 // Constructor shims are registered as instance shims with a null instance, so they
                 // apply to every LgData built while the shim context is active. The delegate's
                 // first argument is the object under construction.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, ".ctor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, ".ctor", typeof(void), new Type[] {
                                 typeof(Microsoft.Msagl.Core.Layout.GeometryGraph)});
             }
         }
@@ -136,7 +136,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("CreateLevelNodeTrees", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double>(value), typeof(LgData), Instance, "CreateLevelNodeTrees", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double>(value), typeof(LgData), Instance, "CreateLevelNodeTrees", typeof(void), new Type[] {
                                 typeof(double)});
             }
         }
@@ -147,7 +147,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The delegate maps a scale to a level for this object only. Other LgData objects
                 // keep their own behaviour unless AllInstances is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double, Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>(value), typeof(LgData), Instance, "GetCurrentLevelByScale", typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double, Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>(value), typeof(LgData), Instance, "GetCurrentLevelByScale", typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel), new Type[] {
                                 typeof(double)});
             }
         }
@@ -158,7 +158,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // Per-instance detour of the scale-to-index lookup. It affects only the wrapped
                 // object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double, int>(value), typeof(LgData), Instance, "GetLevelIndexByScale", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double, int>(value), typeof(LgData), Instance, "GetLevelIndexByScale", typeof(int), new Type[] {
                                 typeof(double)});
             }
         }
@@ -167,7 +167,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("GetMaximalZoomLevel", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double>(value), typeof(LgData), Instance, "GetMaximalZoomLevel", typeof(double), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, double>(value), typeof(LgData), Instance, "GetMaximalZoomLevel", typeof(double), new Type[] {      });
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>> GetRailsOfEdgeOnLevelInt32Edge
@@ -175,7 +175,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("GetRailsOfEdgeOnLevel", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "GetRailsOfEdgeOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "GetRailsOfEdgeOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
                                 typeof(int),
                                 typeof(Microsoft.Msagl.Core.Layout.Edge)});
             }
@@ -185,7 +185,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("GetRailsOfEdgesOnLevel", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "GetRailsOfEdgesOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "GetRailsOfEdgesOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
                                 typeof(int),
                                 typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
             }
@@ -195,7 +195,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("GetRailsThatShouldBeHighlighted", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "GetRailsThatShouldBeHighlighted", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>>(value), typeof(LgData), Instance, "GetRailsThatShouldBeHighlighted", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
                                 typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel),
                                 typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>)});
             }
@@ -205,7 +205,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("get_LevelNodeCounts", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<int>>(value), typeof(LgData), Instance, "get_LevelNodeCounts", typeof(System.Collections.Generic.List<int>), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<int>>(value), typeof(LgData), Instance, "get_LevelNodeCounts", typeof(System.Collections.Generic.List<int>), new Type[] {      });
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.List<int>> LevelNodeCountsSetListOfInt32
@@ -215,7 +215,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("set_LevelNodeCounts", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<int>>(value), typeof(LgData), Instance, "set_LevelNodeCounts", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<int>>(value), typeof(LgData), Instance, "set_LevelNodeCounts", typeof(void), new Type[] {
                                 typeof(System.Collections.Generic.List<int>)});
             }
         }
@@ -224,7 +224,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("get_Levels", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.IList<Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>>(value), typeof(LgData), Instance, "get_Levels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.IList<Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>>(value), typeof(LgData), Instance, "get_Levels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>), new Type[] {      });
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> NodeTreeIsCorrectOnLevelInt32
@@ -232,7 +232,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("NodeTreeIsCorrectOnLevel", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, bool>(value), typeof(LgData), Instance, "NodeTreeIsCorrectOnLevel", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, bool>(value), typeof(LgData), Instance, "NodeTreeIsCorrectOnLevel", typeof(bool), new Type[] {
                                 typeof(int)});
             }
         }
@@ -243,7 +243,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The empty parameter list means the parameterless PutOffAllEdges is the method
                 // detoured.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData>(value), typeof(LgData), Instance, "PutOffAllEdges", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData>(value), typeof(LgData), Instance, "PutOffAllEdges", typeof(void), new Type[] {
                                 
                 });
             }
@@ -253,7 +253,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("PutOffEdgesOnLevel", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "PutOffEdgesOnLevel", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "PutOffEdgesOnLevel", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>)});
             }
@@ -263,7 +263,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("PutOffEdgesPassingThroughTheRail", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Layout.LargeGraphLayout.Rail>(value), typeof(LgData), Instance, "PutOffEdgesPassingThroughTheRail", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Layout.LargeGraphLayout.Rail>(value), typeof(LgData), Instance, "PutOffEdgesPassingThroughTheRail", typeof(void), new Type[] {
                                 typeof(Microsoft.Msagl.Layout.LargeGraphLayout.Rail)});
             }
         }
@@ -284,7 +284,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("SelectEdges", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "SelectEdges", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "SelectEdges", typeof(void), new Type[] {
                                 typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
             }
         }
@@ -293,7 +293,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("SelectEdgesOnLevel", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "SelectEdgesOnLevel", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, int, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "SelectEdgesOnLevel", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
             }
@@ -303,7 +303,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("get_SelectedEdges", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "get_SelectedEdges", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "get_SelectedEdges", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>), new Type[] {      });
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>> SelectedNodeInfosGet
@@ -311,7 +311,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("get_SelectedNodeInfos", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "get_SelectedNodeInfos", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "get_SelectedNodeInfos", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>> SelectedNodeInfosSetSetOfLgNodeInfo
@@ -319,7 +319,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("set_SelectedNodeInfos", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "set_SelectedNodeInfos", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "set_SelectedNodeInfos", typeof(void), new Type[] {
                                 typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>)});
             }
         }
@@ -338,7 +338,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("get_SortedLgNodeInfos", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "get_SortedLgNodeInfos", typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "get_SortedLgNodeInfos", typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>> SortedLgNodeInfosSetListOfLgNodeInfo
@@ -346,7 +346,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("set_SortedLgNodeInfos", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "set_SortedLgNodeInfos", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value), typeof(LgData), Instance, "set_SortedLgNodeInfos", typeof(void), new Type[] {
                                 typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>)});
             }
         }
@@ -368,7 +368,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethod("UnselectEdges", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "UnselectEdges", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value), typeof(LgData), Instance, "UnselectEdges", typeof(void), new Type[] {
                                 typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
             }
         }
@@ -387,7 +387,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // A null instance registers the detour for every LgData, so the delegate
                     // receives the target object as its first argument instead of having it bound.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "AddConnectedGeomGraph", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "AddConnectedGeomGraph", typeof(void), new Type[] {
                                     typeof(Microsoft.Msagl.Core.Layout.GeometryGraph)});
                 }
             }
@@ -396,7 +396,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("AddLevel", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "AddLevel", typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "AddLevel", typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, Microsoft.Msagl.Layout.LargeGraphLayout.LgEdgeInfo, int, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>> AssembleEdgeAtLevelLgEdgeInfoInt32SetOfRail
@@ -406,7 +406,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // The first delegate argument is the receiver. The three parameter types must
                     // appear in the real method's order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "AssembleEdgeAtLevel", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "AssembleEdgeAtLevel", typeof(void), new Type[] {
                                     typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgEdgeInfo),
                                     typeof(int),
                                     typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>)});
@@ -417,7 +417,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("get_ConnectedGeometryGraphs", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "get_ConnectedGeometryGraphs", typeof(System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.GeometryGraph>), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "get_ConnectedGeometryGraphs", typeof(System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.GeometryGraph>), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, double> CreateLevelNodeTreesDouble
@@ -425,7 +425,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("CreateLevelNodeTrees", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "CreateLevelNodeTrees", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "CreateLevelNodeTrees", typeof(void), new Type[] {
                                     typeof(double)});
                 }
             }
@@ -434,7 +434,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("GetCurrentLevelByScale", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "GetCurrentLevelByScale", typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "GetCurrentLevelByScale", typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel), new Type[] {
                                     typeof(double)});
                 }
             }
@@ -443,7 +443,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("GetLevelIndexByScale", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "GetLevelIndexByScale", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "GetLevelIndexByScale", typeof(int), new Type[] {
                                     typeof(double)});
                 }
             }
@@ -452,7 +452,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("GetMaximalZoomLevel", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "GetMaximalZoomLevel", typeof(double), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "GetMaximalZoomLevel", typeof(double), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, int, Microsoft.Msagl.Core.Layout.Edge, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>> GetRailsOfEdgeOnLevelInt32Edge
@@ -460,7 +460,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("GetRailsOfEdgeOnLevel", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "GetRailsOfEdgeOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "GetRailsOfEdgeOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
                                     typeof(int),
                                     typeof(Microsoft.Msagl.Core.Layout.Edge)});
                 }
@@ -470,7 +470,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("GetRailsOfEdgesOnLevel", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "GetRailsOfEdgesOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "GetRailsOfEdgesOnLevel", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
                                     typeof(int),
                                     typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
                 }
@@ -480,7 +480,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("GetRailsThatShouldBeHighlighted", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "GetRailsThatShouldBeHighlighted", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "GetRailsThatShouldBeHighlighted", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Layout.LargeGraphLayout.Rail>), new Type[] {
                                     typeof(Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel),
                                     typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>)});
                 }
@@ -490,7 +490,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("get_LevelNodeCounts", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "get_LevelNodeCounts", typeof(System.Collections.Generic.List<int>), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "get_LevelNodeCounts", typeof(System.Collections.Generic.List<int>), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, System.Collections.Generic.List<int>> LevelNodeCountsSetListOfInt32
@@ -498,7 +498,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("set_LevelNodeCounts", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "set_LevelNodeCounts", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "set_LevelNodeCounts", typeof(void), new Type[] {
                                     typeof(System.Collections.Generic.List<int>)});
                 }
             }
@@ -507,7 +507,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("get_Levels", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "get_Levels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "get_Levels", typeof(System.Collections.Generic.IList<Microsoft.Msagl.Layout.LargeGraphLayout.LgLevel>), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, int, bool> NodeTreeIsCorrectOnLevelInt32
@@ -515,7 +515,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("NodeTreeIsCorrectOnLevel", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "NodeTreeIsCorrectOnLevel", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "NodeTreeIsCorrectOnLevel", typeof(bool), new Type[] {
                                     typeof(int)});
                 }
             }
@@ -525,7 +525,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 set
                 {
                     // The empty type array selects the parameterless overload for all instances.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "PutOffAllEdges", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "PutOffAllEdges", typeof(void), new Type[] {
                                     
                     });
                 }
@@ -535,7 +535,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("PutOffEdgesOnLevel", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "PutOffEdgesOnLevel", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "PutOffEdgesOnLevel", typeof(void), new Type[] {
                                     typeof(int),
                                     typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>)});
                 }
@@ -545,7 +545,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("PutOffEdgesPassingThroughTheRail", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "PutOffEdgesPassingThroughTheRail", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "PutOffEdgesPassingThroughTheRail", typeof(void), new Type[] {
                                     typeof(Microsoft.Msagl.Layout.LargeGraphLayout.Rail)});
                 }
             }
@@ -554,7 +554,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("SelectEdges", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "SelectEdges", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "SelectEdges", typeof(void), new Type[] {
                                     typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
                 }
             }
@@ -563,7 +563,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("SelectEdgesOnLevel", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "SelectEdgesOnLevel", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "SelectEdgesOnLevel", typeof(void), new Type[] {
                                     typeof(int),
                                     typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
                 }
@@ -575,7 +575,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // A getter detour for every instance. The delegate's return value takes the
                     // place of the property value read by any caller.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "get_SelectedEdges", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "get_SelectedEdges", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.Edge>), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>> SelectedNodeInfosGet
@@ -583,7 +583,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("get_SelectedNodeInfos", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "get_SelectedNodeInfos", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "get_SelectedNodeInfos", typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>> SelectedNodeInfosSetSetOfLgNodeInfo
@@ -591,7 +591,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("set_SelectedNodeInfos", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(LgData), null, "set_SelectedNodeInfos", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgData), null, "set_SelectedNodeInfos", typeof(void), new Type[] {
                                     typeof(Microsoft.Msagl.Core.DataStructures.Set<Microsoft.Msagl.Core.Layout.LgNodeInfo>)});
                 }
             }
@@ -600,7 +600,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("get_SortedLgNodeInfos", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "get_SortedLgNodeInfos", typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "get_SortedLgNodeInfos", typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {      });
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Msagl.Layout.LargeGraphLayout.LgData, System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>> SortedLgNodeInfosSetListOfLgNodeInfo
@@ -608,7 +608,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("set_SortedLgNodeInfos", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "set_SortedLgNodeInfos", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "set_SortedLgNodeInfos", typeof(void), new Type[] {
                                     typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>)});
                 }
             }
@@ -617,7 +617,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [ShimMethod("UnselectEdges", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(LgData), null, "UnselectEdges", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgData), null, "UnselectEdges", typeof(void), new Type[] {
                                     typeof(System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>)});
                 }
             }

@@ -25,7 +25,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                     // The type list after the name is the return type followed by the parameter
                     // types in order. The method is looked up by name and these types together, so
                     // they must match the real signature exactly.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "LabelingOfOneRun", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "LabelingOfOneRun", typeof(void));
                 }
             }
             
@@ -43,7 +43,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // typeof(void) comes first because the method returns nothing. GeometryGraph
                     // is its single parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "LayoutAndPadOneComponent", typeof(void), typeof(GeometryGraph));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "LayoutAndPadOneComponent", typeof(void), typeof(GeometryGraph));
                 }
             }
             
@@ -58,7 +58,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // The argument order int, int, double must stay aligned with the Action type
                     // parameters of this property.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "LayoutAndRouteByLayers", typeof(void), typeof(int), typeof(int), 
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "LayoutAndRouteByLayers", typeof(void), typeof(int), typeof(int), 
                             typeof(double));
                 }
             }
@@ -72,7 +72,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LayoutOneComponent", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "LayoutOneComponent", typeof(void), typeof(GeometryGraph));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "LayoutOneComponent", typeof(void), typeof(GeometryGraph));
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LayoutTheWholeGraph", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "LayoutTheWholeGraph", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "LayoutTheWholeGraph", typeof(void));
                 }
             }
             
@@ -98,7 +98,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ModifySkeletonWithNewBoundariesOnLayer", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "ModifySkeletonWithNewBoundariesOnLayer", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "ModifySkeletonWithNewBoundariesOnLayer", typeof(void), typeof(int));
                 }
             }
             
@@ -113,7 +113,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // Here typeof(double) appears twice: first as the return type, then as the
                     // single parameter type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "NodeDotWidth", typeof(double), typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "NodeDotWidth", typeof(double), typeof(double));
                 }
             }
             
@@ -128,7 +128,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // The return type bool is listed before the three parameter types. The Func
                     // type arguments put it last, so the two orders are intentionally different.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "NumberOfNodesOfLastLayerIntersectedRectIsLessThanBound", typeof(bool), typeof(int), typeof(Rectangle), 
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "NumberOfNodesOfLastLayerIntersectedRectIsLessThanBound", typeof(bool), typeof(int), typeof(Rectangle), 
                             typeof(int));
                 }
             }
@@ -141,7 +141,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareNodeBoundariesAndSkeletonOnLayer", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "PrepareNodeBoundariesAndSkeletonOnLayer", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "PrepareNodeBoundariesAndSkeletonOnLayer", typeof(void), typeof(int));
                 }
             }
             
@@ -153,7 +153,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushNodesToNextLevel", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "PushNodesToNextLevel", typeof(void), typeof(int), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "PushNodesToNextLevel", typeof(void), typeof(int), typeof(int));
                 }
             }
             
@@ -169,7 +169,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // The accessor takes no parameters, so only the return type RailGraph follows
                     // the name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "get_RailGraph", typeof(RailGraph));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "get_RailGraph", typeof(RailGraph));
                 }
             }
             
@@ -182,7 +182,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RankingIsDefined", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RankingIsDefined", typeof(bool), typeof(Node[]));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "RankingIsDefined", typeof(bool), typeof(Node[]));
                 }
             }
             
@@ -194,7 +194,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RectIsEmptyStartingFromLevel", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RectIsEmptyStartingFromLevel", typeof(bool), typeof(Rectangle), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "RectIsEmptyStartingFromLevel", typeof(bool), typeof(Rectangle), typeof(int));
                 }
             }
             
@@ -206,7 +206,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RegisterEdgeSourceTargets", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RegisterEdgeSourceTargets", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "RegisterEdgeSourceTargets", typeof(void));
                 }
             }
             
@@ -221,7 +221,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 {
                     // The list begins with typeof(void) for the return type, followed by the four
                     // parameter types.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RemoveOverlapsAndRouteForLayer", typeof(void), typeof(int), typeof(int), 
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "RemoveOverlapsAndRouteForLayer", typeof(void), typeof(int), typeof(int), 
                             typeof(double), typeof(int));
                 }
             }
@@ -234,7 +234,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveOverlapsForLgLayout", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RemoveOverlapsForLgLayout", typeof(void), typeof(GeometryGraph));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "RemoveOverlapsForLgLayout", typeof(void), typeof(GeometryGraph));
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveTrajectoriesForEdgesWithHighZoom", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RemoveTrajectoriesForEdgesWithHighZoom", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "RemoveTrajectoriesForEdgesWithHighZoom", typeof(void), typeof(int));
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveUnusedVisibilityGraphEdgesAndNodes", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RemoveUnusedVisibilityGraphEdgesAndNodes", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "RemoveUnusedVisibilityGraphEdgesAndNodes", typeof(void), typeof(int));
                 }
             }
             
@@ -271,7 +271,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RouteEdges", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RouteEdges", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "RouteEdges", typeof(void), typeof(int));
                 }
             }
             
@@ -283,7 +283,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RouteEdgesOnZeroLayer", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RouteEdgesOnZeroLayer", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "RouteEdgesOnZeroLayer", typeof(void));
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RouteOnHigherLevel", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RouteOnHigherLevel", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "RouteOnHigherLevel", typeof(void), typeof(int));
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Run", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "Run", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "Run", typeof(void));
                 }
             }
             
@@ -321,7 +321,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RunMds", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RunMds", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "RunMds", typeof(void));
                 }
             }
             
@@ -333,7 +333,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RunOnViewChange", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RunOnViewChange", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "RunOnViewChange", typeof(void));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RunOverlapRemovalBitmap", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "RunOverlapRemovalBitmap", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "RunOverlapRemovalBitmap", typeof(void), typeof(int));
                 }
             }
             
@@ -357,7 +357,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectAllEdgesIncidentTo", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "SelectAllEdgesIncidentTo", typeof(void), typeof(LgNodeInfo));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "SelectAllEdgesIncidentTo", typeof(void), typeof(LgNodeInfo));
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectEdge", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "SelectEdge", typeof(void), typeof(LgEdgeInfo));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "SelectEdge", typeof(void), typeof(LgEdgeInfo));
                 }
             }
             
@@ -383,7 +383,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectTopEdgePassingThroughRailWithEndpoint", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "SelectTopEdgePassingThroughRailWithEndpoint", typeof(void), typeof(Rail), typeof(Microsoft.Msagl.Core.DataStructures.Set<LgNodeInfo>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "SelectTopEdgePassingThroughRailWithEndpoint", typeof(void), typeof(Rail), typeof(Microsoft.Msagl.Core.DataStructures.Set<LgNodeInfo>));
                 }
             }
             
@@ -396,7 +396,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedNodeInfos", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "get_SelectedNodeInfos", typeof(Microsoft.Msagl.Core.DataStructures.Set<LgNodeInfo>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "get_SelectedNodeInfos", typeof(Microsoft.Msagl.Core.DataStructures.Set<LgNodeInfo>));
                 }
             }
             
@@ -408,7 +408,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SimplifyRoutes", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "SimplifyRoutes", typeof(bool), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "SimplifyRoutes", typeof(bool), typeof(int));
                 }
             }
             
@@ -421,7 +421,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SimplifyRoutesOnLevelUntilDone", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "SimplifyRoutesOnLevelUntilDone", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "SimplifyRoutesOnLevelUntilDone", typeof(void), typeof(int));
                 }
             }
             
@@ -433,7 +433,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SortComponentNodesByRanking", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "SortComponentNodesByRanking", typeof(void), typeof(Node[]));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "SortComponentNodesByRanking", typeof(void), typeof(Node[]));
                 }
             }
             
@@ -445,7 +445,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TestAllEdgesConsistency", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "TestAllEdgesConsistency", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "TestAllEdgesConsistency", typeof(void));
                 }
             }
             
@@ -457,7 +457,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TestRailsForTrajectories", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "TestRailsForTrajectories", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "TestRailsForTrajectories", typeof(void), typeof(int));
                 }
             }
             
@@ -469,7 +469,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TestTrajectoriesPreserved", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "TestTrajectoriesPreserved", typeof(bool), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "TestTrajectoriesPreserved", typeof(bool), typeof(int));
                 }
             }
             
@@ -481,7 +481,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TileIsEmpty", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LgInteractor), null, "TileIsEmpty", typeof(bool), typeof(Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LgInteractor), null, "TileIsEmpty", typeof(bool), typeof(Rectangle));
                 }
             }
         }

@@ -31,7 +31,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                     // so renaming or changing the target's signature breaks the binding. Passing
                     // null as the instance target makes the detour apply to every LgInteractor
                     // rather than one object.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), ((object)(null)), "UpdateNodeInfoZoomLayers", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "UpdateNodeInfoZoomLayers", typeof(void), new System.Type[0]);
                 }
             }
 
@@ -49,7 +49,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                     // The single int in the parameter-type array selects the one-argument
                     // overload; the delegate receives the instance first, then that int, matching
                     // the Action order declared above.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), ((object)(null)), "UpdateRoutesAfterSimplification", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "UpdateRoutesAfterSimplification", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -69,7 +69,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                     // ClusterRanksAreNotLessThanChildrens, so it must be given exactly as it
                     // stands, angle brackets and suffix included. The bool return type is part of
                     // the lookup and must match the delegate's result.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), ((object)(null)), "<ClusterRanksAreNotLessThanChildrens>b__2", typeof(bool), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "<ClusterRanksAreNotLessThanChildrens>b__2", typeof(bool), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Layout.Cluster)});
                 }
             }
@@ -88,7 +88,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
                     // Like the cluster lambda, this binds to a generated method whose name carries
                     // a numeric suffix; the string, the double return type and the Edge parameter
                     // must all agree with the target or no detour is attached.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), ((object)(null)), "<SelectTopEdgePassingThroughRailWithEndpoint>b__65", typeof(double), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LgInteractor), null, "<SelectTopEdgePassingThroughRailWithEndpoint>b__65", typeof(double), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Layout.Edge)});
                 }
             }

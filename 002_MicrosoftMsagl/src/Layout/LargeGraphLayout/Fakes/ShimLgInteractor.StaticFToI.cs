@@ -26,7 +26,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("FindClosestNodeInfoForMouseClickBelowCurrentLevel", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Layout.LgNodeInfo>(value))), typeof(LgInteractor), Instance, "FindClosestNodeInfoForMouseClickBelowCurrentLevel", typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Geometry.Point, Microsoft.Msagl.Core.Layout.LgNodeInfo>(value)), typeof(LgInteractor), Instance, "FindClosestNodeInfoForMouseClickBelowCurrentLevel", typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -38,7 +38,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The argument types appear in call order, Point then int, and the delegate's
                 // generic arguments must list them in the same order.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Geometry.Point, int, Microsoft.Msagl.Core.Layout.LgNodeInfo>(value))), typeof(LgInteractor), Instance, "FindClosestNodeInfoForMouseClickOnLevel", typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Geometry.Point, int, Microsoft.Msagl.Core.Layout.LgNodeInfo>(value)), typeof(LgInteractor), Instance, "FindClosestNodeInfoForMouseClickOnLevel", typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo), new Type[] {
                             typeof(Microsoft.Msagl.Core.Geometry.Point),
                             typeof(int)});
             }
@@ -51,7 +51,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // An empty Type array selects the parameterless FitFactor. Adding a parameter to
                 // the target would need the array and the delegate type updated together.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, double>(value))), typeof(LgInteractor), Instance, "FitFactor", typeof(double), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, double>(value)), typeof(LgInteractor), Instance, "FitFactor", typeof(double), new Type[0]);
             }
         }
         
@@ -62,7 +62,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("get_GeometryEdgesToLgEdgeInfos", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.IDictionary<Microsoft.Msagl.Core.Layout.Edge, LgEdgeInfo>>(value))), typeof(LgInteractor), Instance, "get_GeometryEdgesToLgEdgeInfos", typeof(global::System.Collections.Generic.IDictionary<Microsoft.Msagl.Core.Layout.Edge, LgEdgeInfo>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.IDictionary<Microsoft.Msagl.Core.Layout.Edge, LgEdgeInfo>>(value)), typeof(LgInteractor), Instance, "get_GeometryEdgesToLgEdgeInfos", typeof(global::System.Collections.Generic.IDictionary<Microsoft.Msagl.Core.Layout.Edge, LgEdgeInfo>), new Type[0]);
             }
         }
         
@@ -71,7 +71,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetAllNodesOnVisibleLayers", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value))), typeof(LgInteractor), Instance, "GetAllNodesOnVisibleLayers", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value)), typeof(LgInteractor), Instance, "GetAllNodesOnVisibleLayers", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[0]);
             }
         }
         
@@ -82,7 +82,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The three parameter types are List<int>, double and Node[], in this order. The
                 // array type has to be Node[] itself, not an IEnumerable, to match.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.List<int>, double, Microsoft.Msagl.Core.Layout.Node[], Microsoft.Msagl.Core.DataStructures.Size[]>(value))), typeof(LgInteractor), Instance, "GetApproxSizesForOverlapRemoval", typeof(Microsoft.Msagl.Core.DataStructures.Size[]), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.List<int>, double, Microsoft.Msagl.Core.Layout.Node[], Microsoft.Msagl.Core.DataStructures.Size[]>(value)), typeof(LgInteractor), Instance, "GetApproxSizesForOverlapRemoval", typeof(Microsoft.Msagl.Core.DataStructures.Size[]), new Type[] {
                             typeof(global::System.Collections.Generic.List<int>),
                             typeof(double),
                             typeof(Microsoft.Msagl.Core.Layout.Node[])});
@@ -94,7 +94,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetApproximateLayerCounts", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.Node[], global::System.Collections.Generic.List<int>>(value))), typeof(LgInteractor), Instance, "GetApproximateLayerCounts", typeof(global::System.Collections.Generic.List<int>), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.Node[], global::System.Collections.Generic.List<int>>(value)), typeof(LgInteractor), Instance, "GetApproximateLayerCounts", typeof(global::System.Collections.Generic.List<int>), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.Node[])});
             }
         }
@@ -106,7 +106,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The first parameter is declared as IEnumerable<int>, not List<int>. The Type
                 // entry must name the declared interface type for the lookup to match.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.IEnumerable<int>, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Node>, Microsoft.Msagl.Core.Layout.GeometryGraph>(value))), typeof(LgInteractor), Instance, "GetConnectedSubgraph", typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, global::System.Collections.Generic.IEnumerable<int>, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Node>, Microsoft.Msagl.Core.Layout.GeometryGraph>(value)), typeof(LgInteractor), Instance, "GetConnectedSubgraph", typeof(Microsoft.Msagl.Core.Layout.GeometryGraph), new Type[] {
                             typeof(global::System.Collections.Generic.IEnumerable<int>),
                             typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Node>)});
             }
@@ -117,7 +117,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetEdgesPassingThroughRail", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Layout.LargeGraphLayout.Rail, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value))), typeof(LgInteractor), Instance, "GetEdgesPassingThroughRail", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Layout.LargeGraphLayout.Rail, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>>(value)), typeof(LgInteractor), Instance, "GetEdgesPassingThroughRail", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.Edge>), new Type[] {
                             typeof(Microsoft.Msagl.Layout.LargeGraphLayout.Rail)});
             }
         }
@@ -127,7 +127,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetIndexByZoomLevel", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, double, int>(value))), typeof(LgInteractor), Instance, "GetIndexByZoomLevel", typeof(int), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, double, int>(value)), typeof(LgInteractor), Instance, "GetIndexByZoomLevel", typeof(int), new Type[] {
                             typeof(double)});
             }
         }
@@ -139,7 +139,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetLabelRectForScale", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, double, Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(LgInteractor), Instance, "GetLabelRectForScale", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, double, Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(LgInteractor), Instance, "GetLabelRectForScale", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo),
                             typeof(double)});
             }
@@ -153,7 +153,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetLabelRectForScale", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, Microsoft.Msagl.Core.Layout.LgNodeInfo.LabelPlacement, double, Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(LgInteractor), Instance, "GetLabelRectForScale", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, Microsoft.Msagl.Core.Layout.LgNodeInfo.LabelPlacement, double, Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(LgInteractor), Instance, "GetLabelRectForScale", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo),
                             typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo.LabelPlacement),
                             typeof(double)});
@@ -166,7 +166,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             set
             {
                 // Public and parameterless, hence flags 20 and an empty Type array.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(LgInteractor), Instance, "GetLargestTile", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(LgInteractor), Instance, "GetLargestTile", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[0]);
             }
         }
         
@@ -175,7 +175,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetMaximalZoomLevel", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, double>(value))), typeof(LgInteractor), Instance, "GetMaximalZoomLevel", typeof(double), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, double>(value)), typeof(LgInteractor), Instance, "GetMaximalZoomLevel", typeof(double), new Type[0]);
             }
         }
         
@@ -185,7 +185,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             set
             {
                 // Non-public and parameterless, hence flags 36 and an empty Type array.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Layout.MDS.MdsLayoutSettings>(value))), typeof(LgInteractor), Instance, "GetMdsLayoutSettings", typeof(Microsoft.Msagl.Layout.MDS.MdsLayoutSettings), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Layout.MDS.MdsLayoutSettings>(value)), typeof(LgInteractor), Instance, "GetMdsLayoutSettings", typeof(Microsoft.Msagl.Layout.MDS.MdsLayoutSettings), new Type[0]);
             }
         }
         
@@ -194,7 +194,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetNeighborsOnLevel", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, int, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value))), typeof(LgInteractor), Instance, "GetNeighborsOnLevel", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, int, global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value)), typeof(LgInteractor), Instance, "GetNeighborsOnLevel", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo),
                             typeof(int)});
             }
@@ -205,7 +205,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetNodeDotRect", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, double, Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(LgInteractor), Instance, "GetNodeDotRect", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, Microsoft.Msagl.Core.Layout.LgNodeInfo, double, Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(LgInteractor), Instance, "GetNodeDotRect", typeof(Microsoft.Msagl.Core.Geometry.Rectangle), new Type[] {
                             typeof(Microsoft.Msagl.Core.Layout.LgNodeInfo),
                             typeof(double)});
             }
@@ -218,7 +218,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // Same single-int signature as GetNodeInfosOnLevelLeq below. Only the method name
                 // separates the two redirects.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, int, global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value))), typeof(LgInteractor), Instance, "GetNodeInfosOnLevel", typeof(global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, int, global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value)), typeof(LgInteractor), Instance, "GetNodeInfosOnLevel", typeof(global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {
                             typeof(int)});
             }
         }
@@ -228,7 +228,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetNodeInfosOnLevelLeq", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, int, global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value))), typeof(LgInteractor), Instance, "GetNodeInfosOnLevelLeq", typeof(global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, int, global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>>(value)), typeof(LgInteractor), Instance, "GetNodeInfosOnLevelLeq", typeof(global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.LgNodeInfo>), new Type[] {
                             typeof(int)});
             }
         }
@@ -238,7 +238,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetNumberOfLevels", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, int>(value))), typeof(LgInteractor), Instance, "GetNumberOfLevels", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, int>(value)), typeof(LgInteractor), Instance, "GetNumberOfLevels", typeof(int), new Type[0]);
             }
         }
         
@@ -249,7 +249,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The return type nests SymmetricTuple<Point> inside List. The full closed generic
                 // type must be given for the match.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, int, global::System.Collections.Generic.List<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>>(value))), typeof(LgInteractor), Instance, "GetSegmentsOnOldTrajectories", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, int, global::System.Collections.Generic.List<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>>(value)), typeof(LgInteractor), Instance, "GetSegmentsOnOldTrajectories", typeof(global::System.Collections.Generic.List<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>>), new Type[] {
                             typeof(int)});
             }
         }
@@ -261,7 +261,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // The single argument is one Tuple<int, int, int> object, not three ints. The Type
                 // array therefore holds one entry.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, global::System.Tuple<int, int, int>, global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.Node>>(value))), typeof(LgInteractor), Instance, "GetTileNodes", typeof(global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.Node>), new Type[] {
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, global::System.Tuple<int, int, int>, global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.Node>>(value)), typeof(LgInteractor), Instance, "GetTileNodes", typeof(global::System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Layout.Node>), new Type[] {
                             typeof(global::System.Tuple<int, int, int>)});
             }
         }
@@ -271,7 +271,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("GetZoomFactorToTheGraph", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, double>(value))), typeof(LgInteractor), Instance, "GetZoomFactorToTheGraph", typeof(double), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor, double>(value)), typeof(LgInteractor), Instance, "GetZoomFactorToTheGraph", typeof(double), new Type[0]);
             }
         }
         
@@ -280,7 +280,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             [ShimMethodAttribute("HigherTrajectoriesPreserved", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor, int, bool>(value))), typeof(LgInteractor), Instance, "HigherTrajectoriesPreserved", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<LgInteractor, int, bool>(value)), typeof(LgInteractor), Instance, "HigherTrajectoriesPreserved", typeof(bool), new Type[] {
                             typeof(int)});
             }
         }
@@ -292,7 +292,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes
             {
                 // This method returns nothing, so the delegate is an Action and the return type
                 // passed is void.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<LgInteractor>(value))), typeof(LgInteractor), Instance, "InitEdgesOfLevels", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<LgInteractor>(value)), typeof(LgInteractor), Instance, "InitEdgesOfLevels", typeof(void), new Type[0]);
             }
         }
     }

@@ -26,7 +26,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
                 // The lookup goes by the exact generated name plus return type followed by
                 // parameter types; if the member is renamed or renumbered after a rebuild, this
                 // string and these types no longer match it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<RunOverlapRemovalBitmap>b__4e", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<RunOverlapRemovalBitmap>b__4e", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
             }
         }
         
@@ -40,7 +40,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
                 // Uncurrify turns the test's Func<Edge, double> into a delegate that also takes
                 // the LgInteractor first, because an instance member is invoked with its receiver
                 // as the leading argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::Microsoft.Msagl.Core.Layout.Edge, double>(value)), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), base.Instance, "<SelectTopEdgePassingThroughRailWithEndpoint>b__65", typeof(double), typeof(global::Microsoft.Msagl.Core.Layout.Edge));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::Microsoft.Msagl.Core.Layout.Edge, double>(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), base.Instance, "<SelectTopEdgePassingThroughRailWithEndpoint>b__65", typeof(double), typeof(global::Microsoft.Msagl.Core.Layout.Edge));
             }
         }
         
@@ -51,7 +51,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.LgNodeInfo, double> _SetWeightsAlongOldTrajectoriesFromSourceToMinb__48LgNodeInfo {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<SetWeightsAlongOldTrajectoriesFromSourceToMin>b__48", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<SetWeightsAlongOldTrajectoriesFromSourceToMin>b__48", typeof(double), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<SetWeightsAlongOldTrajectoriesFromSourceToMin>b__48", typeof(double), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
             }
         }
         
@@ -65,7 +65,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
                 // The return type comes before the parameter types in this call; swapping
                 // DebugCurve and Rail would describe a different signature and the member would
                 // not be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<ShowOldNewIntersected>b__54", typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Rail));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<ShowOldNewIntersected>b__54", typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Rail));
             }
         }
         
@@ -76,7 +76,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.LargeGraphLayout.Rail, global::Microsoft.Msagl.DebugHelpers.DebugCurve> _ShowOldNewIntersectedb__55Rail {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<ShowOldNewIntersected>b__55", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<ShowOldNewIntersected>b__55", typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Rail));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<ShowOldNewIntersected>b__55", typeof(global::Microsoft.Msagl.DebugHelpers.DebugCurve), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.Rail));
             }
         }
         
@@ -87,7 +87,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.LgNodeInfo, global::Microsoft.Msagl.Core.Geometry.Point> _SimplifyRoutesb__52LgNodeInfo {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<SimplifyRoutes>b__52", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<SimplifyRoutes>b__52", typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<SimplifyRoutes>b__52", typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
             }
         }
         
@@ -98,7 +98,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Layout.LgNodeInfo, double> _UpdatePrevLayerTrajectoriesb__42LgNodeInfo {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<UpdatePrevLayerTrajectories>b__42", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<UpdatePrevLayerTrajectories>b__42", typeof(double), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), "<UpdatePrevLayerTrajectories>b__42", typeof(double), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo));
             }
         }
         
@@ -116,7 +116,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
                 set {
                     // The public and non-public register calls must match the target's
                     // accessibility; a public method registered as non-public would not be found.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddAllPortEdges", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddAllPortEdges", typeof(void), typeof(int));
                 }
             }
             
@@ -127,35 +127,35 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::Microsoft.Msagl.Core.Layout.Edge> AddEdgeSourceAndTargetEdge {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddEdgeSourceAndTarget", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddEdgeSourceAndTarget", typeof(void), typeof(global::Microsoft.Msagl.Core.Layout.Edge));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddEdgeSourceAndTarget", typeof(void), typeof(global::Microsoft.Msagl.Core.Layout.Edge));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> AddHighlightedEdgesAndNodesToRailGraph {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddHighlightedEdgesAndNodesToRailGraph", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddHighlightedEdgesAndNodesToRailGraph", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddHighlightedEdgesAndNodesToRailGraph", typeof(void));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, double> AddLabelsOfHighlightedNodesDouble {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddLabelsOfHighlightedNodes", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddLabelsOfHighlightedNodes", typeof(void), typeof(double));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddLabelsOfHighlightedNodes", typeof(void), typeof(double));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> AddSkeletonLevels {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddSkeletonLevels", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddSkeletonLevels", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddSkeletonLevels", typeof(void));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> AddVisibleRailsAndNodes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddVisibleRailsAndNodes", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddVisibleRailsAndNodes", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AddVisibleRailsAndNodes", typeof(void));
                 }
             }
             
@@ -166,14 +166,14 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::Microsoft.Msagl.Core.Geometry.Point, int> AnalyzeClickPointInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AnalyzeClick", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AnalyzeClick", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AnalyzeClick", typeof(void), typeof(global::Microsoft.Msagl.Core.Geometry.Point), typeof(int));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int> AssignRailsByTrajectoriesInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AssignRailsByTrajectories", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AssignRailsByTrajectories", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "AssignRailsByTrajectories", typeof(void), typeof(int));
                 }
             }
             
@@ -184,7 +184,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int, bool> CheckSanityAllRoutesInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckSanityAllRoutes", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CheckSanityAllRoutes", typeof(bool), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CheckSanityAllRoutes", typeof(bool), typeof(int));
                 }
             }
             
@@ -195,56 +195,56 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::Microsoft.Msagl.Core.Layout.LgNodeInfo, int, bool> CheckSanityRoutesLgNodeInfoInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckSanityRoutes", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CheckSanityRoutes", typeof(bool), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CheckSanityRoutes", typeof(bool), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(int));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> CleanUpRails {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CleanUpRails", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CleanUpRails", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CleanUpRails", typeof(void));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int> ClearLevelsInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClearLevels", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "ClearLevels", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "ClearLevels", typeof(void), typeof(int));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int> ClearSkeletonInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClearSkeleton", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "ClearSkeleton", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "ClearSkeleton", typeof(void), typeof(int));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, bool> ClusterRanksAreNotLessThanChildrens {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClusterRanksAreNotLessThanChildrens", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "ClusterRanksAreNotLessThanChildrens", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "ClusterRanksAreNotLessThanChildrens", typeof(bool));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int> CopyGraphToNextLevelInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyGraphToNextLevel", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CopyGraphToNextLevel", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CopyGraphToNextLevel", typeof(void), typeof(int));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> CreateConnectedGraphs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateConnectedGraphs", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CreateConnectedGraphs", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CreateConnectedGraphs", typeof(void));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int> CreateGraphFromSteinerCdtInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGraphFromSteinerCdt", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CreateGraphFromSteinerCdt", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CreateGraphFromSteinerCdt", typeof(void), typeof(int));
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Node, int>, global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Layout.Node>> CreateNodeListForBasicGraphDictionaryOfNodeInt32Out {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateNodeListForBasicGraph", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CreateNodeListForBasicGraph", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Layout.Node>), typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Node, int>).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "CreateNodeListForBasicGraph", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.Core.Layout.Node>), typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Node, int>).MakeByRefType());
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, double> CurrentZoomLevelGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CurrentZoomLevel", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "get_CurrentZoomLevel", typeof(double));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "get_CurrentZoomLevel", typeof(double));
                 }
             }
             
@@ -277,14 +277,14 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, double> CurrentZoomLevelSetDouble {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CurrentZoomLevel", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "set_CurrentZoomLevel", typeof(void), typeof(double));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "set_CurrentZoomLevel", typeof(void), typeof(double));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> DeselectAllEdges {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DeselectAllEdges", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "DeselectAllEdges", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "DeselectAllEdges", typeof(void));
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::Microsoft.Msagl.Core.Layout.LgNodeInfo, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.LgNodeInfo>, bool> DoesOverlapTooManyImportantLgNodeInfoIEnumerableOfLgNodeInfo {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoesOverlapTooManyImportant", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "DoesOverlapTooManyImportant", typeof(bool), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.LgNodeInfo>));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "DoesOverlapTooManyImportant", typeof(bool), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.LgNodeInfo>));
                 }
             }
             
@@ -306,14 +306,14 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, global::Microsoft.Msagl.Core.Layout.LgNodeInfo, global::Microsoft.Msagl.Core.Layout.LgNodeInfo, int, bool> EdgeIsNewLgNodeInfoLgNodeInfoInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EdgeIsNew", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "EdgeIsNew", typeof(bool), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "EdgeIsNew", typeof(bool), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(global::Microsoft.Msagl.Core.Layout.LgNodeInfo), typeof(int));
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> FillGeometryNodeToLgInfosTables {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FillGeometryNodeToLgInfosTables", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillGeometryNodeToLgInfosTables", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillGeometryNodeToLgInfosTables", typeof(void));
                 }
             }
             
@@ -324,7 +324,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int, int, int, double> FillLevelWithNodesRoutesTryReroutingInt32Int32Int32Double {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FillLevelWithNodesRoutesTryRerouting", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillLevelWithNodesRoutesTryRerouting", typeof(void), typeof(int), typeof(int), typeof(int), typeof(double));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillLevelWithNodesRoutesTryRerouting", typeof(void), typeof(int), typeof(int), typeof(int), typeof(double));
                 }
             }
             
@@ -335,7 +335,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor, int> FillLevelsWithNodesOnlyInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FillLevelsWithNodesOnly", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillLevelsWithNodesOnly", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillLevelsWithNodesOnly", typeof(void), typeof(int));
                 }
             }
             
@@ -346,7 +346,7 @@ namespace Microsoft.Msagl.Layout.LargeGraphLayout.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor> FillRailGraph {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FillRailGraph", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillRailGraph", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.LargeGraphLayout.LgInteractor), null, "FillRailGraph", typeof(void));
                 }
             }
         }

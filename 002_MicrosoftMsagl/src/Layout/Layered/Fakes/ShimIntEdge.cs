@@ -52,7 +52,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         public ShimIntEdge Bind(Microsoft.Msagl.Core.GraphAlgorithms.IEdge target) {
             // The cast to object forces a reference comparison, so an overloaded == operator on
             // the target type cannot change the null check.
-            if (((object) (target)) == null)
+            if (target == null)
             {
                 throw new System.ArgumentNullException("target");
             }
@@ -71,7 +71,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>Binds the members of the interface to the shim.</summary>
         public ShimIntEdge Bind(global::System.Collections.IEnumerable target)
         {
-            if (((object) (target)) == null)
+            if (target == null)
             {
                 throw new System.ArgumentNullException("target");
             }
@@ -87,7 +87,7 @@ namespace Microsoft.Msagl.Layout.Layered.Fakes
         /// <summary>Binds the members of the interface to the shim.</summary>
         public ShimIntEdge Bind(global::System.Collections.Generic.IEnumerable<int> target)
         {
-            if (((object) (target)) == null)
+            if (target == null)
             {
                 throw new System.ArgumentNullException("target");
             }

@@ -35,7 +35,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // whose first argument is the MdsLayoutSettings object. Registering against
                 // this.Instance limits the detour to the one object this shim was built around.
                 // Other objects keep their own behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_AdjustScale", typeof (bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_AdjustScale", typeof (bool), new Type[0]);
             }
         }
 
@@ -50,7 +50,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // A setter returns void and takes one bool, so the type array has exactly one
                 // entry. The runtime matches the accessor by name and by this parameter list
                 // together. A wrong element type or count would fail to match "set_AdjustScale".
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_AdjustScale", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_AdjustScale", typeof (void), new Type[1]
                 {
                     typeof (bool)
                 });
@@ -97,7 +97,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // Same pattern as AdjustScaleGet. The delegate returns the int that
                 // "get_CallIterationsWithMajorizationThreshold" yields for this object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_CallIterationsWithMajorizationThreshold", typeof (int), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_CallIterationsWithMajorizationThreshold", typeof (int), new Type[0]);
             }
         }
 
@@ -110,7 +110,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // The one-element type array of int matches the setter's single parameter.
                 // Together with the name, it identifies
                 // "set_CallIterationsWithMajorizationThreshold".
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_CallIterationsWithMajorizationThreshold", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_CallIterationsWithMajorizationThreshold", typeof (void), new Type[1]
                 {
                     typeof (int)
                 });
@@ -129,7 +129,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // registration is made against that return type. A replacement may hand back any
                 // LayoutAlgorithmSettings. Code that casts the result back to MdsLayoutSettings
                 // receives whatever the delegate returned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings>(value), typeof (MdsLayoutSettings), (object) this.Instance, "Clone", typeof (Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings>(value), typeof (MdsLayoutSettings), (object) this.Instance, "Clone", typeof (Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings), new Type[0]);
             }
         }
 
@@ -146,7 +146,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // target is null because no instance exists yet. The detour replaces the
                 // parameterless constructor for every MdsLayoutSettings created after this
                 // assignment, and objects built before it are not touched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, ".ctor", typeof (void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, ".ctor", typeof (void), new Type[0]);
             }
         }
 
@@ -158,7 +158,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // The return type double is part of the match for "get_Exponent". It must agree
                 // with the property's declared type, or the detour does not bind.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_Exponent", typeof (double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_Exponent", typeof (double), new Type[0]);
             }
         }
 
@@ -170,7 +170,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // Only assignments to Exponent on this.Instance reach the delegate. Assignments on
                 // other objects run the real setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_Exponent", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_Exponent", typeof (void), new Type[1]
                 {
                     typeof (double)
                 });
@@ -189,7 +189,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // This one registers a method rather than an accessor. Uncurry adds the instance
                 // in front of the int argument, giving Func<MdsLayoutSettings, int, int>. The
                 // single-entry type array picks the overload taking one int and returning int.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "GetNumberOfIterationsWithMajorization", typeof (int), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "GetNumberOfIterationsWithMajorization", typeof (int), new Type[1]
                 {
                     typeof (int)
                 });
@@ -206,7 +206,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // IdealEdgeLengthSettings is a reference type. Whatever object the delegate
                 // returns is what the caller receives, including null if the delegate returns
                 // null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_IdealEdgeLength", typeof (Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_IdealEdgeLength", typeof (Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings), new Type[0]);
             }
         }
 
@@ -218,7 +218,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // The parameter type listed here, IdealEdgeLengthSettings, must match the setter's
                 // declared type for the lookup by name and signature to succeed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_IdealEdgeLength", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_IdealEdgeLength", typeof (void), new Type[1]
                 {
                     typeof (Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings)
                 });
@@ -234,7 +234,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // Separate from CallIterationsWithMajorizationThresholdGet. Each accessor has its
                 // own name string, so shimming one leaves the other on its current behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_IterationsWithMajorization", typeof (int), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_IterationsWithMajorization", typeof (int), new Type[0]);
             }
         }
 
@@ -246,7 +246,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // Only this object's "set_IterationsWithMajorization" is detoured. The int passed
                 // is the value the code under test assigns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_IterationsWithMajorization", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_IterationsWithMajorization", typeof (void), new Type[1]
                 {
                     typeof (int)
                 });
@@ -263,7 +263,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 // The return type is the nested OverlapRemovalMethod enum from the
                 // MinimumSpanningTree namespace. The full type is spelled out so the signature
                 // matches that enum and not some other type with the same short name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_OverlapRemovalMethod", typeof (Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_OverlapRemovalMethod", typeof (Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new Type[0]);
             }
         }
 
@@ -275,7 +275,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // The single parameter of the setter is that same enum type. The delegate may
                 // receive any value of the enum, including values with no named member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_OverlapRemovalMethod", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_OverlapRemovalMethod", typeof (void), new Type[1]
                 {
                     typeof (Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod)
                 });
@@ -291,7 +291,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // The int returned by the delegate is handed straight to the caller for this
                 // object. No range is enforced here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_PivotNumber", typeof (int), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_PivotNumber", typeof (int), new Type[0]);
             }
         }
 
@@ -303,7 +303,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // The assigned int goes to the delegate instead of the real "set_PivotNumber" on
                 // this.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_PivotNumber", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, int>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_PivotNumber", typeof (void), new Type[1]
                 {
                     typeof (int)
                 });
@@ -318,7 +318,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // Same form as AdjustScaleGet. The bool returned replaces "get_RemoveOverlaps" for
                 // this object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_RemoveOverlaps", typeof (bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_RemoveOverlaps", typeof (bool), new Type[0]);
             }
         }
 
@@ -330,7 +330,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // The single bool parameter selects "set_RemoveOverlaps". Other objects keep the
                 // real setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_RemoveOverlaps", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, bool>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_RemoveOverlaps", typeof (void), new Type[1]
                 {
                     typeof (bool)
                 });
@@ -345,7 +345,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // The detour for "get_RotationAngle" is keyed to this.Instance. The double
                 // returned reaches the caller unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_RotationAngle", typeof (double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_RotationAngle", typeof (double), new Type[0]);
             }
         }
 
@@ -356,7 +356,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             set
             {
                 // The one-element double array matches the signature of "set_RotationAngle".
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_RotationAngle", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_RotationAngle", typeof (void), new Type[1]
                 {
                     typeof (double)
                 });
@@ -371,7 +371,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             {
                 // ScaleX and ScaleY are registered under separate names. Shimming one axis leaves
                 // the other on its current behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_ScaleX", typeof (double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_ScaleX", typeof (double), new Type[0]);
             }
         }
 
@@ -382,7 +382,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             set
             {
                 // Only assignments to ScaleX on this.Instance go to the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_ScaleX", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_ScaleX", typeof (void), new Type[1]
                 {
                     typeof (double)
                 });
@@ -396,7 +396,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             set
             {
                 // The double returned replaces "get_ScaleY" for this object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_ScaleY", typeof (double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "get_ScaleY", typeof (double), new Type[0]);
             }
         }
 
@@ -407,7 +407,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
             set
             {
                 // The single double parameter matches "set_ScaleY" for this object's detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_ScaleY", typeof (void), new Type[1]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<MdsLayoutSettings, double>(value), typeof (MdsLayoutSettings), (object) this.Instance, "set_ScaleY", typeof (void), new Type[1]
                 {
                     typeof (double)
                 });
@@ -427,7 +427,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                     // one object. The delegate's first argument tells it which object was called.
                     // No Uncurrify is needed because the delegate already takes that argument
                     // explicitly.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_AdjustScale", typeof (bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_AdjustScale", typeof (bool), new Type[0]);
                 }
             }
 
@@ -439,7 +439,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The type array lists only the bool value. The instance argument at the front
                     // of the delegate is not part of the parameter list matched here.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_AdjustScale", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_AdjustScale", typeof (void), new Type[1]
                     {
                         typeof (bool)
                     });
@@ -454,7 +454,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The null target applies this to all instances. The delegate gets the called
                     // object first and returns the int.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_CallIterationsWithMajorizationThreshold", typeof (int), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_CallIterationsWithMajorizationThreshold", typeof (int), new Type[0]);
                 }
             }
 
@@ -466,7 +466,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The delegate is Action<MdsLayoutSettings, int>, while the matched parameter
                     // list holds only int.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_CallIterationsWithMajorizationThreshold", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_CallIterationsWithMajorizationThreshold", typeof (void), new Type[1]
                     {
                         typeof (int)
                     });
@@ -482,7 +482,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                     // Every object's Clone is replaced. The delegate must return a
                     // LayoutAlgorithmSettings, the declared return type, for whichever instance is
                     // passed in.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "Clone", typeof (Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "Clone", typeof (Microsoft.Msagl.Core.Layout.LayoutAlgorithmSettings), new Type[0]);
                 }
             }
 
@@ -493,7 +493,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 set
                 {
                     // This replaces "get_Exponent" for all instances, since the target is null.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_Exponent", typeof (double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_Exponent", typeof (double), new Type[0]);
                 }
             }
 
@@ -505,7 +505,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // Every assignment to Exponent, on any object, reaches this delegate together
                     // with the object assigned to.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_Exponent", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_Exponent", typeof (void), new Type[1]
                     {
                         typeof (double)
                     });
@@ -520,7 +520,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The delegate takes the instance, then the int argument, and returns the int
                     // result. The type array lists just the one int parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "GetNumberOfIterationsWithMajorization", typeof (int), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "GetNumberOfIterationsWithMajorization", typeof (int), new Type[1]
                     {
                         typeof (int)
                     });
@@ -537,7 +537,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                     // The returned IdealEdgeLengthSettings object goes to every caller of this
                     // getter, whatever the instance, unless the delegate branches on the instance
                     // it receives.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_IdealEdgeLength", typeof (Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_IdealEdgeLength", typeof (Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings), new Type[0]);
                 }
             }
 
@@ -549,7 +549,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The setter parameter type must match IdealEdgeLengthSettings exactly for the
                     // name-and-signature lookup to succeed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_IdealEdgeLength", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_IdealEdgeLength", typeof (void), new Type[1]
                     {
                         typeof (Microsoft.Msagl.Core.Layout.IdealEdgeLengthSettings)
                     });
@@ -565,7 +565,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // This applies across all instances. The first delegate argument identifies
                     // the object being read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_IterationsWithMajorization", typeof (int), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_IterationsWithMajorization", typeof (int), new Type[0]);
                 }
             }
 
@@ -577,7 +577,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The type array names only the int value. The instance travels as the
                     // delegate's first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_IterationsWithMajorization", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_IterationsWithMajorization", typeof (void), new Type[1]
                     {
                         typeof (int)
                     });
@@ -593,7 +593,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The full nested enum type is spelled out to match the getter's declared
                     // return type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_OverlapRemovalMethod", typeof (Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_OverlapRemovalMethod", typeof (Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new Type[0]);
                 }
             }
 
@@ -605,7 +605,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The setter parameter is the same nested enum, and all instances are
                     // affected.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_OverlapRemovalMethod", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_OverlapRemovalMethod", typeof (void), new Type[1]
                     {
                         typeof (Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod)
                     });
@@ -621,7 +621,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The delegate's int result is returned for any instance that reads
                     // PivotNumber.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_PivotNumber", typeof (int), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_PivotNumber", typeof (int), new Type[0]);
                 }
             }
 
@@ -632,7 +632,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 set
                 {
                     // The delegate receives the object and the assigned int for every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_PivotNumber", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_PivotNumber", typeof (void), new Type[1]
                     {
                         typeof (int)
                     });
@@ -647,7 +647,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The null target makes this apply to all objects. The delegate returns the
                     // bool for the instance passed to it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_RemoveOverlaps", typeof (bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_RemoveOverlaps", typeof (bool), new Type[0]);
                 }
             }
 
@@ -659,7 +659,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // Only the bool appears in the matched parameter list. The instance is
                     // supplied separately.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_RemoveOverlaps", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_RemoveOverlaps", typeof (void), new Type[1]
                     {
                         typeof (bool)
                     });
@@ -673,7 +673,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 set
                 {
                     // This replaces "get_RotationAngle" on every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_RotationAngle", typeof (double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_RotationAngle", typeof (double), new Type[0]);
                 }
             }
 
@@ -684,7 +684,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 set
                 {
                     // The single double parameter selects "set_RotationAngle" for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_RotationAngle", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_RotationAngle", typeof (void), new Type[1]
                     {
                         typeof (double)
                     });
@@ -698,7 +698,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 set
                 {
                     // ScaleX for all instances. It is independent of ScaleY.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_ScaleX", typeof (double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_ScaleX", typeof (double), new Type[0]);
                 }
             }
 
@@ -709,7 +709,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 set
                 {
                     // Assignments to ScaleX on any object arrive here together with that object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_ScaleX", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_ScaleX", typeof (void), new Type[1]
                     {
                         typeof (double)
                     });
@@ -723,7 +723,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 set
                 {
                     // This replaces "get_ScaleY" for every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "get_ScaleY", typeof (double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "get_ScaleY", typeof (double), new Type[0]);
                 }
             }
 
@@ -735,7 +735,7 @@ namespace Microsoft.Msagl.Layout.MDS.Fakes
                 {
                     // The single double parameter matches "set_ScaleY". The detour covers all
                     // instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (MdsLayoutSettings), (object) null, "set_ScaleY", typeof (void), new Type[1]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof (MdsLayoutSettings), (object) null, "set_ScaleY", typeof (void), new Type[1]
                     {
                         typeof (double)
                     });

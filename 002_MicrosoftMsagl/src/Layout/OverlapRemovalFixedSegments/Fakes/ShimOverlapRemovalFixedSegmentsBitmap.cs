@@ -79,7 +79,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                 // that takes the instance first, because the runtime calls every instance detour
                 // with the receiver as its first argument. Passing this.Instance limits the detour
                 // to the one object this shim wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawFixedRectsSegments", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawFixedRectsSegments", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
                             typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
             }
@@ -91,7 +91,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // The method is not public, so a non-public lookup is used. A delegate set here
                 // runs only for the wrapped instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawLineSegDilated", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawLineSegDilated", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
@@ -103,7 +103,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // The method is non-public and is detoured for this instance only. The Rectangle
                 // argument is passed through to the delegate unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawRectDilated", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "DrawRectDilated", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
         }
@@ -116,7 +116,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                 // parameter. A plain typeof(Point) would describe a different signature, and the
                 // lookup would fail. The OutFunc delegate must assign the out value before it
                 // returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, bool>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "FindClosestFreePos", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, bool>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "FindClosestFreePos", typeof(bool), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType()});
             }
@@ -128,7 +128,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // An empty type array selects the overload that takes no parameters. The return
                 // type is given as well, because the lookup matches on the full signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "GetInitialBoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "GetInitialBoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[0]);
             }
         }
         
@@ -138,7 +138,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // The return type must be Point[] for the lookup to match. The delegate's result
                 // is returned to the caller in place of the real result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point[]>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "GetTranslations", typeof(global::Microsoft.Msagl.Core.Geometry.Point[]), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point[]>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "GetTranslations", typeof(global::Microsoft.Msagl.Core.Geometry.Point[]), new System.Type[0]);
             }
         }
         
@@ -148,7 +148,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // This detour affects only the wrapped instance. Other objects of the type still
                 // follow AllInstances detours or the type's behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "InitBitmap", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "InitBitmap", typeof(void), new System.Type[0]);
             }
         }
         
@@ -158,7 +158,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // This is the public instance method that takes one Rectangle. The detour is bound
                 // through this.Instance and applies to that object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "InitInsertRectSize", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "InitInsertRectSize", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
         }
@@ -169,7 +169,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // Takes no parameters and returns void. The detour is scoped to the wrapped
                 // instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "InitTransform", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "InitTransform", typeof(void), new System.Type[0]);
             }
         }
         
@@ -179,7 +179,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // Returns bool. The delegate's result decides what the caller sees for the given
                 // point on this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, bool>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "IsPositionFree", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, bool>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "IsPositionFree", typeof(bool), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -191,7 +191,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                 // The parameter types are listed in the order int, rectangle tree, segment tree.
                 // Both tree arguments are generic RTree types and must match their exact type
                 // arguments. The delegate's int result replaces the real return value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>, int>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "PositionAllMoveableRectsSameSize", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, int, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>, global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>, int>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "PositionAllMoveableRectsSameSize", typeof(int), new System.Type[] {
                             typeof(int),
                             typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
                             typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
@@ -204,7 +204,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // A double parameter matches only the double overload. A delegate with another
                 // numeric type would not bind to this method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, double>(value))), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "ScaleBbox", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<OverlapRemovalFixedSegmentsBitmap, double>(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), this.Instance, "ScaleBbox", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -219,7 +219,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                     // No Uncurrify is needed here, since the delegate already takes the instance
                     // as its first parameter. A null instance attaches the detour to every object
                     // of the type, not to a single one.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "DrawFixedRectsSegments", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "DrawFixedRectsSegments", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
                 }
@@ -229,7 +229,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point> DrawLineSegDilatedPointPoint {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLineSegDilated", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "DrawLineSegDilated", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "DrawLineSegDilated", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
@@ -239,7 +239,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle> DrawRectDilatedRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawRectDilated", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "DrawRectDilated", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "DrawRectDilated", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
             }
@@ -250,7 +250,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                 set {
                     // The by-ref type here matches the out Point parameter, as in the per-instance
                     // setter. The delegate receives the instance first and the out Point last.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "FindClosestFreePos", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "FindClosestFreePos", typeof(bool), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType()});
                 }
@@ -262,7 +262,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                 set {
                     // This detour covers every instance, and the delegate receives the receiver as
                     // its first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "GetInitialBoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "GetInitialBoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[0]);
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point[]> GetTranslations {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTranslations", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "GetTranslations", typeof(global::Microsoft.Msagl.Core.Geometry.Point[]), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "GetTranslations", typeof(global::Microsoft.Msagl.Core.Geometry.Point[]), new System.Type[0]);
                 }
             }
             
@@ -278,7 +278,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap> InitBitmap {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitBitmap", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "InitBitmap", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "InitBitmap", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -286,7 +286,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Rectangle> InitInsertRectSizeRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitInsertRectSize", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "InitInsertRectSize", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "InitInsertRectSize", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
             }
@@ -295,7 +295,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap> InitTransform {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitTransform", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "InitTransform", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "InitTransform", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, global::Microsoft.Msagl.Core.Geometry.Point, bool> IsPositionFreePoint {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsPositionFree", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "IsPositionFree", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "IsPositionFree", typeof(bool), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
             }
@@ -314,7 +314,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
                 set {
                     // This detour covers every instance. The delegate takes the receiver, then the
                     // int and the two trees, and returns an int.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "PositionAllMoveableRectsSameSize", typeof(int), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "PositionAllMoveableRectsSameSize", typeof(int), new System.Type[] {
                                 typeof(int),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.Geometry.Rectangle, Microsoft.Msagl.Core.Geometry.Point>),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RTree<Microsoft.Msagl.Core.DataStructures.SymmetricTuple<Microsoft.Msagl.Core.Geometry.Point>, Microsoft.Msagl.Core.Geometry.Point>)});
@@ -325,7 +325,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap, double> ScaleBboxDouble {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ScaleBbox", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "ScaleBbox", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), null, "ScaleBbox", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -339,7 +339,7 @@ namespace Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.Fakes {
             set {
                 // A static method has no receiver, so the delegate gets only the Rectangle and
                 // Point arguments. Its result replaces the translated rectangle for every caller.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), "Translate", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Layout.OverlapRemovalFixedSegments.OverlapRemovalFixedSegmentsBitmap), "Translate", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }

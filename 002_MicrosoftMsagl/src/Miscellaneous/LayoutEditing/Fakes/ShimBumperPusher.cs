@@ -67,7 +67,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 // runs. The supplied delegate receives the object being built first, then the
                 // three constructor arguments, and replaces the whole constructor body for every
                 // instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Collections.Generic.IEnumerable<Node>),
                             typeof(double),
                             typeof(global::Microsoft.Msagl.Core.Layout.Node[])});
@@ -82,7 +82,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 // turns it into one that also takes the BumperPusher as its first argument. The
                 // runtime then has the same signature as an instance call, and only the object in
                 // this.Instance is redirected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                             typeof(Node),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
@@ -94,7 +94,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // The delegate takes the tree node to search from, the Node and the Rectangle, in
                 // that order. Uncurrify adds the BumperPusher in front of them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>),
                             typeof(Node),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
@@ -107,7 +107,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // FirstPushingNode is public, so it goes through SetShimPublicInstance. The empty
                 // type array selects the overload that takes no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FirstPushingNode", typeof(Node), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "FirstPushingNode", typeof(Node), new global::System.Type[0]);
             }
         }
         
@@ -117,7 +117,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // FixedNodes is a property, so its getter is found under the name "get_FixedNodes"
                 // with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::System.Collections.Generic.IEnumerable<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "get_FixedNodes", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::System.Collections.Generic.IEnumerable<Node>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "get_FixedNodes", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[0]);
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // The return type Rectangle is also passed, and it must match the real method's
                 // return type for the shim to bind.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "GetPaddedBoxOfNode", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "GetPaddedBoxOfNode", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[] {
                             typeof(Node)});
             }
         }
@@ -138,7 +138,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // The delegate's return value replaces the whole method result. Returning null
                 // hands null to any caller that enumerates the pushed nodes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::System.Collections.Generic.IEnumerable<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByNodeAndReportPushedAsFixed", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::System.Collections.Generic.IEnumerable<Node>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByNodeAndReportPushedAsFixed", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[] {
                             typeof(Node)});
             }
         }
@@ -150,7 +150,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 // PushByPoint is static, so no instance is passed and the delegate takes exactly
                 // the method's two arguments. The shim applies to every call, whichever object is
                 // doing the pushing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), "PushByPoint", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), "PushByPoint", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>),
                             typeof(Point)});
             }
@@ -162,7 +162,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // PushByX and PushByY have the same parameter types, so only the name string tells
                 // these two shims apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByX", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByX", typeof(void), new global::System.Type[] {
                             typeof(double),
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
@@ -174,7 +174,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // This has the same signature as PushByX. A typo in the name string would leave
                 // PushByY running its real body.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByY", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushByY", typeof(void), new global::System.Type[] {
                             typeof(double),
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
@@ -186,7 +186,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // The bool returned by the delegate becomes the method's result, so callers branch
                 // on whatever value the test supplies.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, bool>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushNodeAndUpdateRTree", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, bool>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushNodeAndUpdateRTree", typeof(bool), new global::System.Type[] {
                             typeof(Node),
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
@@ -198,7 +198,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // The list returned here is handed straight back to callers of PushNodes in place
                 // of the real result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::System.Collections.Generic.IList<Node>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushNodes", typeof(global::System.Collections.Generic.IList<Node>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::System.Collections.Generic.IList<Node>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "PushNodes", typeof(global::System.Collections.Generic.IList<Node>), new global::System.Type[0]);
             }
         }
         
@@ -208,7 +208,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // The delegate replaces the box update entirely. If a test shims it without
                 // updating boxes, later tree searches see the stale boxes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "UpdateBoundingBoxesOfPushedAndUpParents", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "UpdateBoundingBoxesOfPushedAndUpParents", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
             }
         }
@@ -219,7 +219,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             set {
                 // UpdateRTreeByChangedNodeBox is public, so it uses SetShimPublicInstance rather
                 // than the non-public variant used by the helper methods.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "UpdateRTreeByChangedNodeBox", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "UpdateRTreeByChangedNodeBox", typeof(void), new global::System.Type[] {
                             typeof(Node),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
             }
@@ -232,7 +232,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 // This shim targets the method with the name "<.ctor>b__0" that takes one Node.
                 // The name string must match that member exactly, or the runtime will not find a
                 // method to redirect.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value)), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>>(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), this.Instance, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                             typeof(Node)});
             }
         }
@@ -251,7 +251,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                     // Passing null as the instance binds this delegate to every BumperPusher,
                     // including ones made after it is set. The delegate receives the object it was
                     // called on as its first argument, so no Uncurrify step is needed here.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNode", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                                 typeof(Node),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
@@ -261,7 +261,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>> FindClusterNodeRecurseRectangleNodeOfNodeNodeRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindClusterNodeRecurse", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FindClusterNodeRecurse", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>),
                                 typeof(Node),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
@@ -274,7 +274,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 set {
                     // This applies to all instances, so the delegate's first argument is the
                     // object FirstPushingNode was called on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FirstPushingNode", typeof(Node), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "FirstPushingNode", typeof(Node), new global::System.Type[0]);
                 }
             }
             
@@ -283,7 +283,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FixedNodes", 36)]
                 set {
                     // For every instance, the getter is found under the name "get_FixedNodes".
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "get_FixedNodes", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "get_FixedNodes", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[0]);
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.Rectangle> GetPaddedBoxOfNodeNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetPaddedBoxOfNode", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "GetPaddedBoxOfNode", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "GetPaddedBoxOfNode", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new global::System.Type[] {
                                 typeof(Node)});
                 }
             }
@@ -300,7 +300,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::System.Collections.Generic.IEnumerable<Node>> PushByNodeAndReportPushedAsFixedNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByNodeAndReportPushedAsFixed", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByNodeAndReportPushedAsFixed", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByNodeAndReportPushedAsFixed", typeof(global::System.Collections.Generic.IEnumerable<Node>), new global::System.Type[] {
                                 typeof(Node)});
                 }
             }
@@ -309,7 +309,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> PushByXDoubleRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByX", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByX", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByX", typeof(void), new global::System.Type[] {
                                 typeof(double),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
@@ -319,7 +319,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, double, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> PushByYDoubleRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushByY", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByY", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushByY", typeof(void), new global::System.Type[] {
                                 typeof(double),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
@@ -329,7 +329,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, Node, global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>, bool> PushNodeAndUpdateRTreeNodeRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushNodeAndUpdateRTree", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushNodeAndUpdateRTree", typeof(bool), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushNodeAndUpdateRTree", typeof(bool), new global::System.Type[] {
                                 typeof(Node),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
@@ -341,7 +341,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 set {
                     // For all instances, the IList the delegate returns is what every caller of
                     // PushNodes receives.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushNodes", typeof(global::System.Collections.Generic.IList<Node>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "PushNodes", typeof(global::System.Collections.Generic.IList<Node>), new global::System.Type[0]);
                 }
             }
             
@@ -349,7 +349,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Layout.Node, Point>> UpdateBoundingBoxesOfPushedAndUpParentsRectangleNodeOfNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateBoundingBoxesOfPushedAndUpParents", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "UpdateBoundingBoxesOfPushedAndUpParents", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "UpdateBoundingBoxesOfPushedAndUpParents", typeof(void), new global::System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>)});
                 }
             }
@@ -360,7 +360,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                 set {
                     // The public variant is used for this one because UpdateRTreeByChangedNodeBox
                     // is public.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "UpdateRTreeByChangedNodeBox", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "UpdateRTreeByChangedNodeBox", typeof(void), new global::System.Type[] {
                                 typeof(Node),
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle)});
                 }
@@ -373,7 +373,7 @@ namespace Microsoft.Msagl.Miscellaneous.LayoutEditing.Fakes
                     // This is the same "<.ctor>b__0" target as the per-instance property, but
                     // bound for every object. The name string and the single Node parameter type
                     // must match that member exactly.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Miscellaneous.LayoutEditing.BumperPusher), null, "<.ctor>b__0", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<Node, Point>), new global::System.Type[] {
                                 typeof(Node)});
                 }
             }

@@ -78,7 +78,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     // delegate gets the router being built first, then the graph and the three
                     // doubles in declaration order. The type list must match that parameter list
                     // exactly, or no constructor is found.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, ".ctor", typeof(void), typeof(GeometryGraph), typeof(double), typeof(double), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, ".ctor", typeof(void), typeof(GeometryGraph), typeof(double), typeof(double), typeof(double));
                 }
             }
 
@@ -93,7 +93,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             // first argument, which is the form the runtime needs for an instance method. Passing
             // base.Instance limits the detour to the one router this shim wraps; other routers
             // keep their own behaviour.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "CalculateObstacles", typeof(void));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "CalculateObstacles", typeof(void));
                     }
                 }
 
@@ -103,7 +103,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Action CalculateTangentVisibilityGraph {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "CalculateTangentVisibilityGraph", typeof(void));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "CalculateTangentVisibilityGraph", typeof(void));
                     }
                 }
 
@@ -115,7 +115,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // The returned List<ICurve> is handed back to the caller in place of the one the real
             // method would create.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, List<ICurve>>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "CreateListWithObstaclesAndPolyline", typeof(List<ICurve>));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, List<ICurve>>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "CreateListWithObstaclesAndPolyline", typeof(List<ICurve>));
                     }
                 }
 
@@ -129,7 +129,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     // Static methods have no instance to bind, so the delegate takes the method's
                     // own parameters directly and is neither uncurried nor given an instance. The
                     // name, return type and parameter types together pick the overload.
-                    ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(RouterBetweenTwoNodes), "DistanceFromPointToPolyline", typeof(double), typeof(Point), typeof(Polyline));
+                    ShimRuntime.SetShimNonPublicStatic(value, typeof(RouterBetweenTwoNodes), "DistanceFromPointToPolyline", typeof(double), typeof(Point), typeof(Polyline));
                 }
             }
 
@@ -141,7 +141,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // Getters are shimmed through their compiler-generated accessor name, get_ followed by
             // the property name.
-            ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_EnteringAngleBound", typeof(double));
+            ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_EnteringAngleBound", typeof(double));
                     }
                 }
 
@@ -153,7 +153,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // The returned Polyline is handed back to the caller in place of the one the real
             // method would compute.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Polyline>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "GetShortestPolyline", typeof(Polyline));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Polyline>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "GetShortestPolyline", typeof(Polyline));
                     }
                 }
 
@@ -165,7 +165,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // Graph, like most getters here, is non-public, so the non-public lookup is used even
             // though the shim property itself is public.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, GeometryGraph>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_Graph", typeof(GeometryGraph));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, GeometryGraph>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_Graph", typeof(GeometryGraph));
                     }
                 }
 
@@ -179,7 +179,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     // The generic argument is part of the parameter type, so
                     // RectangleNode<Polyline, Point> must be given exactly as declared for the method to
                     // be matched.
-                    ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(RouterBetweenTwoNodes), "LineIntersectsRectangleNode", typeof(bool), typeof(LineSegment), typeof(RectangleNode<Polyline, Point>));
+                    ShimRuntime.SetShimNonPublicStatic(value, typeof(RouterBetweenTwoNodes), "LineIntersectsRectangleNode", typeof(bool), typeof(LineSegment), typeof(RectangleNode<Polyline, Point>));
                 }
             }
 
@@ -191,7 +191,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // Uncurrify with two type arguments ahead of the result keeps the LineSegment
             // parameter after the router that is bound in.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, LineSegment, bool>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "LineIntersectsTightObstacles", typeof(bool), typeof(LineSegment));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, LineSegment, bool>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "LineIntersectsTightObstacles", typeof(bool), typeof(LineSegment));
                     }
                 }
 
@@ -201,7 +201,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<double> LoosePaddingGet {
                     set
                     {
-            ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_LoosePadding", typeof(double));
+            ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_LoosePadding", typeof(double));
                     }
                 }
 
@@ -213,7 +213,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // Both LoosePadding accessors are public, so unlike Padding, the setter also goes
             // through the public-instance call.
-            ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_LoosePadding", typeof(void), typeof(double));
+            ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_LoosePadding", typeof(void), typeof(double));
                     }
                 }
 
@@ -223,7 +223,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<double> OffsetForPolylineRelaxingGet {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_OffsetForPolylineRelaxing", typeof(double));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_OffsetForPolylineRelaxing", typeof(double));
                     }
                 }
 
@@ -233,7 +233,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Action<double> OffsetForPolylineRelaxingSetDouble {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_OffsetForPolylineRelaxing", typeof(void), typeof(double));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_OffsetForPolylineRelaxing", typeof(void), typeof(double));
                     }
                 }
 
@@ -243,7 +243,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<double> PaddingGet {
                     set
                     {
-            ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_Padding", typeof(double));
+            ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_Padding", typeof(double));
                     }
                 }
 
@@ -256,7 +256,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             // The Padding getter is set through the public-instance call but the setter through
             // the non-public one, because each accessor is looked up with its own visibility.
             // Using the wrong call for an accessor means its shim does not attach.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_Padding", typeof(void), typeof(double));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, double>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_Padding", typeof(void), typeof(double));
                     }
                 }
 
@@ -266,7 +266,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<Polyline> PolylineGet {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Polyline>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_Polyline", typeof(Polyline));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Polyline>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_Polyline", typeof(Polyline));
                     }
                 }
 
@@ -276,7 +276,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Action<Polyline> PolylineSetPolyline {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Polyline>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_Polyline", typeof(void), typeof(Polyline));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Polyline>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_Polyline", typeof(void), typeof(Polyline));
                     }
                 }
 
@@ -286,7 +286,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Action RelaxPolyline {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "RelaxPolyline", typeof(void));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "RelaxPolyline", typeof(void));
                     }
                 }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                 {
                     // The return type is listed before the parameter types. Here both are
                     // Polyline: one Polyline in, one Polyline out.
-                    ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(RouterBetweenTwoNodes), "RemoveCollinearPoint", typeof(Polyline), typeof(Polyline));
+                    ShimRuntime.SetShimNonPublicStatic(value, typeof(RouterBetweenTwoNodes), "RemoveCollinearPoint", typeof(Polyline), typeof(Polyline));
                 }
             }
 
@@ -311,7 +311,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // RouteEdge is a public method taking an Edge and a bool. Both parameter types are
             // listed so that only this overload is matched.
-            ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Edge, bool>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "RouteEdge", typeof(void), typeof(Edge), typeof(bool));
+            ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Edge, bool>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "RouteEdge", typeof(void), typeof(Edge), typeof(bool));
                     }
                 }
 
@@ -321,7 +321,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Action ShowPolylineAndObstacles {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "ShowPolylineAndObstacles", typeof(void));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "ShowPolylineAndObstacles", typeof(void));
                     }
                 }
 
@@ -333,7 +333,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // The SmoothedPolyline argument passes through to the test delegate unchanged; only
             // the router is supplied by the uncurried binding.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, SmoothedPolyline>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "SmoothCorners", typeof(void), typeof(SmoothedPolyline));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, SmoothedPolyline>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "SmoothCorners", typeof(void), typeof(SmoothedPolyline));
                     }
                 }
 
@@ -343,7 +343,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<Node> SourceGet {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_Source", typeof(Node));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_Source", typeof(Node));
                     }
                 }
 
@@ -353,7 +353,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<Point> SourcePointGet {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Point>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_SourcePoint", typeof(Point));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Point>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_SourcePoint", typeof(Point));
                     }
                 }
 
@@ -363,7 +363,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<Port> SourcePortGet {
                     set
                     {
-            ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_SourcePort", typeof(Port));
+            ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_SourcePort", typeof(Port));
                     }
                 }
 
@@ -375,7 +375,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // The SourcePort setter is non-public while its getter is public, so this uses the
             // non-public call, unlike SourcePortGet.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_SourcePort", typeof(void), typeof(Port));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_SourcePort", typeof(void), typeof(Port));
                     }
                 }
 
@@ -385,7 +385,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Action<Node> SourceSetNode {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_Source", typeof(void), typeof(Node));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_Source", typeof(void), typeof(Node));
                     }
                 }
 
@@ -395,7 +395,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<Node> TargetGet {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_Target", typeof(Node));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_Target", typeof(Node));
                     }
                 }
 
@@ -405,7 +405,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<Point> TargetPointGet {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Point>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_TargetPoint", typeof(Point));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Point>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_TargetPoint", typeof(Point));
                     }
                 }
 
@@ -415,7 +415,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Func<Port> TargetPortGet {
                     set
                     {
-            ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "get_TargetPort", typeof(Port));
+            ShimRuntime.SetShimPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "get_TargetPort", typeof(Port));
                     }
                 }
 
@@ -427,7 +427,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // The TargetPort setter is non-public while its getter is public, so this uses the
             // non-public call, unlike TargetPortGet.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_TargetPort", typeof(void), typeof(Port));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Port>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_TargetPort", typeof(void), typeof(Port));
                     }
                 }
 
@@ -437,7 +437,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
         public FakesDelegates.Action<Node> TargetSetNode {
                     set
                     {
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "set_Target", typeof(void), typeof(Node));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Node>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "set_Target", typeof(void), typeof(Node));
                     }
                 }
 
@@ -449,7 +449,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // The delegate's return value is used in place of the LineSegment the real method
             // would produce.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, LineSegment>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "TryRouteStraightLine", typeof(LineSegment));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, LineSegment>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "TryRouteStraightLine", typeof(LineSegment));
                     }
                 }
 
@@ -465,7 +465,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     // takes its Site by reference. Passing typeof(Site) alone would describe a
                     // different signature, so no method would be matched and the shim would not
                     // attach.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Site, bool>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "TryToRemoveInflectionEdge", typeof(bool), typeof(Site).MakeByRefType());
+                    ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, Site, bool>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "TryToRemoveInflectionEdge", typeof(bool), typeof(Site).MakeByRefType());
                 }
             }
 
@@ -478,7 +478,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     {
             // The method returns nothing, so the delegate is an Action over the SmoothedPolyline;
             // any change to the route must be made on that object.
-            ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<RouterBetweenTwoNodes, SmoothedPolyline>(value))), typeof(RouterBetweenTwoNodes), base.Instance, "TryToRemoveInflectionsAndCollinearSegs", typeof(void), typeof(SmoothedPolyline));
+            ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<RouterBetweenTwoNodes, SmoothedPolyline>(value)), typeof(RouterBetweenTwoNodes), base.Instance, "TryToRemoveInflectionsAndCollinearSegs", typeof(void), typeof(SmoothedPolyline));
                     }
                 }
 
@@ -497,7 +497,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                     // A null instance, unlike base.Instance in the per-instance setters, applies
                     // the detour to every RouterBetweenTwoNodes. The delegate already takes the
                     // router as its first argument, so it is passed as it is, without Uncurrify.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "CalculateObstacles", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "CalculateObstacles", typeof(void));
                 }
              }
             /// <summary>
@@ -506,7 +506,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes> CalculateTangentVisibilityGraph { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "CalculateTangentVisibilityGraph", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "CalculateTangentVisibilityGraph", typeof(void));
                 }
              }
             /// <summary>
@@ -515,7 +515,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, List<ICurve>> CreateListWithObstaclesAndPolyline { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "CreateListWithObstaclesAndPolyline", typeof(List<ICurve>));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "CreateListWithObstaclesAndPolyline", typeof(List<ICurve>));
                 }
              }
             /// <summary>
@@ -524,7 +524,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, double> EnteringAngleBoundGet { 
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_EnteringAngleBound", typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_EnteringAngleBound", typeof(double));
                 }
              }
             /// <summary>
@@ -533,7 +533,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Polyline> GetShortestPolyline { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "GetShortestPolyline", typeof(Polyline));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "GetShortestPolyline", typeof(Polyline));
                 }
              }
             /// <summary>
@@ -542,7 +542,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, GeometryGraph> GraphGet { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_Graph", typeof(GeometryGraph));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_Graph", typeof(GeometryGraph));
                 }
              }
 
@@ -556,7 +556,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
               {
                   // Same lookup as the per-instance version, but a null instance makes it apply to
                   // every router, and the delegate receives the router as its first argument.
-                  ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "LineIntersectsTightObstacles", typeof(bool), typeof(LineSegment));
+                  ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "LineIntersectsTightObstacles", typeof(bool), typeof(LineSegment));
               }
             }
 
@@ -567,7 +567,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, double> LoosePaddingGet { 
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_LoosePadding", typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_LoosePadding", typeof(double));
                 }
              }
             /// <summary>
@@ -576,7 +576,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes, double> LoosePaddingSetDouble { 
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_LoosePadding", typeof(void), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_LoosePadding", typeof(void), typeof(double));
                 }
              }
             /// <summary>
@@ -585,7 +585,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, double> OffsetForPolylineRelaxingGet { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_OffsetForPolylineRelaxing", typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_OffsetForPolylineRelaxing", typeof(double));
                 }
              }
             /// <summary>
@@ -596,7 +596,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                 {
                     // The setter is non-public, so the non-public call is needed even in the
                     // all-instances form.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_OffsetForPolylineRelaxing", typeof(void), typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_OffsetForPolylineRelaxing", typeof(void), typeof(double));
                 }
              }
             /// <summary>
@@ -605,7 +605,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, double> PaddingGet { 
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_Padding", typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_Padding", typeof(double));
                 }
              }
             /// <summary>
@@ -616,7 +616,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                 {
                     // The Padding setter is non-public while its getter, set above, is public, so
                     // the two accessors use different calls.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_Padding", typeof(void), typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_Padding", typeof(void), typeof(double));
                 }
              }
             /// <summary>
@@ -625,7 +625,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Polyline> PolylineGet { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_Polyline", typeof(Polyline));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_Polyline", typeof(Polyline));
                 }
              }
             /// <summary>
@@ -634,7 +634,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes, Polyline> PolylineSetPolyline { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_Polyline", typeof(void), typeof(Polyline));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_Polyline", typeof(void), typeof(Polyline));
                 }
              }
             /// <summary>
@@ -643,7 +643,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes> RelaxPolyline { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "RelaxPolyline", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "RelaxPolyline", typeof(void));
                 }
              }
 
@@ -656,7 +656,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
               {
                   // Applies to every router. The delegate receives the router, then the Edge and
                   // the bool, in the same order as the real call.
-                  ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "RouteEdge", typeof(void), typeof(Edge), typeof(bool));
+                  ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "RouteEdge", typeof(void), typeof(Edge), typeof(bool));
               }
             }
             /// <summary>
@@ -665,7 +665,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes> ShowPolylineAndObstacles { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "ShowPolylineAndObstacles", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "ShowPolylineAndObstacles", typeof(void));
                 }
              }
             /// <summary>
@@ -674,7 +674,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes, SmoothedPolyline> SmoothCornersSmoothedPolyline { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "SmoothCorners", typeof(void), typeof(SmoothedPolyline));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "SmoothCorners", typeof(void), typeof(SmoothedPolyline));
                 }
              }
             /// <summary>
@@ -683,7 +683,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Node> SourceGet { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_Source", typeof(Node));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_Source", typeof(Node));
                 }
              }
             /// <summary>
@@ -692,7 +692,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Point> SourcePointGet { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_SourcePoint", typeof(Point));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_SourcePoint", typeof(Point));
                 }
              }
             /// <summary>
@@ -701,7 +701,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Port> SourcePortGet { 
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_SourcePort", typeof(Port));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_SourcePort", typeof(Port));
                 }
              }
             /// <summary>
@@ -711,7 +711,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                 set
                 {
                     // The SourcePort setter is non-public while its getter is public.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_SourcePort", typeof(void), typeof(Port));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_SourcePort", typeof(void), typeof(Port));
                 }
              }
             /// <summary>
@@ -720,7 +720,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes, Node> SourceSetNode { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_Source", typeof(void), typeof(Node));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_Source", typeof(void), typeof(Node));
                 }
              }
             /// <summary>
@@ -729,7 +729,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Node> TargetGet { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_Target", typeof(Node));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_Target", typeof(Node));
                 }
              }
             /// <summary>
@@ -738,7 +738,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Point> TargetPointGet { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_TargetPoint", typeof(Point));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_TargetPoint", typeof(Point));
                 }
              }
             /// <summary>
@@ -747,7 +747,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Func<RouterBetweenTwoNodes, Port> TargetPortGet { 
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "get_TargetPort", typeof(Port));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "get_TargetPort", typeof(Port));
                 }
              }
             /// <summary>
@@ -757,7 +757,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                 set
                 {
                     // The TargetPort setter is non-public while its getter is public.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_TargetPort", typeof(void), typeof(Port));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_TargetPort", typeof(void), typeof(Port));
                 }
              }
             /// <summary>
@@ -766,7 +766,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
             public static FakesDelegates.Action<RouterBetweenTwoNodes, Node> TargetSetNode { 
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "set_Target", typeof(void), typeof(Node));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "set_Target", typeof(void), typeof(Node));
                 }
              }
             /// <summary>
@@ -777,7 +777,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                 {
                     // A null instance means every router's straight-line attempt returns whatever
                     // the delegate gives.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "TryRouteStraightLine", typeof(LineSegment));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "TryRouteStraightLine", typeof(LineSegment));
                 }
              }
 
@@ -790,7 +790,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
               {
                   // The parameter is passed by reference here too, so the RefFunc delegate sees
                   // and can reassign the caller's Site variable, as in the per-instance version.
-                  ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "TryToRemoveInflectionEdge", typeof(bool), typeof(Site).MakeByRefType());
+                  ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "TryToRemoveInflectionEdge", typeof(bool), typeof(Site).MakeByRefType());
               }
             }
 
@@ -803,7 +803,7 @@ namespace Microsoft.Msagl.Prototype.LayoutEditing.Fakes
                 {
                     // Affects every router. The delegate receives the router, then the
                     // SmoothedPolyline that is being changed.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(RouterBetweenTwoNodes), null, "TryToRemoveInflectionsAndCollinearSegs", typeof(void), typeof(SmoothedPolyline));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(RouterBetweenTwoNodes), null, "TryToRemoveInflectionsAndCollinearSegs", typeof(void), typeof(SmoothedPolyline));
                 }
              }
         }

@@ -81,7 +81,7 @@ namespace Microsoft.Msagl.Prototype.Phylo.Fakes
                 // The delegate replaces the constructor taking two Node values, matched by the
                 // void return and those two parameter types; it receives the new edge plus source
                 // and target.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloEdge), null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.Node), typeof(Microsoft.Msagl.Core.Layout.Node));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloEdge), null, ".ctor", typeof(void), typeof(Microsoft.Msagl.Core.Layout.Node), typeof(Microsoft.Msagl.Core.Layout.Node));
             }
         }
     }

@@ -77,7 +77,7 @@ namespace Microsoft.Msagl.Prototype.Phylo.Fakes
             {
                 // The empty type array selects the parameterless constructor; an overload with
                 // parameters would need its own shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -91,7 +91,7 @@ namespace Microsoft.Msagl.Prototype.Phylo.Fakes
             {
                 // Uncurrify turns the parameterless delegate into one that takes the instance, and
                 // passing base.Instance limits the detour to the bound tree only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<global::Microsoft.Msagl.Prototype.Phylo.PhyloTree, global::Microsoft.Msagl.Core.Layout.Node>()), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), base.Instance, "GetRoot", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Prototype.Phylo.PhyloTree, global::Microsoft.Msagl.Core.Layout.Node>(), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), base.Instance, "GetRoot", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
             }
         }
         
@@ -105,7 +105,7 @@ namespace Microsoft.Msagl.Prototype.Phylo.Fakes
             {
                 // Replaces the Leaves getter for the bound tree only; a delegate returning null
                 // hands null to callers that enumerate it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value.Uncurrify<global::Microsoft.Msagl.Prototype.Phylo.PhyloTree, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>>()), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), base.Instance, "get_Leaves", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Prototype.Phylo.PhyloTree, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>>(), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), base.Instance, "get_Leaves", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Layout.Node>), new System.Type[0]);
             }
         }
         
@@ -134,7 +134,7 @@ namespace Microsoft.Msagl.Prototype.Phylo.Fakes
             {
                 // Root and GetRoot are detoured separately, so a test that shims only one of them
                 // still reaches the real code through the other.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<global::Microsoft.Msagl.Prototype.Phylo.PhyloTree, global::Microsoft.Msagl.Core.Layout.Node>()), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), base.Instance, "get_Root", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Microsoft.Msagl.Prototype.Phylo.PhyloTree, global::Microsoft.Msagl.Core.Layout.Node>(), typeof(global::Microsoft.Msagl.Prototype.Phylo.PhyloTree), base.Instance, "get_Root", typeof(global::Microsoft.Msagl.Core.Layout.Node), new System.Type[0]);
             }
         }
 

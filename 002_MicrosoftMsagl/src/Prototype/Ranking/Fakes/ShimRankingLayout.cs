@@ -70,7 +70,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
             {
                 // The two-type array selects the constructor taking settings and a graph; the
                 // delegate receives the new instance first and replaces the real body.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, ".ctor", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayoutSettings),
                                 typeof(global::Microsoft.Msagl.Core.Layout.GeometryGraph)
                     });
@@ -87,7 +87,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
             {
                 // Detouring RunInternal on the bound instance skips the whole layout run,
                 // including the two steps shimmed below unless the delegate calls them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<Microsoft.Msagl.Prototype.Ranking.RankingLayout>()), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), base.Instance, "RunInternal", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Microsoft.Msagl.Prototype.Ranking.RankingLayout>(), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), base.Instance, "RunInternal", typeof(void), new System.Type[0]);
             }
         }
         
@@ -101,7 +101,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
             {
                 // Shimming only this step lets the rest of the layout run while the graph bounds
                 // are left to the test.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<Microsoft.Msagl.Prototype.Ranking.RankingLayout>()), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), base.Instance, "SetGraphBoundingBox", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Microsoft.Msagl.Prototype.Ranking.RankingLayout>(), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), base.Instance, "SetGraphBoundingBox", typeof(void), new System.Type[0]);
             }
         }
         
@@ -115,7 +115,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
             {
                 // Separate from SetGraphBoundingBox, so node positions and graph bounds can be
                 // faked independently.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<Microsoft.Msagl.Prototype.Ranking.RankingLayout >()), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), base.Instance, "SetNodePositionsAndMovedBoundaries", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Microsoft.Msagl.Prototype.Ranking.RankingLayout >(), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), base.Instance, "SetNodePositionsAndMovedBoundaries", typeof(void), new System.Type[0]);
             }
         }
         
@@ -129,7 +129,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
             {
                 // Static, so one delegate replaces Standardize for all callers; the array is
                 // passed by reference, so an empty delegate leaves its values unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)(value), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), "Standardize", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), "Standardize", typeof(void), new System.Type[] {
                                 typeof(double[])
                     });
             }
@@ -150,7 +150,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
                 {
                     // A null instance applies the detour to every RankingLayout, which receives
                     // the instance as the delegate argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, "RunInternal", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, "RunInternal", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -164,7 +164,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
                 {
                     // Applies to all instances; instance-bound shims still win for their own
                     // object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, "SetGraphBoundingBox", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, "SetGraphBoundingBox", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Msagl.Prototype.Ranking.Fakes
                 {
                     // Applies to all instances, so every layout run in the test skips the real
                     // positioning step.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, "SetNodePositionsAndMovedBoundaries", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Prototype.Ranking.RankingLayout), null, "SetNodePositionsAndMovedBoundaries", typeof(void), new System.Type[0]);
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                     // A null instance argument means the replacement is not tied to one object.
                     // The type array must match the target's parameter list exactly, or the
                     // overload will not be found.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "AddPoint", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "AddPoint", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
             }
@@ -43,7 +43,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                     // The two double types pick this overload over AddPoint(Point), which shares
                     // the name. Changing their order or count would bind a different method or
                     // none.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "AddPoint", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "AddPoint", typeof(void), new global::System.Type[] {
                             typeof(double),
                             typeof(double)});
                 }
@@ -58,7 +58,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                     // cast, so a change to the property type shows up as a compile error here
                     // rather than a silent mismatch.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "AddRangeOfPoints", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "AddRangeOfPoints", typeof(void), new global::System.Type[] {
                             typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>)});
                 }
             }
@@ -68,7 +68,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalculatePbNode", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "CalculatePbNode", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "CalculatePbNode", typeof(void));
                 }
             }
 
@@ -78,7 +78,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, double> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ClosestParameter", typeof(double), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ClosestParameter", typeof(double), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
             }
@@ -89,7 +89,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, double, double, double> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ClosestParameterWithinBounds", typeof(double), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ClosestParameterWithinBounds", typeof(double), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(double),
                             typeof(double)});
@@ -105,7 +105,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 {
                     // The accessor is registered under its compiler-generated name; shimming a
                     // property means shimming its get_ or set_ method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Count", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Count", typeof(int));
                 }
             }
 
@@ -115,7 +115,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "CurvatureDerivative", typeof(double), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "CurvatureDerivative", typeof(double), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -126,7 +126,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Curvature", typeof(double), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Curvature", typeof(double), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -137,7 +137,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "CurvatureSecondDerivative", typeof(double), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "CurvatureSecondDerivative", typeof(double), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -148,7 +148,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Derivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Derivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -160,7 +160,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_End", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_End", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_End", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
                 }
             }
 
@@ -169,7 +169,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EndPoint", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_EndPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_EndPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
                 }
             }
 
@@ -181,7 +181,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_EndPoint", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_EndPoint", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
                 }
             }
@@ -198,7 +198,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                     Microsoft.QualityTools.Testing.Fakes.Delegates.MicrosoftMsaglDelegates.Ref1Out2Out3Action4<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
                     // MakeByRefType is used for ref and out alike, because the runtime signature
                     // does not tell them apart; all three parameters are passed by reference.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetAdjustedParamAndStartEndPoints", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetAdjustedParamAndStartEndPoints", typeof(void), new global::System.Type[] {
                             typeof(double).MakeByRefType(),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType(),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType()});
@@ -211,7 +211,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetParameterAtLength", typeof(double), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetParameterAtLength", typeof(double), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -228,7 +228,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutFunc<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation> del = value;
                     // The public GetPointLocation takes one Point by value and two by reference.
                     // That is what separates it from the non-public overload shimmed below.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType(),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType()});
@@ -246,7 +246,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation> del = value;
                     // The second parameter is a PolylinePoint by reference, not a Point. This type
                     // array is what selects the non-public overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint).MakeByRefType()});
                 }
@@ -258,7 +258,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, int, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "GetPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                             typeof(int)});
                 }
             }
@@ -268,7 +268,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Init", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Init", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Init", typeof(void));
                 }
             }
 
@@ -277,7 +277,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsClockwise", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "IsClockwise", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "IsClockwise", typeof(bool));
                 }
             }
 
@@ -291,7 +291,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Item", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Item", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -302,7 +302,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "LeftDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "LeftDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -312,7 +312,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Length", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Length", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Length", typeof(double));
                 }
             }
 
@@ -322,7 +322,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, double> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "LengthPartial", typeof(double), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "LengthPartial", typeof(double), new global::System.Type[] {
                             typeof(double),
                             typeof(double)});
                 }
@@ -340,7 +340,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 {
                     // The member name must include the interface prefix exactly as written. A
                     // plain "Clone" would not match the explicit implementation.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Microsoft.Msagl.Core.Geometry.Curves.ICurve.Clone", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Microsoft.Msagl.Core.Geometry.Curves.ICurve.Clone", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
                 }
             }
 
@@ -353,7 +353,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NeedToInit", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_NeedToInit", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_NeedToInit", typeof(bool));
                 }
             }
 
@@ -363,7 +363,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_NeedToInit", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_NeedToInit", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -374,7 +374,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Next", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Next", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
                 }
             }
@@ -385,7 +385,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "OffsetCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "OffsetCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                             typeof(double),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
@@ -396,7 +396,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParEnd", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_ParEnd", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_ParEnd", typeof(double));
                 }
             }
 
@@ -405,7 +405,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParStart", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_ParStart", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_ParStart", typeof(double));
                 }
             }
 
@@ -414,7 +414,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParallelogramNodeOverICurve", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_ParallelogramNodeOverICurve", typeof(ParallelogramNodeOverICurve));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_ParallelogramNodeOverICurve", typeof(ParallelogramNodeOverICurve));
                 }
             }
 
@@ -423,7 +423,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PolylinePoints", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_PolylinePoints", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_PolylinePoints", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>));
                 }
             }
 
@@ -433,7 +433,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "PrependPoint", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "PrependPoint", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
             }
@@ -444,7 +444,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Prev", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Prev", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
                 }
             }
@@ -454,7 +454,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveEndPoint", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RemoveEndPoint", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RemoveEndPoint", typeof(void));
                 }
             }
 
@@ -463,7 +463,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveStartPoint", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RemoveStartPoint", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RemoveStartPoint", typeof(void));
                 }
             }
 
@@ -472,7 +472,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RequireInit", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RequireInit", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RequireInit", typeof(void));
                 }
             }
 
@@ -485,7 +485,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reverse", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Reverse", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Reverse", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
                 }
             }
 
@@ -494,7 +494,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReversePolyline", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ReversePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ReversePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
                 }
             }
 
@@ -504,7 +504,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RightDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "RightDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -515,7 +515,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ScaleFromOrigin", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ScaleFromOrigin", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                             typeof(double),
                             typeof(double)});
                 }
@@ -527,7 +527,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "SecondDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "SecondDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -538,7 +538,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Shift", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Shift", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
             }
@@ -548,7 +548,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Start", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Start", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Start", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
                 }
             }
 
@@ -557,7 +557,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StartPoint", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_StartPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_StartPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
                 }
             }
 
@@ -567,7 +567,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_StartPoint", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_StartPoint", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
                 }
             }
@@ -584,7 +584,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Point>.GetEnumerator", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Point>.GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Geometry.Point>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Point>.GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Geometry.Point>));
                 }
             }
 
@@ -597,7 +597,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator));
                 }
             }
 
@@ -607,7 +607,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ThirdDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ThirdDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -617,7 +617,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToCurve", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ToCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Curve));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ToCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Curve));
                 }
             }
 
@@ -631,7 +631,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ToString", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "ToString", typeof(string));
                 }
             }
 
@@ -641,7 +641,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation)});
                 }
             }
@@ -652,7 +652,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Translate", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Translate", typeof(void), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
                 }
             }
@@ -663,7 +663,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Trim", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "Trim", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                             typeof(double),
                             typeof(double)});
                 }
@@ -675,7 +675,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TrimWithWrap", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TrimWithWrap", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                             typeof(double),
                             typeof(double)});
                 }
@@ -687,7 +687,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TryToGetNextPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TryToGetNextPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
                 }
             }
@@ -698,7 +698,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TryToGetPolylinePointCorrespondingToT", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TryToGetPolylinePointCorrespondingToT", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                             typeof(double)});
                 }
             }
@@ -709,7 +709,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TryToGetPrevPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "TryToGetPrevPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
                 }
             }
@@ -723,7 +723,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoundingBox", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle));
                 }
             }
 
@@ -732,7 +732,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Closed", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Closed", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "get_Closed", typeof(bool));
                 }
             }
 
@@ -746,7 +746,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool> del = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_Closed", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, "set_Closed", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -801,7 +801,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             {
                 // ".ctor" is the runtime name of an instance constructor. With no type array, this
                 // matches only the parameterless constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void));
             }
         }
 
@@ -813,7 +813,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>> del = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
@@ -828,7 +828,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point[]> del = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType()});
             }
         }
@@ -842,7 +842,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point> del = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
@@ -860,7 +860,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Curve, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline> del = value;
                 // Static shims have no instance argument, so SetShimNonPublicStatic takes no
                 // receiver and applies everywhere.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), "PolylineFromCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), "PolylineFromCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Curve)});
             }
         }
@@ -875,7 +875,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.Parallelogram> del = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), "ParallelogramOfLineSeg", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Parallelogram), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), "ParallelogramOfLineSeg", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Parallelogram), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
@@ -893,7 +893,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             {
                 // Uncurrify turns the receiver-less delegate into one that takes the Polyline
                 // first. The runtime always calls shims with that extra leading argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "AddPoint", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "AddPoint", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -905,7 +905,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             {
                 // As in the AllInstances version, the non-public double overload needs flags 36
                 // and the two-double type array to be told apart from AddPoint(Point).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "AddPoint", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "AddPoint", typeof(void), new global::System.Type[] {
                         typeof(double),
                         typeof(double)});
             }
@@ -917,7 +917,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "AddRangeOfPoints", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "AddRangeOfPoints", typeof(void), new global::System.Type[] {
                         typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
@@ -931,7 +931,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalculatePbNode", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "CalculatePbNode", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "CalculatePbNode", typeof(void));
             }
         }
 
@@ -941,7 +941,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, double>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ClosestParameter", typeof(double), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ClosestParameter", typeof(double), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -952,7 +952,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, double, double, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, double, double, double>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ClosestParameterWithinBounds", typeof(double), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ClosestParameterWithinBounds", typeof(double), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                         typeof(double),
                         typeof(double)});
@@ -968,7 +968,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, int>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Count", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, int>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Count", typeof(int));
             }
         }
 
@@ -978,7 +978,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "CurvatureDerivative", typeof(double), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "CurvatureDerivative", typeof(double), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -989,7 +989,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Curvature", typeof(double), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Curvature", typeof(double), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1000,7 +1000,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "CurvatureSecondDerivative", typeof(double), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "CurvatureSecondDerivative", typeof(double), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1011,7 +1011,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Derivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Derivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1021,7 +1021,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_End", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_End", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_End", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
             }
         }
 
@@ -1030,7 +1030,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EndPoint", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_EndPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_EndPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
             }
         }
 
@@ -1040,7 +1040,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_EndPoint", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_EndPoint", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
             }
         }
@@ -1051,7 +1051,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetParameterAtLength", typeof(double), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetParameterAtLength", typeof(double), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1066,7 +1066,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutFunc<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType(),
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeByRefType()});
@@ -1083,7 +1083,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetPointLocation", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PointLocation), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint).MakeByRefType()});
             }
@@ -1095,7 +1095,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, int, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, int, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "GetPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                         typeof(int)});
             }
         }
@@ -1109,7 +1109,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Init", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Init", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Init", typeof(void));
             }
         }
 
@@ -1118,7 +1118,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsClockwise", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "IsClockwise", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "IsClockwise", typeof(bool));
             }
         }
 
@@ -1128,7 +1128,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Item", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Item", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1139,7 +1139,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "LeftDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "LeftDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1149,7 +1149,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Length", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Length", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Length", typeof(double));
             }
         }
 
@@ -1159,7 +1159,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, double> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, double>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "LengthPartial", typeof(double), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "LengthPartial", typeof(double), new global::System.Type[] {
                         typeof(double),
                         typeof(double)});
             }
@@ -1174,7 +1174,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Microsoft.Msagl.Core.Geometry.Curves.ICurve.Clone", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Microsoft.Msagl.Core.Geometry.Curves.ICurve.Clone", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Microsoft.Msagl.Core.Geometry.Curves.ICurve.Clone", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
             }
         }
 
@@ -1183,7 +1183,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NeedToInit", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_NeedToInit", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_NeedToInit", typeof(bool));
             }
         }
 
@@ -1193,7 +1193,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_NeedToInit", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_NeedToInit", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -1204,7 +1204,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Next", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Next", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
             }
         }
@@ -1215,7 +1215,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "OffsetCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "OffsetCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                         typeof(double),
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
@@ -1226,7 +1226,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParEnd", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_ParEnd", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_ParEnd", typeof(double));
             }
         }
 
@@ -1235,7 +1235,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParStart", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_ParStart", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_ParStart", typeof(double));
             }
         }
 
@@ -1244,7 +1244,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParallelogramNodeOverICurve", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, ParallelogramNodeOverICurve>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_ParallelogramNodeOverICurve", typeof(ParallelogramNodeOverICurve));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, ParallelogramNodeOverICurve>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_ParallelogramNodeOverICurve", typeof(ParallelogramNodeOverICurve));
             }
         }
 
@@ -1253,7 +1253,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PolylinePoints", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_PolylinePoints", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_PolylinePoints", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>));
             }
         }
 
@@ -1263,7 +1263,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "PrependPoint", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "PrependPoint", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -1274,7 +1274,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Prev", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Prev", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
             }
         }
@@ -1284,7 +1284,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveEndPoint", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RemoveEndPoint", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RemoveEndPoint", typeof(void));
             }
         }
 
@@ -1293,7 +1293,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveStartPoint", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RemoveStartPoint", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RemoveStartPoint", typeof(void));
             }
         }
 
@@ -1302,7 +1302,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RequireInit", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RequireInit", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RequireInit", typeof(void));
             }
         }
 
@@ -1315,7 +1315,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reverse", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Reverse", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Reverse", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve));
             }
         }
 
@@ -1324,7 +1324,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReversePolyline", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ReversePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ReversePolyline", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline));
             }
         }
 
@@ -1334,7 +1334,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RightDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "RightDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1345,7 +1345,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ScaleFromOrigin", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ScaleFromOrigin", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                         typeof(double),
                         typeof(double)});
             }
@@ -1357,7 +1357,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "SecondDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "SecondDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1368,7 +1368,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Shift", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Shift", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -1378,7 +1378,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Start", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Start", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Start", typeof(global::Microsoft.Msagl.Core.Geometry.Point));
             }
         }
 
@@ -1387,7 +1387,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StartPoint", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_StartPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_StartPoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint));
             }
         }
 
@@ -1397,7 +1397,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_StartPoint", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_StartPoint", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
             }
         }
@@ -1411,7 +1411,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Point>.GetEnumerator", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Point>.GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Geometry.Point>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Geometry.Point>>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "System.Collections.Generic.IEnumerable<Microsoft.Msagl.Core.Geometry.Point>.GetEnumerator", typeof(global::System.Collections.Generic.IEnumerator<global::Microsoft.Msagl.Core.Geometry.Point>));
             }
         }
 
@@ -1420,7 +1420,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IEnumerable.GetEnumerator", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.IEnumerator>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::System.Collections.IEnumerator>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "System.Collections.IEnumerable.GetEnumerator", typeof(global::System.Collections.IEnumerator));
             }
         }
 
@@ -1430,7 +1430,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ThirdDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ThirdDerivative", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1440,7 +1440,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToCurve", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Curve>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ToCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Curve));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.Curve>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ToCurve", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Curve));
             }
         }
 
@@ -1454,7 +1454,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, string>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ToString", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, string>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "ToString", typeof(string));
             }
         }
 
@@ -1464,7 +1464,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Transform", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PlaneTransformation)});
             }
         }
@@ -1475,7 +1475,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Translate", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Translate", typeof(void), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -1486,7 +1486,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Trim", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "Trim", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                         typeof(double),
                         typeof(double)});
             }
@@ -1498,7 +1498,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, double, global::Microsoft.Msagl.Core.Geometry.Curves.ICurve>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TrimWithWrap", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TrimWithWrap", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.ICurve), new global::System.Type[] {
                         typeof(double),
                         typeof(double)});
             }
@@ -1510,7 +1510,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TryToGetNextPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TryToGetNextPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
             }
         }
@@ -1521,7 +1521,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, double, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TryToGetPolylinePointCorrespondingToT", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TryToGetPolylinePointCorrespondingToT", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                         typeof(double)});
             }
         }
@@ -1532,7 +1532,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint, global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TryToGetPrevPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "TryToGetPrevPointToPolylinePoint", typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint), new global::System.Type[] {
                         typeof(global::Microsoft.Msagl.Core.Geometry.Curves.PolylinePoint)});
             }
         }
@@ -1542,7 +1542,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoundingBox", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Rectangle>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_BoundingBox", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle));
             }
         }
 
@@ -1551,7 +1551,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Closed", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value))), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Closed", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "get_Closed", typeof(bool));
             }
         }
 
@@ -1561,7 +1561,7 @@ namespace Microsoft.Msagl.Core.Geometry.Curves.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool> del = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(del)), typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_Closed", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline), base.Instance, "set_Closed", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }

@@ -55,7 +55,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 // first argument, which is the shape the runtime expects for an instance method.
                 // Passing this.Instance limits the detour to the one attached object, so other
                 // objects keep their own behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "Clone", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "Clone", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), new System.Type[0]);
             }
         }
         
@@ -66,7 +66,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 // The instance is null because no object exists yet when a constructor runs. The
                 // delegate receives the new object, so this detour covers every construction, not
                 // just one object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, ".ctor", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -76,7 +76,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // A getter has no parameters, so the type array is empty. The return type passed
                 // here must equal the property's type for the member to be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_Epsilon", typeof(double), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_Epsilon", typeof(double), new System.Type[0]);
             }
         }
         
@@ -87,7 +87,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 // The name string, the void return type and the one-element parameter-type array
                 // together pick the exact setter to detour. If the property's name or type changes
                 // in the settings class, these must change with it or the lookup will not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_Epsilon", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_Epsilon", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -98,7 +98,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InitialScaling", 20)]
             set {
                 // Return type InitialScaling must match the getter for the member to be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_InitialScaling", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_InitialScaling", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling), new System.Type[0]);
             }
         }
         
@@ -109,7 +109,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 // The parameter type listed here is the enum-like InitialScaling from the same
                 // namespace. It must match the setter's declared parameter type for the overload
                 // to resolve.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_InitialScaling", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_InitialScaling", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling)});
             }
         }
@@ -121,7 +121,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // The replacement's int result is returned to callers as the maximum iteration
                 // count, with no range check applied here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_IterationsMax", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_IterationsMax", typeof(int), new System.Type[0]);
             }
         }
         
@@ -131,7 +131,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // The value handed to the delegate is the one the caller tried to assign. Nothing
                 // is stored unless the delegate stores it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_IterationsMax", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_IterationsMax", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -143,7 +143,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // Return type OverlapRemovalMethod must match the getter for the member to be
                 // found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_Method", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_Method", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new System.Type[0]);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // OverlapRemovalMethod lives in the MinimumSpanningTree namespace, and that full
                 // type is needed in both the delegate and the parameter array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_Method", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_Method", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod)});
             }
         }
@@ -165,7 +165,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // A double getter, so the return type given is typeof(double) and the parameter
                 // array is empty.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_NodeSeparation", typeof(double), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_NodeSeparation", typeof(double), new System.Type[0]);
             }
         }
         
@@ -175,7 +175,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // A double setter, so the return type given is void and the parameter array holds
                 // typeof(double).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_NodeSeparation", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, double>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_NodeSeparation", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -186,7 +186,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // Returning a fixed value here gives tests a repeatable seed whatever the object
                 // holds.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_RandomizationSeed", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_RandomizationSeed", typeof(int), new System.Type[0]);
             }
         }
         
@@ -196,7 +196,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // A shimmed seed setter keeps the real field unchanged unless the delegate writes
                 // it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_RandomizationSeed", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, int>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_RandomizationSeed", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -207,7 +207,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // A getter shim for this flag lets a test force either start mode without changing
                 // the object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_RandomizeAllPointsOnStart", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_RandomizeAllPointsOnStart", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -215,7 +215,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> RandomizeAllPointsOnStartSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RandomizeAllPointsOnStart", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_RandomizeAllPointsOnStart", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_RandomizeAllPointsOnStart", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -226,7 +226,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // The member name is matched as spelled, get_StopOnMaxIterat. Correcting the
                 // spelling here alone would stop it matching the property in the settings class.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_StopOnMaxIterat", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_StopOnMaxIterat", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -236,7 +236,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // Spelled to match set_StopOnMaxIterat in the settings class. Both must be changed
                 // together.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_StopOnMaxIterat", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_StopOnMaxIterat", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -247,7 +247,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // The returned settings object is what callers receive. It does not have to be the
                 // one stored in the object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_StressSettings", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_StressSettings", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings), new System.Type[0]);
             }
         }
         
@@ -257,7 +257,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // StressMajorizationSettings comes from the StressEnergy namespace. A setter shim
                 // here does not detour calls made on the stress settings object itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_StressSettings", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_StressSettings", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings)});
             }
         }
@@ -267,7 +267,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_WorkInInches", 20)]
             set {
                 // The bool result replaces the real property value for this one object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_WorkInInches", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "get_WorkInInches", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -277,7 +277,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
             set {
                 // The parameter array holds exactly typeof(bool), matching the single setter
                 // argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value))), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_WorkInInches", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings, bool>(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), this.Instance, "set_WorkInInches", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -293,7 +293,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                     // A null instance here applies the delegate to every object of the type. The
                     // delegate already takes the object as its first parameter, so it is passed
                     // through without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "Clone", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "Clone", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), new System.Type[0]);
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 set {
                     // The delegate's argument is the object being read. Whatever it returns is
                     // given back to every caller of Epsilon.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_Epsilon", typeof(double), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_Epsilon", typeof(double), new System.Type[0]);
                 }
             }
             
@@ -313,7 +313,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 set {
                     // The delegate's first argument is the object whose setter was called, and the
                     // second is the value being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_Epsilon", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_Epsilon", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -325,7 +325,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 set {
                     // Every object's InitialScaling read goes through this delegate once it is
                     // set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_InitialScaling", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_InitialScaling", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling), new System.Type[0]);
                 }
             }
             
@@ -335,7 +335,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 set {
                     // Every object's InitialScaling assignment goes through this delegate once it
                     // is set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_InitialScaling", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_InitialScaling", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.InitialScaling)});
                 }
             }
@@ -346,7 +346,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IterationsMax", 20)]
                 set {
                     // Every object's IterationsMax read returns this delegate's result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_IterationsMax", typeof(int), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_IterationsMax", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -355,7 +355,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IterationsMax", 20)]
                 set {
                     // Every object's IterationsMax assignment is passed to this delegate instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_IterationsMax", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_IterationsMax", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -366,7 +366,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Method", 20)]
                 set {
                     // Every object's Method read is detoured, whatever the object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_Method", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_Method", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod), new System.Type[0]);
                 }
             }
             
@@ -375,7 +375,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Method", 20)]
                 set {
                     // Every object's Method assignment is detoured, whatever the object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_Method", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_Method", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.MinimumSpanningTree.OverlapRemovalMethod)});
                 }
             }
@@ -386,7 +386,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeSeparation", 20)]
                 set {
                     // Every object's NodeSeparation read returns this delegate's result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_NodeSeparation", typeof(double), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_NodeSeparation", typeof(double), new System.Type[0]);
                 }
             }
             
@@ -395,7 +395,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeSeparation", 20)]
                 set {
                     // Every object's NodeSeparation assignment is passed to this delegate instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_NodeSeparation", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_NodeSeparation", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -405,7 +405,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RandomizationSeed", 20)]
                 set {
                     // Gives all objects the seed this delegate returns.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_RandomizationSeed", typeof(int), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_RandomizationSeed", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -414,7 +414,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RandomizationSeed", 20)]
                 set {
                     // Every object's seed assignment is passed to this delegate instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_RandomizationSeed", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_RandomizationSeed", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -424,7 +424,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RandomizeAllPointsOnStart", 20)]
                 set {
                     // Every object's read of this flag returns this delegate's result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_RandomizeAllPointsOnStart", typeof(bool), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_RandomizeAllPointsOnStart", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -433,7 +433,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RandomizeAllPointsOnStart", 20)]
                 set {
                     // Every object's assignment of this flag is passed to this delegate instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_RandomizeAllPointsOnStart", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_RandomizeAllPointsOnStart", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -443,7 +443,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StopOnMaxIterat", 20)]
                 set {
                     // Same spelling as the settings class, shared with the per-object getter shim.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_StopOnMaxIterat", typeof(bool), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_StopOnMaxIterat", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -452,7 +452,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StopOnMaxIterat", 20)]
                 set {
                     // Same spelling as the settings class, shared with the per-object setter shim.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_StopOnMaxIterat", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_StopOnMaxIterat", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -462,7 +462,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StressSettings", 20)]
                 set {
                     // Every object's StressSettings read returns this delegate's result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_StressSettings", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_StressSettings", typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings), new System.Type[0]);
                 }
             }
             
@@ -471,7 +471,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StressSettings", 20)]
                 set {
                     // Every object's StressSettings assignment is passed to this delegate instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_StressSettings", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_StressSettings", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.StressEnergy.StressMajorizationSettings)});
                 }
             }
@@ -481,7 +481,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_WorkInInches", 20)]
                 set {
                     // Every object's WorkInInches read returns this delegate's result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_WorkInInches", typeof(bool), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "get_WorkInInches", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -490,7 +490,7 @@ namespace Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_WorkInInches", 20)]
                 set {
                     // Every object's WorkInInches assignment is passed to this delegate instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_WorkInInches", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Microsoft.Msagl.Core.Layout.ProximityOverlapRemoval.OverlapRemovalSettings), null, "set_WorkInInches", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }

@@ -27,7 +27,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 // first argument, so the body runs only when this.Instance is the receiver. The
                 // Type array must list the parameter types exactly, or the lookup cannot find the
                 // overload.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "AncestorsForPort", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "AncestorsForPort", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.Port)});
             }
         }
@@ -38,7 +38,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             // parameter array, because a getter takes no arguments.
             [ShimMethod("get_AncestorsSets", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_AncestorsSets", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_AncestorsSets", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>), new System.Type[0]);
             }
         }
         
@@ -49,7 +49,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             // one leaves the other on the real body.
             [ShimMethod("set_AncestorsSets", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_AncestorsSets", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_AncestorsSets", typeof(void), new System.Type[] {
                             typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>)});
             }
         }
@@ -85,7 +85,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 // A parameterless void step uses an Action with no arguments. After Uncurrify it
                 // receives the Nudger, and the empty Type array matches only the zero-argument
                 // overload.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "BoundAxisEdgesByRectsKnownInAdvance", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "BoundAxisEdgesByRectsKnownInAdvance", typeof(void), new System.Type[0]);
             }
         }
         
@@ -95,7 +95,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The Type array order must follow the declared order (Directions, then bool).
                 // Swapping it would bind to a different signature or to none.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction, bool>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "Calculate", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction, bool>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "Calculate", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Direction),
                             typeof(bool)});
             }
@@ -107,7 +107,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             // binding without a compile error.
             [ShimMethod("CreateConstraintsBetweenLongestSegments", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "CreateConstraintsBetweenLongestSegments", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "CreateConstraintsBetweenLongestSegments", typeof(void), new System.Type[0]);
             }
         }
         
@@ -117,7 +117,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             // unless AllInstances is used.
             [ShimMethod("CreateConstraintsOfTheOrder", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "CreateConstraintsOfTheOrder", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "CreateConstraintsOfTheOrder", typeof(void), new System.Type[0]);
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             // context is active.
             [ShimMethod("CreateLongestNudgedSegments", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "CreateLongestNudgedSegments", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "CreateLongestNudgedSegments", typeof(void), new System.Type[0]);
             }
         }
         
@@ -136,7 +136,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             // This is the same per-instance binding rule as the other parameterless steps.
             [ShimMethod("DrawPaths", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "DrawPaths", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "DrawPaths", typeof(void), new System.Type[0]);
             }
         }
         
@@ -146,7 +146,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The return type passed here (double) must equal the getter's declared type for
                 // the binding to resolve.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, double>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_EdgeSeparation", typeof(double), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, double>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_EdgeSeparation", typeof(double), new System.Type[0]);
             }
         }
         
@@ -156,7 +156,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The setter shim receives the assigned double. The backing state is not updated
                 // unless the supplied body does so itself.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, double>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_EdgeSeparation", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, double>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_EdgeSeparation", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -167,7 +167,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // Static members skip Uncurrify because there is no receiver. The shim is set for
                 // the type, so it affects every caller, not one instance.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ExtendPolylineToSourcePort", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ExtendPolylineToSourcePort", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType().MakeByRefType(),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
@@ -179,7 +179,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This mirrors the source-port variant. The same by-ref array description is
                 // required, and the shim applies type-wide because the member is static.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ExtendPolylineToTargetPort", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ExtendPolylineToTargetPort", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point).MakeArrayType().MakeByRefType(),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
@@ -191,7 +191,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The declared return type is IEnumerable of Shape. A body returning a lazily
                 // evaluated sequence is enumerated only when the caller consumes it.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Layout.EdgeGeometry, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "GetMinCommonAncestors", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Layout.EdgeGeometry, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "GetMinCommonAncestors", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Layout.EdgeGeometry)});
             }
         }
@@ -202,7 +202,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The static binding lists IEnumerable of Polyline and then string, in that order.
                 // The shim applies to all callers.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "GetObstacleBoundaries", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.DebugHelpers.DebugCurve>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "GetObstacleBoundaries", typeof(global::System.Collections.Generic.List<global::Microsoft.Msagl.DebugHelpers.DebugCurve>), new System.Type[] {
                             typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>),
                             typeof(string)});
             }
@@ -213,7 +213,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("GetPathOrdersAndPathGraph", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "GetPathOrdersAndPathGraph", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "GetPathOrdersAndPathGraph", typeof(void), new System.Type[0]);
             }
         }
         
@@ -223,7 +223,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The getter shim replaces the bool the wrapped instance reports. Code reading the
                 // underlying state directly is not affected.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, bool>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HasGroups", typeof(bool), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, bool>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HasGroups", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -233,7 +233,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The getter returns RectangleNode of Shape. The generic argument must match
                 // exactly, since RectangleNode of Polyline is a different type.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
             }
         }
         
@@ -243,7 +243,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The setter takes RectangleNode of Shape and is kept separate from the getter
                 // shim above.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfGroups", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfGroups", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
@@ -254,7 +254,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The getter returns RectangleNode of Polyline, which is distinct from the group
                 // hierarchy's RectangleNode of Shape.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
             }
         }
         
@@ -264,7 +264,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The setter shim for the obstacle hierarchy is bound to the wrapped instance
                 // only.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfObstacles", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_HierarchyOfObstacles", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
@@ -274,7 +274,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("MapAxisEdgesToTheirObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "MapAxisEdgesToTheirObstacles", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "MapAxisEdgesToTheirObstacles", typeof(void), new System.Type[0]);
             }
         }
         
@@ -283,7 +283,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("MapPathsToTheirObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "MapPathsToTheirObstacles", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "MapPathsToTheirObstacles", typeof(void), new System.Type[0]);
             }
         }
         
@@ -293,7 +293,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This static shim takes IEnumerable of Shape and returns a Dictionary from Port
                 // to Shape. It applies to every call, whichever instance causes it.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "MapPortsToShapes", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "MapPortsToShapes", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
                             typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>)});
             }
         }
@@ -303,7 +303,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("MoveLongestSegsIdealPositionsInsideFeasibleIntervals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "MoveLongestSegsIdealPositionsInsideFeasibleIntervals", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "MoveLongestSegsIdealPositionsInsideFeasibleIntervals", typeof(void), new System.Type[0]);
             }
         }
         
@@ -312,7 +312,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("get_NudgingDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The getter returns the Directions value for the wrapped instance only.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Direction), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Direction), new System.Type[0]);
             }
         }
         
@@ -322,7 +322,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The setter shim receives the Directions value. Without a body that stores it,
                 // later reads still come from the real getter unless that getter is shimmed too.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_NudgingDirection", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_NudgingDirection", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
             }
         }
@@ -333,7 +333,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This static shim takes a Point and then a Polyline, and must return a
                 // HitTestBehavior.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ObstacleTest", typeof(global::Microsoft.Msagl.Core.Geometry.HitTestBehavior), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ObstacleTest", typeof(global::Microsoft.Msagl.Core.Geometry.HitTestBehavior), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline)});
             }
@@ -344,7 +344,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("get_Obstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The getter returns IEnumerable of Polyline for the wrapped instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_Obstacles", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_Obstacles", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[0]);
             }
         }
         
@@ -353,7 +353,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("set_Obstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The setter shim for Obstacles is bound per instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_Obstacles", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_Obstacles", typeof(void), new System.Type[] {
                             typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>)});
             }
         }
@@ -364,7 +364,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This static shim takes a VisibilityEdge and then a Directions value, and returns
                 // a bool.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ParallelToDirection", typeof(bool), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ParallelToDirection", typeof(bool), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityEdge),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
             }
@@ -375,7 +375,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("get_PathVisibilityGraph", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The getter returns the VisibilityGraph for the wrapped instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_PathVisibilityGraph", typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_PathVisibilityGraph", typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph), new System.Type[0]);
             }
         }
         
@@ -384,7 +384,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("set_PathVisibilityGraph", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The setter shim for the VisibilityGraph is bound per instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_PathVisibilityGraph", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_PathVisibilityGraph", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph)});
             }
         }
@@ -394,7 +394,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("get_PortToShapes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The getter returns a Dictionary from Port to Shape for the wrapped instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_PortToShapes", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "get_PortToShapes", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>), new System.Type[0]);
             }
         }
         
@@ -403,7 +403,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("set_PortToShapes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The setter shim takes that Dictionary type as its single parameter.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_PortToShapes", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "set_PortToShapes", typeof(void), new System.Type[] {
                             typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>)});
             }
         }
@@ -413,7 +413,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("PositionShiftedEdges", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "PositionShiftedEdges", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "PositionShiftedEdges", typeof(void), new System.Type[0]);
             }
         }
         
@@ -423,7 +423,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // There are three parameters in the order Point, Directions, Point. A two-Point
                 // overload would not match this array.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ProjectionsAreClose", typeof(bool), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "ProjectionsAreClose", typeof(bool), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Direction),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
@@ -435,7 +435,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("Rectilinearise", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This static shim takes two Points and returns a Point. It applies type-wide.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "Rectilinearise", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "Rectilinearise", typeof(global::Microsoft.Msagl.Core.Geometry.Point), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point),
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
@@ -446,7 +446,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("RemoveStaircases", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "RemoveStaircases", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "RemoveStaircases", typeof(void), new System.Type[0]);
             }
         }
         
@@ -456,7 +456,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This static shim maps IEnumerable of Point to IEnumerable of Point for all
                 // callers.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "RemoveSwitchbacksAndMiddlePoints", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "RemoveSwitchbacksAndMiddlePoints", typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
                             typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Point>)});
             }
         }
@@ -466,7 +466,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("SetWidthsOfArrowheads", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "SetWidthsOfArrowheads", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "SetWidthsOfArrowheads", typeof(void), new System.Type[0]);
             }
         }
         
@@ -475,7 +475,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("ShiftPathEdges", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // The shim is bound per instance with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "ShiftPathEdges", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "ShiftPathEdges", typeof(void), new System.Type[0]);
             }
         }
         
@@ -484,7 +484,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("ShowLongSegsWithIdealPositions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This takes one Directions parameter and is bound to the wrapped instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value))), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "ShowLongSegsWithIdealPositions", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance((FakesExtensions.Uncurrify<global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger, global::Microsoft.Msagl.Core.Geometry.Direction>(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), ((global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger)(this.Instance)), "ShowLongSegsWithIdealPositions", typeof(void), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
             }
         }
@@ -495,7 +495,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // The member is bound by its exact generated name. If that name changes, this
                 // binding no longer finds its target.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<BoundPathByMinCommonAncestors>b__57", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<BoundPathByMinCommonAncestors>b__57", typeof(global::Microsoft.Msagl.Core.Geometry.Rectangle), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
@@ -506,7 +506,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This is bound by exact name and takes one Point parameter. It is static, so it
                 // applies type-wide.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<LineSegOfLongestSeg>b__36", typeof(System.Double), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<LineSegOfLongestSeg>b__36", typeof(System.Double), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -517,7 +517,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This is a separate member from the one above despite the same signature, and is
                 // distinguished only by name.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<LineSegOfLongestSeg>b__37", typeof(System.Double), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<LineSegOfLongestSeg>b__37", typeof(System.Double), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Point)});
             }
         }
@@ -528,7 +528,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This is bound by exact name, takes a Shape and returns a bool, and applies
                 // type-wide.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__0", typeof(bool), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__0", typeof(bool), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
@@ -538,7 +538,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             [ShimMethod("<.ctor>b__1", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // This is bound by exact name, takes a Shape and returns RectangleNode of Shape.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__1", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__1", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Routing.Shape)});
             }
         }
@@ -549,7 +549,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
             set {
                 // This is bound by exact name, takes a Polyline and returns RectangleNode of
                 // Polyline.
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__2", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), "<.ctor>b__2", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[] {
                             typeof(global::Microsoft.Msagl.Core.Geometry.Curves.Polyline)});
             }
         }
@@ -563,7 +563,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 set {
                     // A null instance registers the body for every Nudger. The delegate already
                     // takes the Nudger as its first argument, so no Uncurrify is needed.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "AncestorsForPort", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "AncestorsForPort", typeof(global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Layout.Port)});
                 }
             }
@@ -574,7 +574,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 set {
                     // This applies to all instances, and the body receives the Nudger it is called
                     // on.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_AncestorsSets", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_AncestorsSets", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>), new System.Type[0]);
                 }
             }
             
@@ -584,7 +584,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 set {
                     // This applies to all instances, and the body receives the Nudger followed by
                     // the value.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_AncestorsSets", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_AncestorsSets", typeof(void), new System.Type[] {
                                 typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.DataStructures.Set<global::Microsoft.Msagl.Routing.Shape>>)});
                 }
             }
@@ -594,7 +594,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("BoundAxisEdgesByRectsKnownInAdvance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The all-instances body receives the Nudger as its only argument.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "BoundAxisEdgesByRectsKnownInAdvance", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "BoundAxisEdgesByRectsKnownInAdvance", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -603,7 +603,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("Calculate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The body receives the Nudger, then the Directions value, then the bool.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "Calculate", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "Calculate", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Direction),
                                 typeof(bool)});
                 }
@@ -614,7 +614,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("CreateConstraintsBetweenLongestSegments", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "CreateConstraintsBetweenLongestSegments", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "CreateConstraintsBetweenLongestSegments", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -623,7 +623,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("CreateConstraintsOfTheOrder", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "CreateConstraintsOfTheOrder", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "CreateConstraintsOfTheOrder", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -632,7 +632,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("CreateLongestNudgedSegments", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "CreateLongestNudgedSegments", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "CreateLongestNudgedSegments", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -641,7 +641,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("DrawPaths", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "DrawPaths", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "DrawPaths", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -650,7 +650,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_EdgeSeparation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns a double.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_EdgeSeparation", typeof(double), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_EdgeSeparation", typeof(double), new System.Type[0]);
                 }
             }
             
@@ -659,7 +659,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("set_EdgeSeparation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives the Nudger and the double.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_EdgeSeparation", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_EdgeSeparation", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -670,7 +670,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 set {
                     // The shim applies to every instance and receives the Nudger and the
                     // EdgeGeometry.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "GetMinCommonAncestors", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "GetMinCommonAncestors", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Routing.Shape>), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Layout.EdgeGeometry)});
                 }
             }
@@ -680,7 +680,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("GetPathOrdersAndPathGraph", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "GetPathOrdersAndPathGraph", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "GetPathOrdersAndPathGraph", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -689,7 +689,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_HasGroups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns a bool.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HasGroups", typeof(bool), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HasGroups", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -698,7 +698,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_HierarchyOfGroups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns RectangleNode of Shape.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfGroups", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
                 }
             }
             
@@ -707,7 +707,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("set_HierarchyOfGroups", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives RectangleNode of Shape.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_HierarchyOfGroups", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_HierarchyOfGroups", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Routing.Shape, global::Microsoft.Msagl.Core.Geometry.Point>)});
                 }
             }
@@ -717,7 +717,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_HierarchyOfObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns RectangleNode of Polyline.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_HierarchyOfObstacles", typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>), new System.Type[0]);
                 }
             }
             
@@ -726,7 +726,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("set_HierarchyOfObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives RectangleNode of Polyline.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_HierarchyOfObstacles", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_HierarchyOfObstacles", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.RectangleNode<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline, global::Microsoft.Msagl.Core.Geometry.Point>)});
                 }
             }
@@ -736,7 +736,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("MapAxisEdgesToTheirObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "MapAxisEdgesToTheirObstacles", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "MapAxisEdgesToTheirObstacles", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -745,7 +745,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("MapPathsToTheirObstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "MapPathsToTheirObstacles", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "MapPathsToTheirObstacles", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -754,7 +754,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("MoveLongestSegsIdealPositionsInsideFeasibleIntervals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "MoveLongestSegsIdealPositionsInsideFeasibleIntervals", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "MoveLongestSegsIdealPositionsInsideFeasibleIntervals", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -763,7 +763,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_NudgingDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns a Directions value.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Direction), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_NudgingDirection", typeof(global::Microsoft.Msagl.Core.Geometry.Direction), new System.Type[0]);
                 }
             }
             
@@ -772,7 +772,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("set_NudgingDirection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives a Directions value.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_NudgingDirection", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_NudgingDirection", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
                 }
             }
@@ -782,7 +782,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_Obstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns IEnumerable of Polyline.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_Obstacles", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_Obstacles", typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>), new System.Type[0]);
                 }
             }
             
@@ -791,7 +791,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("set_Obstacles", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives IEnumerable of Polyline.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_Obstacles", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_Obstacles", typeof(void), new System.Type[] {
                                 typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Msagl.Core.Geometry.Curves.Polyline>)});
                 }
             }
@@ -801,7 +801,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_PathVisibilityGraph", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns a VisibilityGraph.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_PathVisibilityGraph", typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_PathVisibilityGraph", typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph), new System.Type[0]);
                 }
             }
             
@@ -810,7 +810,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("set_PathVisibilityGraph", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and receives a VisibilityGraph.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_PathVisibilityGraph", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_PathVisibilityGraph", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Routing.Visibility.VisibilityGraph)});
                 }
             }
@@ -820,7 +820,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("get_PortToShapes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance and returns the Port-to-Shape Dictionary.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_PortToShapes", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "get_PortToShapes", typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>), new System.Type[0]);
                 }
             }
             
@@ -830,7 +830,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 set {
                     // The shim applies to every instance and receives the Port-to-Shape
                     // Dictionary.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_PortToShapes", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "set_PortToShapes", typeof(void), new System.Type[] {
                                 typeof(global::System.Collections.Generic.Dictionary<global::Microsoft.Msagl.Core.Layout.Port, global::Microsoft.Msagl.Routing.Shape>)});
                 }
             }
@@ -840,7 +840,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("PositionShiftedEdges", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "PositionShiftedEdges", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "PositionShiftedEdges", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -849,7 +849,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("RemoveStaircases", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "RemoveStaircases", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "RemoveStaircases", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -858,7 +858,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("SetWidthsOfArrowheads", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "SetWidthsOfArrowheads", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "SetWidthsOfArrowheads", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -867,7 +867,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 [ShimMethod("ShiftPathEdges", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The shim applies to every instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "ShiftPathEdges", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "ShiftPathEdges", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -877,7 +877,7 @@ namespace Microsoft.Msagl.Routing.Rectilinear.Nudging.Fakes {
                 set {
                     // The shim applies to every instance and receives the Nudger and a Directions
                     // value.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "ShowLongSegsWithIdealPositions", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Microsoft.Msagl.Routing.Rectilinear.Nudging.Nudger), null, "ShowLongSegsWithIdealPositions", typeof(void), new System.Type[] {
                                 typeof(global::Microsoft.Msagl.Core.Geometry.Direction)});
                 }
             }
