@@ -178,10 +178,37 @@ namespace Microsoft.Msagl.Core.Layout.Fakes
         #region Stub implementation of TranslatePoint
 
         /// <summary>
-        /// Sets the stub of MultiLocationFloatingPort.TranslatePoint(Microsoft.Msagl.Core.Geometry.Point offset)
+        /// Sets the stub of MultiLocationFloatingPort.Translate(Microsoft.Msagl.Core.Geometry.Point offset)
         /// </summary>
 
         public FakesDelegates.Action<Point> TranslatePoint;
+        /// <summary>
+        /// Moves the port by offset.
+        /// </summary>
+        public override void Translate(Point offset)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var ___callDelegate = new FakesDelegates.Action<Point>(this.Translate);
+                observer.Enter(typeof(Microsoft.Msagl.Core.Layout.FloatingPort), ___callDelegate, offset);
+            }
+            var ___delegate = this.TranslatePoint;
+            if (___delegate != null)
+            {
+                ___delegate(offset);
+                return;
+            }
+
+            if (this.___callBase)
+            {
+                base.Translate(offset);
+                return;
+            }
+
+            var stub = ((IStub)this).InstanceBehavior;
+            stub.VoidResult<StubMultiLocationFloatingPort>(this, "Translate");
+        }
 
         #endregion
         #region Stub implementation of ToString
